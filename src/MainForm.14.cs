@@ -1,0 +1,1071 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Text;
+using System.Windows.Forms;
+
+namespace ATM90EXXGUI
+{
+    public partial class MainForm : Form
+    {
+        private void buttonMeterConstantSet_Click(object sender, EventArgs e)
+        {    
+            buttonMeterConstantSet.Enabled = false;
+            string tData = "";
+            int RichTextboxLocation = 0;
+            // Convert.ToInt32 throws on a blank or non-numeric combo text, which leaves the button
+            // disabled.
+            int meterConstant = Convert.ToInt32(comboBoxMeterConstant.Text);
+            // On 90E26 nothing is written, yet the success message below is still shown.
+            if (Chip_PN != "90E26")
+            {
+                // Same layout as in buttonGetUIScale_Click: the low byte is the voltage index and
+                // the high byte the current index. Index n scales by 2^(n-4), so index 4 gives 1
+                // and index 6 gives 4.
+                ushort UIScaleReg = ReadUIScale();
+                ushort vScaling = (ushort)(UIScaleReg & 0x00FF);
+                ushort iScaling = (ushort)((UIScaleReg >> 8) & 0x00FF);
+                double voltageScaling = Math.Pow(2, vScaling - 4);
+                double currentScaling = Math.Pow(2, iScaling - 4);
+                uint tempD = 0;
+                if (Chip_PN == "90E32AS")
+                {
+                    // Worked example with both scaling indices at 4 (factor 1) and a meter
+                    // constant of 3200: 4.5e11 / 3200 = 140625000 = 0x0861C468. The high word
+                    // 0x0861 goes to 0x0031 and the low word 0xC468 goes to 0x0032.
+                    tempD = (uint)((4.5 * (Math.Pow(10, 11))) / meterConstant / voltageScaling / currentScaling);
+                    // On 90E32AS the two constant writes are bracketed by 0x55AA to 0x007F before
+                    // and 0x0000 after. No checksum refresh is done for this part.
+                    DL645WriteReg(0x007F, 0x55AA);
+                }
+                else
+                {
+                    tempD = (uint)((4.5 * (Math.Pow(10, 11))) / meterConstant / voltageScaling / currentScaling);
+                }
+
+                // The 32-bit constant is split across two registers, high word first. A constant
+                // above the uint range or a zero meter constant is not caught before the cast.
+                DL645WriteReg(0x0031, (ushort)(tempD >> 16));
+                if (Chip_PN != "90E32AS")
+                {
+                    // Every part except 90E32AS refreshes the checksum after each half, so the
+                    // stored checksum matches both new words.
+                    AutoCS(0x0031);
+                }
+                DL645WriteReg(0x0032, (ushort)(tempD & 0xFFFF));
+                if (Chip_PN != "90E32AS")
+                {
+                    AutoCS(0x0032);
+                }
+                if (Chip_PN == "90E32AS")
+                {
+                    DL645WriteReg(0x007F, 0x0000);
+                }
+            }
+            RichTextboxLocation = richTextBoxStatus.Text.Length;
+            tData = "Set meter constant successful!\r\n";
+            richTextBoxStatus.AppendText(tData);
+            richTextBoxStatus.Select(RichTextboxLocation, tData.Length);
+            richTextBoxStatus.SelectionColor = Color.Green;
+            richTextBoxStatus.SelectionLength = 0;
+            richTextBoxStatus.Focus();
+            buttonMeterConstantSet.Enabled = true;
+        }
+
+        private void buttonGetUIScale_Click(object sender, EventArgs e)
+        {
+            string tData = "";
+            int RichTextboxLocation = 0;
+            tData = "\r\n";
+            richTextBoxStatus.AppendText(tData);
+            ushort UIScaleReg = ReadUIScale();
+
+            ushort vScaling = (ushort)(UIScaleReg & 0x00FF);
+            ushort iScaling = (ushort)((UIScaleReg >> 8) & 0x00FF);
+
+            // The raw byte is used directly as the combo index. A value past the item count
+            // throws.
+            comboBoxUScale.SelectedIndex = vScaling;
+            comboBoxIScale.SelectedIndex = iScaling;
+
+            RichTextboxLocation = richTextBoxStatus.Text.Length;
+            tData = "Get UIScale successful!\r\n";
+            richTextBoxStatus.AppendText(tData);
+            richTextBoxStatus.Select(RichTextboxLocation, tData.Length);
+            richTextBoxStatus.SelectionColor = Color.Green;
+            richTextBoxStatus.SelectionLength = 0;
+            richTextBoxStatus.Focus();
+        }
+
+        private void buttonSetUIScale_Click(object sender, EventArgs e)
+        {
+            byte vScaling = (byte)comboBoxUScale.SelectedIndex;
+            byte iScaling = (byte)comboBoxIScale.SelectedIndex;
+            string tData = "";
+            int RichTextboxLocation = 0;
+
+            byte[] data_Rx = new byte[12];
+            for (int i = 0; i < 12; i++) data_Rx[i] = 0;
+
+            // Fixed write frame. The three 0xFE bytes are a wake-up preamble, and the checksum
+            // covers bytes from the first 0x68 onward. Every field byte after the control and
+            // length bytes is sent with 0x33 added, as in the register read and write helpers.
+            byte[] data_Tx = { 0xFE, 0xFE, 0xFE, 0x68, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x68, 0x04, 0x08, 0xA3, 0x13, 0x34, 0x44, 0x44, 0x44, 0x00, 0x00, 0x00, 0x16 };
+            data_Tx[4] = meterid_arrary[0];
+            data_Tx[5] = meterid_arrary[1];
+            data_Tx[6] = meterid_arrary[2];
+            data_Tx[7] = meterid_arrary[3];
+            data_Tx[8] = meterid_arrary[4];
+            data_Tx[9] = meterid_arrary[5];
+            // Each combo index is a raw byte value and carries the same +0x33 offset as every
+            // other data field.
+            data_Tx[19] = (byte)((vScaling + 0x33) & 0xFF);
+            data_Tx[20] = (byte)((iScaling + 0x33) & 0xFF);
+            byte[] SendTemp = data_Tx;
+            // The byte sum wraps modulo 256. It works only because byte 21 starts at 0 in the
+            // fresh literal.
+            for (int i = 3; i < 21; i++) SendTemp[21] += SendTemp[i];
+            RS485Send(SendTemp);
+
+            int t = WaitReplayFromMeter(data_Rx);
+            if (t != 0)
+            {
+                if (ValidDL645Packet(data_Rx, t) == true)
+                {
+                    // A valid write acknowledgement is exactly 12 bytes with control 0x84, which
+                    // is request code 0x04 with the reply bit 0x80 set.
+                    if ((t == 12) && (data_Rx[8] == 0x84))
+                    {
+                        RichTextboxLocation = richTextBoxStatus.Text.Length;
+                        tData = "\r\nSet UIScale successful!\r\n";
+                        richTextBoxStatus.AppendText(tData);
+                        richTextBoxStatus.Select(RichTextboxLocation, tData.Length);
+                        richTextBoxStatus.SelectionColor = Color.Green;
+                        richTextBoxStatus.SelectionLength = 0;
+                        richTextBoxStatus.Focus();
+                        return;
+                    }
+                }
+            }
+
+            RichTextboxLocation = richTextBoxStatus.Text.Length;
+            tData = "\r\nSet UIScale error!\r\n";
+            richTextBoxStatus.AppendText(tData);
+            richTextBoxStatus.Select(RichTextboxLocation, tData.Length);
+            richTextBoxStatus.SelectionColor = Color.Red;
+            richTextBoxStatus.SelectionLength = 0;
+            richTextBoxStatus.Focus();
+        }
+
+        private void buttonSPM_Enable_Click(object sender, EventArgs e)
+        {
+            // 0xA987 written to 0x0004 is the value the enable button sends. The disable button
+            // writes 0x0000 to the same register.
+            DL645WriteReg(0x0004, 0xA987);
+        }
+
+        private void buttonSMP_Disable_Click(object sender, EventArgs e)
+        {
+            DL645WriteReg(0x0004, 0x0000);
+        }
+
+        private void buttonWT_Set_Click(object sender, EventArgs e)
+        {
+            // Read-modify-write keeps every other bit of 0x002B. Only bit 10 (0x0400) changes.
+            ushort optReg = DL645ReadReg(0x002b);
+            if (comboBoxWT_WireType.SelectedIndex == 0)
+            {
+                // Index 0 sets bit 10 and any other selection clears it.
+                optReg |= 0x0400;
+            }
+            else
+            {
+                optReg &= 0xFBFF;
+            }
+            DL645WriteReg(0x002b, optReg);
+        }
+
+        private void SetRegisterTabDefault()
+        {
+            textBoxReadAddr.Text = "0000";
+            textBoxReadCount.Text = "1";
+
+            textBoxWriteAddr.Text = "0000";
+            textBoxWriteData.Text = "0000";
+        }
+
+        private void InitialRegisterTabComponents()
+        {
+            SetRegisterTabDefault();
+            checkBoxRegName.Checked = true;
+
+            if (Chip_PN == "90E32AS")
+            {
+                panelAutoAccEn.Visible = true;
+                panelAutoCS.Visible = false;
+            }
+            else
+            {
+                panelAutoAccEn.Visible = false;
+                panelAutoCS.Visible = true;
+            }
+
+            // The list is filled from the definition file in the working directory, so the tool
+            // must be started from its own folder.
+            Init_RegList(".\\reg_def.txt");
+            
+        }
+
+        private void RegisterTab_Disconnected()
+        {
+            listViewRegister.Items.Clear();
+            // Detached here because Init_RegList attaches it again after refilling. Without this,
+            // each reconnect would add one more subscription.
+            listViewRegister.ItemChecked -= new System.Windows.Forms.ItemCheckedEventHandler(this.listViewRegister_ItemChecked);
+            // listLenth must track the item count, because the select-all logic compares the
+            // checked count against it.
+            listLenth = 0;
+
+            if (Chip_PN == "90E32AS")
+            {
+                // Only the panel that InitialRegisterTabComponents made visible for this part is
+                // removed.
+                this.groupBoxWriteReg.Controls.Remove(this.checkBoxAutoAccEn);
+                this.groupBoxWriteReg.Controls.Remove(this.labelAutoAccEn);
+            }
+            else
+            {
+                this.groupBoxWriteReg.Controls.Remove(this.checkBoxAutoCS);
+                this.groupBoxWriteReg.Controls.Remove(this.labelAutoCS);
+            }
+        }
+
+        /// <summary>
+        /// Reads one 16-bit register. It returns 0 both for a real zero and for any failure, so
+        /// callers cannot tell the two apart from the value alone.
+        /// </summary>
+        public ushort DL645ReadReg(ushort addr)
+        {
+            string tData = "";
+            int RichTextboxLocation = 0;
+            ushort readReg = 0;
+
+            byte[] data_Rx = new byte[16];
+            for (int i = 0; i < 16; i++) data_Rx[i] = 0;
+
+            byte[] data_Tx = { 0xFE, 0xFE, 0xFE, 0x68, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x68, 0x01, 0x02, 0x00, 0x00, 0x00, 0x16 };
+            data_Tx[4] = meterid_arrary[0];
+            data_Tx[5] = meterid_arrary[1];
+            data_Tx[6] = meterid_arrary[2];
+            data_Tx[7] = meterid_arrary[3];
+            data_Tx[8] = meterid_arrary[4];
+            data_Tx[9] = meterid_arrary[5];
+            byte[] SendTemp = data_Tx;
+            SendTemp[13] = (byte)((addr & 0xFF) + 0x33);
+            // Only the low address byte is sent as is. The high byte is ORed with 0xD0 before the
+            // offset, so only addresses up to 0x0FFF keep their high bits intact.
+            SendTemp[14] = (byte)((((addr >> 8) & 0xFF) | 0xD0) + 0x33);
+            // The checksum covers bytes 3 to 14: the frame start, meter id, control, length and
+            // the two address bytes.
+            for (int i = 3; i < 15; i++) SendTemp[15] += SendTemp[i];
+            RS485Send(SendTemp);
+
+            string regAddStr = addr.ToString("X4");
+
+            int t = WaitReplayFromMeter(data_Rx);
+            if (t != 0)
+            {
+                if (ValidDL645Packet(data_Rx, t) == true)
+                {
+                    // A read reply is exactly 16 bytes with control 0x81. The data sits just
+                    // before the checksum and end byte, low byte first.
+                    if ((t == 16) && (data_Rx[8] == 0x81))
+                    {
+                        byte databyte = 0;
+                        for (int i = 0; i < 2; i++)
+                        {
+                            databyte = (byte)(data_Rx[t - 4 + i] - 0x33);
+                            // Example: received 0x67 then 0x45 become 0x34 and 0x12 after removing
+                            // the offset, giving 0x1234.
+                            readReg += (ushort)(databyte << (i * 8));
+                        }
+                        tData = "      Read register(Addr:0x" + regAddStr + "  Data:0x" + readReg.ToString("X4") + ") successful!\r\n";
+                        richTextBoxStatus.AppendText(tData);
+                        richTextBoxStatus.Focus();
+                        // DoEvents lets the status box repaint while the serial exchanges block
+                        // the UI thread.
+                        Application.DoEvents();
+                        return readReg;
+                    }
+                }
+            }
+
+            RichTextboxLocation = richTextBoxStatus.Text.Length;
+            tData = "      Read register(Addr:0x" + regAddStr + ") error!\r\n";
+            richTextBoxStatus.AppendText(tData);
+            richTextBoxStatus.Select(RichTextboxLocation, tData.Length);
+            richTextBoxStatus.SelectionColor = Color.Red;
+            richTextBoxStatus.SelectionLength = 0;
+            richTextBoxStatus.Focus();
+            Application.DoEvents();
+            return 0;
+        }
+
+        private void buttonReadReg_Click(object sender, EventArgs e)
+        {
+            DisableSomeRegisterPagButtons();
+            string tData = "";
+            int RichTextboxLocation = 0;
+
+            byte[] data_Rx = new byte[16];
+            for (int i = 0; i < 16; i++) data_Rx[i] = 0;
+
+            byte[] data_Tx = { 0xFE, 0xFE, 0xFE, 0x68, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x68, 0x01, 0x02, 0x00, 0x00, 0x00, 0x16 };
+            data_Tx[4] = meterid_arrary[0];
+            data_Tx[5] = meterid_arrary[1];
+            data_Tx[6] = meterid_arrary[2];
+            data_Tx[7] = meterid_arrary[3];
+            data_Tx[8] = meterid_arrary[4];
+            data_Tx[9] = meterid_arrary[5];
+            byte[] SendTemp = data_Tx;
+
+            int count = 0;
+            byte tempH = 0;
+            byte tempL = 0;
+            if (textBoxReadAddr.Text.Length < 4)
+            {
+                string templong = "";
+                // Short input is left-padded, so "3B" becomes "003B". Anything longer than 4
+                // characters is rejected below.
+                for (int i = 0; i < (4 - textBoxReadAddr.Text.Length); i++) templong += '0';
+                textBoxReadAddr.Text = templong + textBoxReadAddr.Text;
+                Application.DoEvents();
+            }
+            else if (textBoxReadAddr.Text.Length > 4)
+            {
+                System.Windows.Forms.MessageBox.Show("Please correctly input the address which contains 2 bytes!", "ATM90EXX GUI", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Stop);
+                EnableSomeRegisterPagButtons();
+                return;
+            }
+
+            try
+            {
+                // The text reads high byte first. Characters 2 and 3 are the low address byte
+                // (tempH) and characters 0 and 1 the high byte (tempL), despite the names.
+                tempH = Convert.ToByte(textBoxReadAddr.Text.Substring(2, 2), 16);
+                tempL = Convert.ToByte(textBoxReadAddr.Text.Substring(0, 2), 16);
+                SendTemp[14] = (byte)(((tempL) | 0xD0) + 0x33);
+            }
+            catch
+            {
+                System.Windows.Forms.MessageBox.Show("Please correctly input the address which contains 2 bytes!", "ATM90EXX GUI", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Stop);
+                EnableSomeRegisterPagButtons();
+                return;
+            }
+            // The high byte must stay within 0x00 to 0x0F, because its upper nibble is overwritten
+            // by the 0xD0 OR above.
+            if ((tempL & 0xF0) != 0)
+            {
+                System.Windows.Forms.MessageBox.Show("Please correctly input the address which contains 2bytes(0x0000-0x0FFF)!", "ATM90EXX GUI", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Stop);
+                EnableSomeRegisterPagButtons();
+                return;
+            }
+            try
+            {
+                count = Convert.ToInt32(textBoxReadCount.Text);
+            }
+            catch
+            {
+                System.Windows.Forms.MessageBox.Show("Please correctly input the count!", "ATM90EXX GUI", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Stop);
+                EnableSomeRegisterPagButtons();
+                return;
+            }
+
+            // A count of 0 or less sends nothing. Any failed reply stops the whole run at that
+            // register.
+            for (int i = 0; i < count; i++)
+            {
+                // The low address byte advances by i and wraps as a byte. The high byte stays
+                // fixed for every request in the loop.
+                SendTemp[13] = (byte)(tempH + 0x33 + i);
+                // SendTemp is reused across iterations, so the checksum byte must be cleared
+                // before re-summing or it would include the previous total.
+                SendTemp[15] = 0;
+                for (int j = 3; j < 15; j++) SendTemp[15] += SendTemp[j];
+                RS485Send(SendTemp);
+
+                string reg = "";
+                string Value = "";
+                int t = WaitReplayFromMeter(data_Rx);
+                if (t != 0)
+                {
+                    if (ValidDL645Packet(data_Rx, t) == true)
+                    {
+                        data_Tx = new byte[2];
+                        byte[] databyte = data_Tx;
+                        data_Tx = new byte[2];
+                        byte[] addrbyte = data_Tx;
+                        if ((t == 16) && (data_Rx[8] == 0x81))
+                        {
+                            // Data is stored high byte first here so the hex text reads naturally,
+                            // for example 0x1234.
+                            databyte[1] = (byte)(data_Rx[t - 4] - 0x33);
+                            databyte[0] = (byte)(data_Rx[t - 3] - 0x33);
+                            // The low address byte is taken from the echoed reply. The high byte
+                            // reuses the typed value, because the echoed one carries the 0xD0
+                            // bits.
+                            addrbyte[1] = (byte)(data_Rx[t - 6] - 0x33);
+                            addrbyte[0] = tempL;
+
+                            foreach (byte i1 in databyte)
+                            {
+                                Value += i1.ToString("X2");
+                            }
+                            foreach (byte i1 in addrbyte)
+                            {
+                                reg += i1.ToString("X2");
+                            }
+
+                            // This line format is what buttonWriteImport_Click parses: four hex
+                            // digits after "0x" before " =", and four after "=  0x".
+                            string temp = "Address: 0x" + reg + "  =  0x" + Value + "\r\n";
+                            this.textBoxReadRegData.AppendText(temp);
+                            this.textBoxReadRegData.Focus();
+
+                            tData = "      Read register(Addr:0x" + reg + "  Data:0x" + Value + ") successful!\r\n";
+                            richTextBoxStatus.AppendText(tData);
+                            richTextBoxStatus.Focus();
+                            Application.DoEvents();
+                            continue;
+                        }
+                    }
+                }
+
+                RichTextboxLocation = richTextBoxStatus.Text.Length;
+                tData = "      Read register error!\r\n";
+                richTextBoxStatus.AppendText(tData);
+                richTextBoxStatus.Select(RichTextboxLocation, tData.Length);
+                richTextBoxStatus.SelectionColor = Color.Red;
+                richTextBoxStatus.SelectionLength = 0;
+                richTextBoxStatus.Focus();
+                Application.DoEvents();
+                EnableSomeRegisterPagButtons();
+                return;
+            }
+
+            EnableSomeRegisterPagButtons();
+        }
+
+        private void buttonClearReadRegData_Click(object sender, EventArgs e)
+        {
+            textBoxReadRegData.Clear();
+        }
+
+        private void buttonReadRegDataExport_Click(object sender, EventArgs e)
+        {
+            //write file
+            string tData = "";
+            int RichTextboxLocation = 0;
+            string s = this.textBoxReadRegData.Text;
+            try
+            {
+                // Overwrites the export file in the working directory on every export.
+                System.IO.StreamWriter sw = new System.IO.StreamWriter(".\\Register_Export.txt", false);
+                sw.WriteLine(s);
+                sw.Close();
+            }
+            catch
+            {
+                RichTextboxLocation = richTextBoxStatus.Text.Length;
+                tData = "Export the register information failed!\r\n";
+                richTextBoxStatus.AppendText(tData);
+                richTextBoxStatus.Select(RichTextboxLocation, tData.Length);
+                richTextBoxStatus.SelectionColor = Color.Red;
+                richTextBoxStatus.SelectionLength = 0;
+                richTextBoxStatus.Focus();
+                Application.DoEvents();
+                return;
+            }
+            RichTextboxLocation = richTextBoxStatus.Text.Length;
+            tData = "The register information is exported to \" Register Export.txt \"!\r\nPlease check and backup.\r\n\r\n";
+            richTextBoxStatus.AppendText(tData);
+            richTextBoxStatus.Select(RichTextboxLocation, tData.Length);
+            richTextBoxStatus.SelectionColor = Color.Green;
+            richTextBoxStatus.SelectionLength = 0;
+            richTextBoxStatus.Focus();
+            Application.DoEvents();
+        }
+
+        private void buttonReadRegDataOpen_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                // Opens the file with the shell's default handler for .txt. Any failure, not only
+                // a missing file, shows the same message.
+                System.Diagnostics.Process.Start(".\\Register_Export.txt");
+            }
+            catch
+            {
+                System.Windows.Forms.MessageBox.Show("Register_Export.txt does not exit!", "ATM90EXX GUI", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+            }
+
+        }
+
+        /// <summary>
+        /// Writes one 16-bit register and returns true only on a 12-byte 0x84 acknowledgement.
+        /// Every outcome is logged to the status box.
+        /// </summary>
+        public bool DL645WriteReg(ushort addr, ushort data)
+        {
+            string tData = "";
+            int RichTextboxLocation = 0;
+
+            byte[] data_Rx = new byte[12];
+            for (int i = 0; i < 12; i++) data_Rx[i] = 0;
+
+            byte[] data_Tx = { 0xFE, 0xFE, 0xFE, 0x68, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x68, 0x04, 0x08, 0x00, 0x00, 0x34, 0x44, 0x44, 0x44, 0x00, 0x00, 0x00, 0x16 };
+            data_Tx[4] = meterid_arrary[0];
+            data_Tx[5] = meterid_arrary[1];
+            data_Tx[6] = meterid_arrary[2];
+            data_Tx[7] = meterid_arrary[3];
+            data_Tx[8] = meterid_arrary[4];
+            data_Tx[9] = meterid_arrary[5];
+            byte[] SendTemp = data_Tx;
+
+            string regAddStr = addr.ToString("X4");
+            string regDataStr = data.ToString("X4");
+
+            SendTemp[13] = (byte)((addr & 0xFF) + 0x33);
+            SendTemp[14] = (byte)((((addr >> 8) & 0xFF) | 0xD0) + 0x33);
+
+            // The data is sent low byte first, which is the reverse of how buttonReadReg_Click
+            // displays it.
+            SendTemp[19] = (byte)((data & 0xFF) + 0x33);
+            SendTemp[20] = (byte)(((data >> 8) & 0xFF) + 0x33);
+
+            // The write frame's checksum byte is at index 21 and starts at 0 in the literal, so a
+            // single pass is enough.
+            for (int i = 3; i < 21; i++) SendTemp[21] += SendTemp[i];
+            RS485Send(SendTemp);
+
+            int t = WaitReplayFromMeter(data_Rx);
+            if (t != 0)
+            {
+                if (ValidDL645Packet(data_Rx, t) == true)
+                {
+                    if ((t == 12) && (data_Rx[8] == 0x84))
+                    {
+                        tData = "      Write register(Addr:0x" + regAddStr + "  Data:0x" + regDataStr + ") successful!\r\n";
+                        richTextBoxStatus.AppendText(tData);
+                        richTextBoxStatus.Focus();
+                        Application.DoEvents();
+                        return true;
+                    }
+                }
+            }
+
+            RichTextboxLocation = richTextBoxStatus.Text.Length;
+            tData = "      Write register(Addr:0x" + regAddStr + "  Data:0x" + regDataStr + ") error!\r\n";
+            richTextBoxStatus.AppendText(tData);
+            richTextBoxStatus.Select(RichTextboxLocation, tData.Length);
+            richTextBoxStatus.SelectionColor = Color.Red;
+            richTextBoxStatus.SelectionLength = 0;
+            richTextBoxStatus.Focus();
+            Application.DoEvents();
+            return false;
+        }
+
+        private void buttonWriteReg_Click(object sender, EventArgs e)
+        {
+            ushort regData = 0;
+            ushort addr = 0;
+            byte addrH = 0;
+            byte addrL = 0;
+
+            if (textBoxWriteAddr.Text.Length < 4)
+            {
+                string templong = "";
+                for (int i = 0; i < (4 - textBoxWriteAddr.Text.Length); i++) templong += '0';
+                textBoxWriteAddr.Text = templong + textBoxWriteAddr.Text;
+                Application.DoEvents();
+            }
+            else if (textBoxWriteAddr.Text.Length > 4)
+            {
+                System.Windows.Forms.MessageBox.Show("Please correctly input the address which contains 2 bytes!", "ATM90EXX GUI", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Stop);
+                return;
+            }
+
+            if (textBoxWriteData.Text.Length < 4)
+            {
+                string templong = "";
+                for (int i = 0; i < (4 - textBoxWriteData.Text.Length); i++) templong += '0';
+                textBoxWriteData.Text = templong + textBoxWriteData.Text;
+                Application.DoEvents();
+            }
+            else if (textBoxWriteData.Text.Length > 4)
+            {
+                System.Windows.Forms.MessageBox.Show("Please correctly input the data which contains 2 bytes!", "ATM90EXX GUI", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Stop);
+                return;
+            }
+
+            try
+            {
+                // The full four-digit text is the address. The two substrings only split it: addrL
+                // is the high byte and addrH the low byte, despite the names.
+                addr = Convert.ToUInt16(textBoxWriteAddr.Text, 16);
+                addrL = Convert.ToByte(textBoxWriteAddr.Text.Substring(0, 2), 16);
+                addrH = Convert.ToByte(textBoxWriteAddr.Text.Substring(2, 2), 16);
+            }
+            catch
+            {
+                System.Windows.Forms.MessageBox.Show("Please correctly input the address which contains 2 bytes!", "ATM90EXX GUI", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Stop);
+                return;
+            }
+            try
+            {
+                regData = Convert.ToUInt16(textBoxWriteData.Text, 16);
+            }
+            catch
+            {
+                System.Windows.Forms.MessageBox.Show("Please correctly input the data which contains 2 bytes!", "ATM90EXX GUI", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Stop);
+                return;
+            }
+
+            // Same 0x0000 to 0x0FFF limit as for reads, because of the 0xD0 OR on the high byte.
+            if ((addrL & 0xF0) != 0)
+            {
+                System.Windows.Forms.MessageBox.Show("Please correctly input the address which contains 2bytes(0x0000-0x0FFF)!", "ATM90EXX GUI", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Stop);
+                return;
+            }
+
+            ushort atuoAccEnAddr;
+            if ((Chip_PN == "90E32AS") && (checkBoxAutoAccEn.Checked == true))
+            {
+                // Only low address bytes 0x00 to 0x6F on 90E32AS are bracketed by 0x55AA before
+                // and 0x0000 after, written to offset 0x7F in the same high-byte page.
+                if ((addrH >= 0x00) && (addrH <= 0x6F))
+                {
+                    atuoAccEnAddr = (ushort)((addr & 0xFF00) + 0x7F);
+                    DL645WriteReg(atuoAccEnAddr, 0x55AA);
+                }
+            }
+            // The target write happens between the two 0x7F writes. Reordering would leave the
+            // bracket around nothing.
+            DL645WriteReg(addr, regData);
+            if ((Chip_PN == "90E32AS") && (checkBoxAutoAccEn.Checked == true))
+            {
+                if ((addrH >= 0x00) && (addrH <= 0x6F))
+                {
+                    atuoAccEnAddr = (ushort)((addr & 0xFF00) + 0x7F);
+                    DL645WriteReg(atuoAccEnAddr, 0x0000);
+                }
+            }
+            else if ((Chip_PN != "90E32AS") && (checkBoxAutoCS.Checked == true))
+            {
+                //查表，如果写System status or Measurement Calibration寄存器，更新相应的Checksum
+                AutoCS(addr);
+            }
+        }
+
+        /// <summary>
+        /// Replays a file in the export format. Checksum refreshes are gathered per group and done
+        /// once after all writes, instead of once per register.
+        /// </summary>
+        private void buttonWriteImport_Click(object sender, EventArgs e)
+        {
+            string tData = "";
+            int richTextboxLocation = 0;
+
+            //创建OpenFileDialog对象  
+            OpenFileDialog openFile = new OpenFileDialog();
+            //设置默认路径     
+            openFile.InitialDirectory = ".\\";
+            //设置文件类型  
+            openFile.Filter = "txt files (*.txt)|*.txt|All files (*.*)|*.*";
+            //设置默认文件类型显示顺序  
+            openFile.FilterIndex = 1;
+            //保存对话框是否记忆上次打开的目录  
+            openFile.RestoreDirectory = true;
+            //打开对话框  
+            if (openFile.ShowDialog() == DialogResult.OK)
+            {
+                bool SRClearFlag = false;
+                bool MCalCRCFlag = false;
+                bool FundEnergyCRCFlag = false;
+                bool HFConstFlag = false;
+                bool EMMStateCRCFlag = false;
+                bool EMMIntenCRCFlag = false;
+
+                richTextboxLocation = richTextBoxStatus.Text.Length;
+                tData = "Import start:\r\n";
+                richTextBoxStatus.AppendText(tData);
+                richTextBoxStatus.Select(richTextboxLocation, tData.Length);
+                richTextBoxStatus.SelectionColor = Color.Green;
+                richTextBoxStatus.SelectionLength = 0;
+                richTextBoxStatus.Focus();
+                Application.DoEvents();
+
+                ushort addrDest = 0;
+                ushort regData = 0;
+                byte addrH = 0;
+                string addr = "";
+                string dat = "";
+                //获取功能文件路径
+                string filePath = openFile.FileName;
+                //读取功能文件内容
+                string[] reg_Msr = File.ReadAllLines(filePath, Encoding.Default);
+                ushort atuoAccEnAddr;
+                foreach (string _reg in reg_Msr)
+                {
+                    if (_reg == "")
+                    {
+                        continue;
+                    }
+                    int sLength = _reg.IndexOf("=");
+                    if (sLength < 0)
+                    {
+                        continue;
+                    }
+                    // Example for "Address: 0x0031  =  0x1234": '=' is at index 17, so the address
+                    // starts at 11 and the data at 22. A line with '=' in another place throws,
+                    // and nothing here catches it.
+                    addr = _reg.Substring(sLength - 6, 4);
+                    dat = _reg.Substring(sLength + 5, 4);
+
+                    addrDest = Convert.ToUInt16(addr, 16);
+                    regData = Convert.ToUInt16(dat, 16);
+                    // addrH here is the low address byte, characters 2 and 3, and is used for the
+                    // range checks below.
+                    addrH = Convert.ToByte(addr.Substring(2, 2), 16);
+
+                    // SRClearFlag makes the 0x55AA write happen once, before the first register in
+                    // range. It is not repeated for later lines.
+                    if ((Chip_PN == "90E32AS") && (SRClearFlag == false) && (checkBoxAutoAccEn.Checked == true))
+                    {
+                        if ((addrH >= 0x00) && (addrH <= 0x6F))
+                        {
+                            atuoAccEnAddr = (ushort)((addrDest & 0xFF00) + 0x7F);
+                            DL645WriteReg(atuoAccEnAddr, 0x55AA);
+                            SRClearFlag = true;
+                        }
+                    }
+                    DL645WriteReg(addrDest, regData);
+                    if ((Chip_PN != "90E32AS") && (checkBoxAutoCS.Checked == true))
+                    {
+                        if (Chip_PN != "90E26")
+                        {
+                            // These ranges mirror the ones in AutoCS, so each flag later triggers
+                            // the matching checksum refresh.
+                            if ((addrH >= 0x31) && (addrH <= 0x3A))
+                            {
+                                MCalCRCFlag = true;
+                            }
+                            else if ((addrH >= 0x41) && (addrH <= 0x4C))
+                            {
+                                HFConstFlag = true;
+                            }
+                            else if ((addrH >= 0x51) && (addrH <= 0x56))
+                            {
+                                EMMStateCRCFlag = true;
+                            }
+                            else if ((addrH >= 0x61) && (addrH <= 0x6E))
+                            {
+                                EMMIntenCRCFlag = true;
+                            }
+                        }
+                        else
+                        {
+                            if ((addrH >= 0x20) && (addrH <= 0x2B))
+                            {
+                                FundEnergyCRCFlag = true;
+                            }
+                            else if ((addrH >= 0x30) && (addrH <= 0x3A))
+                            {
+                                MCalCRCFlag = true;
+                            }
+                        }
+                    }
+                }
+
+                if (FundEnergyCRCFlag == true)
+                {
+                    // Each call passes a representative low byte (0x21, 0x31, 0x41, 0x51, 0x61)
+                    // that AutoCS maps to its group. The high byte is 0.
+                    AutoCS(0x21);
+                }
+                if (MCalCRCFlag == true)
+                {
+                    AutoCS(0x31);
+                }
+                if (HFConstFlag == true)
+                {
+                    AutoCS(0x41);
+                }
+                if (EMMStateCRCFlag == true)
+                {
+                    AutoCS(0x51);
+                }
+                if (EMMIntenCRCFlag == true)
+                {
+                    AutoCS(0x61);
+                }
+
+                // Closing 0x0000 write. It uses addrH and addrDest from the last line read, so its
+                // page follows that last line.
+                if ((SRClearFlag == true) && (checkBoxAutoAccEn.Checked == true))
+                {
+                    if ((addrH >= 0x00) && (addrH <= 0x6F))
+                    {
+                        atuoAccEnAddr = (ushort)((addrDest & 0xFF00) + 0x7F);
+                        DL645WriteReg(atuoAccEnAddr, 0x0000);
+                    }
+                }
+
+                richTextboxLocation = richTextBoxStatus.Text.Length;
+                tData = "Import finished:\r\n";
+                richTextBoxStatus.AppendText(tData);
+                richTextBoxStatus.Select(richTextboxLocation, tData.Length);
+                richTextBoxStatus.SelectionColor = Color.Green;
+                richTextBoxStatus.SelectionLength = 0;
+                richTextBoxStatus.Focus();
+                Application.DoEvents();
+            }
+        }
+
+        /// <summary>
+        /// Refreshes the checksum for the group containing the low address byte by reading that
+        /// checksum register and writing the same value back. Addresses outside every range do
+        /// nothing.
+        /// </summary>
+        public void AutoCS(ushort addr)
+        {
+            ushort readReg = 0;
+            byte addrL = 0;
+            ushort checkSumAddr = 0;
+
+            addrL = (byte)(addr & 0xFF);
+            if (Chip_PN != "90E26")
+            {
+                if ((addrL >= 0x31) && (addrL <= 0x3A))
+                {
+                    // On non-90E26 parts the checksum sits right after each group in the same
+                    // high-byte page: 0x3B, 0x4D, 0x57 and 0x6F.
+                    checkSumAddr = (ushort)((addr & 0xFF00) + 0x3B);
+                    readReg = DL645ReadReg(checkSumAddr);
+                    DL645WriteReg(checkSumAddr, readReg);
+                }
+                else if ((addrL >= 0x41) && (addrL <= 0x4C))
+                {
+                    checkSumAddr = (ushort)((addr & 0xFF00) + 0x4D);
+                    readReg = DL645ReadReg(checkSumAddr);
+                    DL645WriteReg(checkSumAddr, readReg);
+                }
+                else if ((addrL >= 0x51) && (addrL <= 0x56))
+                {
+                    checkSumAddr = (ushort)((addr & 0xFF00) + 0x57);
+                    readReg = DL645ReadReg(checkSumAddr);
+                    DL645WriteReg(checkSumAddr, readReg);
+                }
+                else if ((addrL >= 0x61) && (addrL <= 0x6E))
+                {
+                    checkSumAddr = (ushort)((addr & 0xFF00) + 0x6F);
+                    readReg = DL645ReadReg(checkSumAddr);
+                    DL645WriteReg(checkSumAddr, readReg);
+                }
+            }
+            else
+            {
+                if ((addrL >= 0x20) && (addrL <= 0x2B))
+                {
+                    // On 90E26 the checksum addresses are absolute (0x2C and 0x3B), and the high
+                    // byte of addr is ignored.
+                    checkSumAddr = 0x2C;
+                    readReg = DL645ReadReg(checkSumAddr);
+                    DL645WriteReg(checkSumAddr, readReg);
+                }
+                else if ((addrL >= 0x30) && (addrL <= 0x3A))
+                {
+                    checkSumAddr = 0x3B;
+                    readReg = DL645ReadReg(checkSumAddr);
+                    DL645WriteReg(checkSumAddr, readReg);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Fills the register list from the definition file. Lines starting with a space are
+        /// skipped, and '#' lines mark chip sections. Entries are "name= addr", with a 6-character
+        /// address two characters after '='.
+        /// </summary>
+        private void Init_RegList(string filePath)
+        {
+            try
+            {
+                string regName;
+                string regAddr;
+
+                //读取功能文件内容
+                string[] reg_Defs = File.ReadAllLines(filePath, Encoding.Default);
+                ListViewItem lvi; // 定义一个ListView成员
+                ListViewItem.ListViewSubItem lvsi; // ListView的子项(SubItem)
+                bool skip90e32;
+                bool skip90e26;
+                // Parsing starts in skip mode for the chip's section. For 90E32AS, entries are
+                // ignored until the #90E32AS marker. For 90E26, entries are ignored until #90E26.
+                if (Chip_PN == "90E32AS")
+                {
+                    skip90e32 = true;
+                    skip90e26 = false;
+                }
+                else if (Chip_PN == "90E26")
+                {
+                    skip90e32 = false;
+                    skip90e26 = true;
+                }
+                else
+                {
+                    skip90e32 = false;
+                    skip90e26 = false;
+                }
+                foreach (string _reg in reg_Defs)
+                {
+                    if (_reg == "")
+                    {
+                        continue;
+                    }
+                    // Substring(0,1) is safe here because empty lines were already skipped.
+                    if (_reg.Substring(0, 1) == " ")
+                    {
+                        continue;
+                    }
+                    if (_reg.Substring(0, 1) == "#")
+                    {
+                        // Reaching the 90E32AS marker ends the common section for other parts. For
+                        // parts other than 90E32AS and 90E26 the scan stops there.
+                        if (_reg.Substring(1, 7) == "90E32AS")
+                        {
+                            skip90e32 = false;
+                            if ((Chip_PN != "90E32AS") && (Chip_PN != "90E26"))
+                            {
+                                break;
+                            }
+                        }
+                        else if (_reg.Substring(1, 5) == "90E26")
+                        {
+                            // 90E32AS entries end where the 90E26 marker begins.
+                            skip90e26 = false;
+                            if (Chip_PN == "90E32AS")
+                            {
+                                break;
+                            }
+                        }
+                        continue;
+                    }
+                    if (skip90e32 == true)
+                    {
+                        continue;
+                    }
+                    if (skip90e26 == true)
+                    {
+                        continue;
+                    }
+
+                    int sLength = _reg.IndexOf("=");
+                    if (sLength < 0)
+                    {
+                        continue;
+                    }
+                    regName = _reg.Substring(0, sLength);
+                    regAddr = _reg.Substring(sLength + 2, 6);
+                    if ((Chip_PN == "90E32") || (Chip_PN == "90E32A"))
+                    {
+                        // For 90E32 and 90E32A, the last two address characters are compared in
+                        // lowercase, so the file must write them that way for the filter to apply.
+                        string addrTemp = regAddr.Substring(4, 2);
+                        if ((addrTemp == "0b") || (addrTemp == "0e") || (addrTemp == "94") || (addrTemp == "98") || (addrTemp == "99") ||
+                            (addrTemp == "e4") || (addrTemp == "e5") || (addrTemp == "e6") || (addrTemp == "e7"))
+                        {
+                            continue;
+                        }
+                    }
+
+                    lvi = new ListViewItem();
+                    lvi.Text = regName; // 设置第一列
+                    // 下面创建补充列
+                    lvsi = new ListViewItem.ListViewSubItem();
+                    lvsi.Text = regAddr; // 设置内容
+                    lvi.SubItems.Add(lvsi); // 添加到本行
+                    lvsi = new ListViewItem.ListViewSubItem();
+                    lvsi.Text = "";
+                    lvi.SubItems.Add(lvsi);
+                    lvi.Checked = true;
+                    listViewRegister.Items.Add(lvi);
+                    listLenth++;
+                }
+                // Attached only after filling. Adding items that are already checked therefore
+                // does not run the select-all sync once per row.
+                listViewRegister.ItemChecked += new System.Windows.Forms.ItemCheckedEventHandler(this.listViewRegister_ItemChecked);
+            }
+            catch (FileNotFoundException)
+            {
+                // Only a missing file is caught. Other read errors or short lines propagate to the
+                // caller.
+                System.Windows.Forms.MessageBox.Show("Could not found file \"reg_def.txt\"!", "ATM90EXX GUI", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+            }
+
+        }
+
+        private void checkBoxRegName_Click(object sender, EventArgs e)
+        {
+            // Detached during the bulk toggle. Otherwise every item change would re-run the sync
+            // handler and flip checkBoxRegName mid-loop.
+            listViewRegister.ItemChecked -= new System.Windows.Forms.ItemCheckedEventHandler(this.listViewRegister_ItemChecked);
+
+            int checkLenth = 0;
+            ListView.CheckedListViewItemCollection checkedItems = listViewRegister.CheckedItems;
+            foreach (ListViewItem itemRow in checkedItems)
+            {
+                checkLenth++;
+            }
+
+            // If every row is checked, all are cleared. Any partial or empty selection checks all
+            // rows.
+            if (checkLenth == listLenth)
+            {
+                for (int i = 0; i < listLenth; i++)
+                    listViewRegister.Items[i].Checked = false;
+                checkBoxRegName.Checked = false;
+            }
+            else
+            {
+                for (int i = 0; i < listLenth; i++)
+                    listViewRegister.Items[i].Checked = true;
+                checkBoxRegName.Checked = true;
+            }
+
+            listViewRegister.ItemChecked += new System.Windows.Forms.ItemCheckedEventHandler(this.listViewRegister_ItemChecked);
+        }
+
+        private void listViewRegister_ItemChecked(object sender, ItemCheckedEventArgs e)
+        {
+            int checkLenth = 0;
+            ListView.CheckedListViewItemCollection checkedItems = listViewRegister.CheckedItems;
+            foreach (ListViewItem itemRow in checkedItems)
+            {
+                checkLenth++;
+            }
+
+            // Keeps the header checkbox true only while every listed register is checked.
+            if (checkLenth == listLenth)
+            {
+                checkBoxRegName.Checked = true;
+            }
+            else
+            {
+                checkBoxRegName.Checked = false;
+            }
+        }
+
+    }
+}
