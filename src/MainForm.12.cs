@@ -8,6 +8,234 @@ namespace ATM90EXXGUI
     public partial class MainForm : Form
     {
 
+        private void checkBoxr1_15_CheckedChanged(object sender, EventArgs e)
+        {
+            byte r1_H = Convert.ToByte(textBoxRegister1.Text.Substring(2, 2), 16);
+            byte r1_L = Convert.ToByte(textBoxRegister1.Text.Substring(4, 2), 16);
+
+            if (checkBoxr1_15.Checked == true)
+            {
+                r1_H = (byte)(r1_H | (0x01 << 7));
+                textBoxRegister1.Text = "0x" + r1_H.ToString("X2") + r1_L.ToString("X2");
+                checkBoxr1_15.Text = "1";
+            }
+            else
+            {
+                r1_H = (byte)(r1_H & (~(0x01 << 7)));
+                textBoxRegister1.Text = "0x" + r1_H.ToString("X2") + r1_L.ToString("X2");
+                checkBoxr1_15.Text = "0";
+            }
+        }
+
+        private void checkBoxr1_14_CheckedChanged(object sender, EventArgs e)
+        {
+            byte r1_H = Convert.ToByte(textBoxRegister1.Text.Substring(2, 2), 16);
+            byte r1_L = Convert.ToByte(textBoxRegister1.Text.Substring(4, 2), 16);
+
+            if (checkBoxr1_14.Checked == true)
+            {
+                r1_H = (byte)(r1_H | (0x01 << 6));
+                textBoxRegister1.Text = "0x" + r1_H.ToString("X2") + r1_L.ToString("X2");
+                checkBoxr1_14.Text = "1";
+            }
+            else
+            {
+                r1_H = (byte)(r1_H & (~(0x01 << 6)));
+                textBoxRegister1.Text = "0x" + r1_H.ToString("X2") + r1_L.ToString("X2");
+                checkBoxr1_14.Text = "0";
+            }
+        }
+
+        private void checkBoxr1_13_CheckedChanged(object sender, EventArgs e)
+        {
+            byte r1_H = Convert.ToByte(textBoxRegister1.Text.Substring(2, 2), 16);
+            byte r1_L = Convert.ToByte(textBoxRegister1.Text.Substring(4, 2), 16);
+
+            if (checkBoxr1_13.Checked == true)
+            {
+                r1_H = (byte)(r1_H | (0x01 << 5));
+                textBoxRegister1.Text = "0x" + r1_H.ToString("X2") + r1_L.ToString("X2");
+                checkBoxr1_13.Text = "1";
+            }
+            else
+            {
+                r1_H = (byte)(r1_H & (~(0x01 << 5)));
+                textBoxRegister1.Text = "0x" + r1_H.ToString("X2") + r1_L.ToString("X2");
+                checkBoxr1_13.Text = "0";
+            }
+        }
+
+        private void checkBoxr1_12_CheckedChanged(object sender, EventArgs e)
+        {
+            byte r1_H = Convert.ToByte(textBoxRegister1.Text.Substring(2, 2), 16);
+            byte r1_L = Convert.ToByte(textBoxRegister1.Text.Substring(4, 2), 16);
+
+            if (checkBoxr1_12.Checked == true)
+            {
+                r1_H = (byte)(r1_H | (0x01 << 4));
+                textBoxRegister1.Text = "0x" + r1_H.ToString("X2") + r1_L.ToString("X2");
+                checkBoxr1_12.Text = "1";
+            }
+            else
+            {
+                r1_H = (byte)(r1_H & (~(0x01 << 4)));
+                textBoxRegister1.Text = "0x" + r1_H.ToString("X2") + r1_L.ToString("X2");
+                checkBoxr1_12.Text = "0";
+            }
+        }
+
+        private void checkBoxr1_11_CheckedChanged(object sender, EventArgs e)
+        {
+            byte r1_H = Convert.ToByte(textBoxRegister1.Text.Substring(2, 2), 16);
+            byte r1_L = Convert.ToByte(textBoxRegister1.Text.Substring(4, 2), 16);
+
+            if (checkBoxr1_11.Checked == true)
+            {
+                r1_H = (byte)(r1_H | (0x01 << 3));
+                textBoxRegister1.Text = "0x" + r1_H.ToString("X2") + r1_L.ToString("X2");
+                checkBoxr1_11.Text = "1";
+            }
+            else
+            {
+                r1_H = (byte)(r1_H & (~(0x01 << 3)));
+                textBoxRegister1.Text = "0x" + r1_H.ToString("X2") + r1_L.ToString("X2");
+                checkBoxr1_11.Text = "0";
+            }
+        }
+
+        private void checkBoxr1_10_CheckedChanged(object sender, EventArgs e)
+        {
+            byte r1_H = Convert.ToByte(textBoxRegister1.Text.Substring(2, 2), 16);
+            byte r1_L = Convert.ToByte(textBoxRegister1.Text.Substring(4, 2), 16);
+
+            if (checkBoxr1_10.Checked == true)
+            {
+                r1_H = (byte)(r1_H | (0x01 << 2));
+                textBoxRegister1.Text = "0x" + r1_H.ToString("X2") + r1_L.ToString("X2");
+                checkBoxr1_10.Text = "1";
+            }
+            else
+            {
+                r1_H = (byte)(r1_H & (~(0x01 << 2)));
+                textBoxRegister1.Text = "0x" + r1_H.ToString("X2") + r1_L.ToString("X2");
+                checkBoxr1_10.Text = "0";
+            }
+        }
+
+        private void checkBoxr1_9_CheckedChanged(object sender, EventArgs e)
+        {
+            byte r1_H = Convert.ToByte(textBoxRegister1.Text.Substring(2, 2), 16);
+            byte r1_L = Convert.ToByte(textBoxRegister1.Text.Substring(4, 2), 16);
+
+            if (checkBoxr1_9.Checked == true)
+            {
+                r1_H = (byte)(r1_H | (0x01 << 1));
+                textBoxRegister1.Text = "0x" + r1_H.ToString("X2") + r1_L.ToString("X2");
+                checkBoxr1_9.Text = "1";
+            }
+            else
+            {
+                r1_H = (byte)(r1_H & (~(0x01 << 1)));
+                textBoxRegister1.Text = "0x" + r1_H.ToString("X2") + r1_L.ToString("X2");
+                checkBoxr1_9.Text = "0";
+            }
+        }
+
+        private void checkBoxr1_8_CheckedChanged(object sender, EventArgs e)
+        {
+            byte r1_H = Convert.ToByte(textBoxRegister1.Text.Substring(2, 2), 16);
+            byte r1_L = Convert.ToByte(textBoxRegister1.Text.Substring(4, 2), 16);
+
+            if (checkBoxr1_8.Checked == true)
+            {
+                r1_H = (byte)(r1_H | (0x01 << 0));
+                textBoxRegister1.Text = "0x" + r1_H.ToString("X2") + r1_L.ToString("X2");
+                checkBoxr1_8.Text = "1";
+            }
+            else
+            {
+                r1_H = (byte)(r1_H & (~(0x01 << 0)));
+                textBoxRegister1.Text = "0x" + r1_H.ToString("X2") + r1_L.ToString("X2");
+                checkBoxr1_8.Text = "0";
+            }
+        }
+
+        private void checkBoxr1_7_CheckedChanged(object sender, EventArgs e)
+        {
+            byte r1_H = Convert.ToByte(textBoxRegister1.Text.Substring(2, 2), 16);
+            byte r1_L = Convert.ToByte(textBoxRegister1.Text.Substring(4, 2), 16);
+
+            if (checkBoxr1_7.Checked == true)
+            {
+                r1_L = (byte)(r1_L | (0x01 << 7));
+                textBoxRegister1.Text = "0x" + r1_H.ToString("X2") + r1_L.ToString("X2");
+                checkBoxr1_7.Text = "1";
+            }
+            else
+            {
+                r1_L = (byte)(r1_L & (~(0x01 << 7)));
+                textBoxRegister1.Text = "0x" + r1_H.ToString("X2") + r1_L.ToString("X2");
+                checkBoxr1_7.Text = "0";
+            }
+        }
+
+        private void checkBoxr1_6_CheckedChanged(object sender, EventArgs e)
+        {
+            byte r1_H = Convert.ToByte(textBoxRegister1.Text.Substring(2, 2), 16);
+            byte r1_L = Convert.ToByte(textBoxRegister1.Text.Substring(4, 2), 16);
+
+            if (checkBoxr1_6.Checked == true)
+            {
+                r1_L = (byte)(r1_L | (0x01 << 6));
+                textBoxRegister1.Text = "0x" + r1_H.ToString("X2") + r1_L.ToString("X2");
+                checkBoxr1_6.Text = "1";
+            }
+            else
+            {
+                r1_L = (byte)(r1_L & (~(0x01 << 6)));
+                textBoxRegister1.Text = "0x" + r1_H.ToString("X2") + r1_L.ToString("X2");
+                checkBoxr1_6.Text = "0";
+            }
+        }
+
+        private void checkBoxr1_5_CheckedChanged(object sender, EventArgs e)
+        {
+            byte r1_H = Convert.ToByte(textBoxRegister1.Text.Substring(2, 2), 16);
+            byte r1_L = Convert.ToByte(textBoxRegister1.Text.Substring(4, 2), 16);
+
+            if (checkBoxr1_5.Checked == true)
+            {
+                r1_L = (byte)(r1_L | (0x01 << 5));
+                textBoxRegister1.Text = "0x" + r1_H.ToString("X2") + r1_L.ToString("X2");
+                checkBoxr1_5.Text = "1";
+            }
+            else
+            {
+                r1_L = (byte)(r1_L & (~(0x01 << 5)));
+                textBoxRegister1.Text = "0x" + r1_H.ToString("X2") + r1_L.ToString("X2");
+                checkBoxr1_5.Text = "0";
+            }
+        }
+
+        private void checkBoxr1_4_CheckedChanged(object sender, EventArgs e)
+        {
+            byte r1_H = Convert.ToByte(textBoxRegister1.Text.Substring(2, 2), 16);
+            byte r1_L = Convert.ToByte(textBoxRegister1.Text.Substring(4, 2), 16);
+
+            if (checkBoxr1_4.Checked == true)
+            {
+                r1_L = (byte)(r1_L | (0x01 << 4));
+                textBoxRegister1.Text = "0x" + r1_H.ToString("X2") + r1_L.ToString("X2");
+                checkBoxr1_4.Text = "1";
+            }
+            else
+            {
+                r1_L = (byte)(r1_L & (~(0x01 << 4)));
+                textBoxRegister1.Text = "0x" + r1_H.ToString("X2") + r1_L.ToString("X2");
+                checkBoxr1_4.Text = "0";
+            }
+        }
+
         private void checkBoxr1_3_CheckedChanged(object sender, EventArgs e)
         {
             // Every bit handler reads its text box as "0x" followed by four hex digits. Characters
@@ -601,6 +829,106 @@ namespace ATM90EXXGUI
             return textBoxIEMMS4.Text;
         }
 
+
+        /// <summary>
+        /// Resets the interrupt and status tab. The register boxes get "0x0000" first, because the
+        /// bit handlers parse them as soon as a checkbox changes.
+        /// </summary>
+        private void SetInterruptStatusTabDefault()
+        {
+            textBoxRegister1.Text = "0x0000";
+            textBoxRegister2.Text = "0x0000";
+            textBoxIRQ0Merge.Text = "0x0000";
+            CheckBox[] bits = { checkBoxr1_0, checkBoxr1_1, checkBoxr1_2, checkBoxr1_3, checkBoxr1_4, checkBoxr1_5, checkBoxr1_6, checkBoxr1_7, checkBoxr1_8, checkBoxr1_9, checkBoxr1_10, checkBoxr1_11, checkBoxr1_12, checkBoxr1_13, checkBoxr1_14, checkBoxr1_15,
+                                 checkBoxr2_0, checkBoxr2_1, checkBoxr2_2, checkBoxr2_3, checkBoxr2_4, checkBoxr2_5, checkBoxr2_6, checkBoxr2_7, checkBoxr2_8, checkBoxr2_9, checkBoxr2_10, checkBoxr2_11, checkBoxr2_12, checkBoxr2_13, checkBoxr2_14, checkBoxr2_15,
+                                 checkBoxr3_0, checkBoxr3_1 };
+            foreach (CheckBox bit in bits)
+            {
+                bit.Checked = false;
+                bit.Text = "0";
+            }
+            textBoxIEMMS1.Text = "0x0000";
+            textBoxIEMMS2.Text = "0x0000";
+            textBoxIEMMS3.Text = "0x0000";
+            textBoxIEMMS4.Text = "0x0000";
+        }
+
+        /// <summary>
+        /// Names the status boxes after the registers buttonIEMMSRead_Click reads for the chip and
+        /// the two bit groups after its interrupt enable registers. The bit names are listed from
+        /// bit 0 up; a "Reversed" row has its checkbox hidden, as the designer shows reserved bits.
+        /// </summary>
+        private void InitialInterruptStatusTabComponents()
+        {
+            SetInterruptStatusTabDefault();
+            Label[] names1 = { labelr1_0, labelr1_1, labelr1_2, labelr1_3, labelr1_4, labelr1_5, labelr1_6, labelr1_7, labelr1_8, labelr1_9, labelr1_10, labelr1_11, labelr1_12, labelr1_13, labelr1_14, labelr1_15 };
+            Label[] names2 = { labelr2_0, labelr2_1, labelr2_2, labelr2_3, labelr2_4, labelr2_5, labelr2_6, labelr2_7, labelr2_8, labelr2_9, labelr2_10, labelr2_11, labelr2_12, labelr2_13, labelr2_14, labelr2_15 };
+            CheckBox[] bits1 = { checkBoxr1_0, checkBoxr1_1, checkBoxr1_2, checkBoxr1_3, checkBoxr1_4, checkBoxr1_5, checkBoxr1_6, checkBoxr1_7, checkBoxr1_8, checkBoxr1_9, checkBoxr1_10, checkBoxr1_11, checkBoxr1_12, checkBoxr1_13, checkBoxr1_14, checkBoxr1_15 };
+            CheckBox[] bits2 = { checkBoxr2_0, checkBoxr2_1, checkBoxr2_2, checkBoxr2_3, checkBoxr2_4, checkBoxr2_5, checkBoxr2_6, checkBoxr2_7, checkBoxr2_8, checkBoxr2_9, checkBoxr2_10, checkBoxr2_11, checkBoxr2_12, checkBoxr2_13, checkBoxr2_14, checkBoxr2_15 };
+            // FuncEn0 and FuncEn1 as in the designer.
+            string[] text1 = { "Reversed", "Reversed", "PhaseLoseWnEn", "SagWnEn", "Reversed", "Reversed", "IRevWnEn", "URevWnEn",
+                               "Reversed", "Reversed", "CS2ErrEn", "Reversed", "Reversed", "Reversed", "Reversed", "Reversed" };
+            string[] text2 = { "RevPchgCEn", "RevPchgBEn", "RevPchgAEn", "RevPchgTEn", "RevQchgCEn", "RevQchgBEn", "RevQchgAEn", "RevQchgTEn",
+                               "Reversed", "DFTDone", "THDIOvEn", "THDUOvEn", "Reversed", "Reversed", "INOv0En", "INOv1En" };
+
+            if (Chip_PN == "90E32AS")
+            {
+                labelIMS_r1.Visible = true;
+                textBoxIEMMS1.Visible = true;
+                labelIMS_r4.Visible = true;
+                textBoxIEMMS4.Visible = true;
+                labelIMS_r1.Text = "EMMState0[0x71]=";
+                labelIMS_r2.Text = "EMMState1[0x72]=";
+                labelIMS_r3.Text = "EMMIntState0[0x73]=";
+                labelIMS_r4.Text = "EMMIntState1[0x74]=";
+                groupBoxIRQ0MergeConfiguation.Visible = true;
+                groupBox4.Visible = true;
+                labelRegister1.Text = "EMMIntEn0[0x75]=";
+                labelRegister2.Text = "EMMIntEn1[0x76]=";
+                text1 = new string[] { "CF4RevIntEN", "CF3RevIntEN", "CF2RevIntEN", "CF1RevIntEN", "TASNoloadIntEN", "TPNoloadIntEN", "TQNoloadIntEN", "INOv0IntEN",
+                                       "IRevWnIntEN", "URevWnIntEN", "OVPhaseCIntEN", "OVPhaseBIntEN", "OVPhaseAIntEN", "OIPhaseCIntEN", "OIPhaseBIntEN", "OIPhaseAIntEN" };
+                text2 = new string[] { "PERegCPIntEN", "PERegBPIntEN", "PERegAPIntEN", "PERegTPIntEN", "QERegCPIntEN", "QERegBPIntEN", "QERegAPIntEN", "QERegTPIntEN",
+                                       "PhaseLossCIntEN", "PhaseLossBIntEN", "PhaseLossAIntEN", "FreqLoIntEn", "SagPhaseCIntEN", "SagPhaseBIntEN", "SagPhaseAIntEN", "FreqHiIntEn" };
+            }
+            else if (Chip_PN == "90E26")
+            {
+                // Only two words are read, into boxes 2 and 3, and there is one enable register.
+                labelIMS_r1.Visible = false;
+                textBoxIEMMS1.Visible = false;
+                labelIMS_r4.Visible = false;
+                textBoxIEMMS4.Visible = false;
+                labelIMS_r2.Text = "SysStatus[0x01]=";
+                labelIMS_r3.Text = "EnStatus[0x46]=";
+                groupBoxIRQ0MergeConfiguation.Visible = false;
+                groupBox4.Visible = false;
+                labelRegister1.Text = "FuncEn[0x02]=";
+                text1 = new string[] { "Reversed", "Reversed", "RevPEn", "RevQEn", "SagWo", "SagEn", "Reversed", "Reversed",
+                                       "Reversed", "Reversed", "Reversed", "Reversed", "Reversed", "Reversed", "Reversed", "Reversed" };
+            }
+            else
+            {
+                labelIMS_r1.Visible = true;
+                textBoxIEMMS1.Visible = true;
+                labelIMS_r4.Visible = true;
+                textBoxIEMMS4.Visible = true;
+                labelIMS_r1.Text = "SysStatus0[0x01]=";
+                labelIMS_r2.Text = "SysStatus1[0x02]=";
+                labelIMS_r3.Text = "EnStatus0[0x95]=";
+                labelIMS_r4.Text = "EnStatus1[0x96]=";
+                groupBoxIRQ0MergeConfiguation.Visible = false;
+                groupBox4.Visible = true;
+                labelRegister1.Text = "FuncEn0[0x03]=";
+                labelRegister2.Text = "FuncEn1[0x04]=";
+            }
+
+            for (int i = 0; i < 16; i++)
+            {
+                names1[i].Text = text1[i];
+                bits1[i].Visible = (text1[i] != "Reversed");
+                names2[i].Text = text2[i];
+                bits2[i].Visible = (text2[i] != "Reversed");
+            }
+        }
 
         /// <summary>
         /// Every measurement box is reset to zeros. The number of digits in each placeholder shows

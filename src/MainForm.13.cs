@@ -1080,5 +1080,40 @@ namespace ATM90EXXGUI
             checkBoxPFmeanT.Checked = true;
             checkBoxFreq.Checked = true;
         }
+
+        /// <summary>
+        /// Puts the display checkboxes, hidden ones too, back to the designer's state: Urms and
+        /// Irms of A, B and C on, the rest off.
+        /// </summary>
+        private void SetParametersSettingDefault()
+        {
+            checkBoxUrmsA.Checked = true;
+            checkBoxIrmsA.Checked = true;
+            checkBoxPmeanA.Checked = false;
+            checkBoxQmeanA.Checked = false;
+            checkBoxSmeanA.Checked = false;
+            checkBoxPFmeanA.Checked = false;
+
+            checkBoxUrmsB.Checked = true;
+            checkBoxIrmsB.Checked = true;
+            checkBoxPmeanB.Checked = false;
+            checkBoxQmeanB.Checked = false;
+            checkBoxSmeanB.Checked = false;
+            checkBoxPFmeanB.Checked = false;
+
+            checkBoxUrmsC.Checked = true;
+            checkBoxIrmsC.Checked = true;
+            checkBoxPmeanC.Checked = false;
+            checkBoxQmeanC.Checked = false;
+            checkBoxSmeanC.Checked = false;
+            checkBoxPFmeanC.Checked = false;
+
+            checkBoxPmeanT.Checked = false;
+            checkBoxQmeanT.Checked = false;
+            checkBoxSAmeanT.Checked = false;
+            checkBoxSVmeanT.Checked = false;
+            checkBoxPFmeanT.Checked = false;
+            checkBoxFreq.Checked = false;
+        }
     }
 }

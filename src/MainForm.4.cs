@@ -15,6 +15,182 @@ namespace ATM90EXXGUI
         private void InitializeComponentPart2()
         {
 			// 
+			// groupBoxSerialPort
+			// 
+			this.groupBoxSerialPort.Controls.Add(this.labelChipPN);
+			this.groupBoxSerialPort.Controls.Add(this.labelLight);
+			this.groupBoxSerialPort.Controls.Add(this.buttonSetCom);
+			this.groupBoxSerialPort.Controls.Add(this.labelBaudRate);
+			this.groupBoxSerialPort.Controls.Add(this.comboBoxBaudRate);
+			this.groupBoxSerialPort.Controls.Add(this.labelComPortName);
+			this.groupBoxSerialPort.Controls.Add(this.comboBoxComPortName);
+			this.groupBoxSerialPort.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.groupBoxSerialPort.Location = new System.Drawing.Point(2, 2);
+			this.groupBoxSerialPort.Name = "groupBoxSerialPort";
+			this.groupBoxSerialPort.Size = new System.Drawing.Size(566, 56);
+			this.groupBoxSerialPort.TabIndex = 17;
+			this.groupBoxSerialPort.TabStop = false;
+			this.groupBoxSerialPort.Text = "Serial Port";
+			// 
+			// labelChipPN
+			// 
+			this.labelChipPN.AutoSize = true;
+			this.labelChipPN.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold);
+			this.labelChipPN.ForeColor = System.Drawing.Color.Blue;
+			this.labelChipPN.Location = new System.Drawing.Point(468, 24);
+			this.labelChipPN.Name = "labelChipPN";
+			this.labelChipPN.Size = new System.Drawing.Size(76, 18);
+			this.labelChipPN.TabIndex = 6;
+			this.labelChipPN.Text = "ATM90EXX";
+			// 
+			// labelLight
+			// 
+			this.labelLight.AutoSize = true;
+			this.labelLight.Font = new System.Drawing.Font("Arial", 15F);
+			this.labelLight.ForeColor = System.Drawing.Color.DarkGray;
+			this.labelLight.Location = new System.Drawing.Point(443, 17);
+			this.labelLight.Name = "labelLight";
+			this.labelLight.Size = new System.Drawing.Size(27, 29);
+			this.labelLight.TabIndex = 5;
+			this.labelLight.Text = "●";
+			// 
+			// buttonSetCom
+			// 
+			this.buttonSetCom.Location = new System.Drawing.Point(354, 18);
+			this.buttonSetCom.Name = "buttonSetCom";
+			this.buttonSetCom.Size = new System.Drawing.Size(86, 28);
+			this.buttonSetCom.TabIndex = 4;
+			this.buttonSetCom.Text = "Connect";
+			this.buttonSetCom.UseVisualStyleBackColor = true;
+			this.buttonSetCom.Click += new System.EventHandler(this.buttonSetCom_Click);
+			// 
+			// labelBaudRate
+			// 
+			this.labelBaudRate.AutoSize = true;
+			this.labelBaudRate.Location = new System.Drawing.Point(188, 24);
+			this.labelBaudRate.Name = "labelBaudRate";
+			this.labelBaudRate.Size = new System.Drawing.Size(79, 17);
+			this.labelBaudRate.TabIndex = 2;
+			this.labelBaudRate.Text = "Baud Rate:";
+			// 
+			// comboBoxBaudRate
+			// 
+			this.comboBoxBaudRate.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.comboBoxBaudRate.FormattingEnabled = true;
+			this.comboBoxBaudRate.Items.AddRange(new object[] {
+            "2400",
+            "4800",
+            "9600",
+            "14400",
+            "19200",
+            "28800",
+            "38400",
+            "56000",
+            "57600",
+            "115200"});
+			this.comboBoxBaudRate.Location = new System.Drawing.Point(269, 20);
+			this.comboBoxBaudRate.Name = "comboBoxBaudRate";
+			this.comboBoxBaudRate.Size = new System.Drawing.Size(76, 24);
+			this.comboBoxBaudRate.TabIndex = 3;
+			// 
+			// labelComPortName
+			// 
+			this.labelComPortName.AutoSize = true;
+			this.labelComPortName.Location = new System.Drawing.Point(6, 24);
+			this.labelComPortName.Name = "labelComPortName";
+			this.labelComPortName.Size = new System.Drawing.Size(72, 17);
+			this.labelComPortName.TabIndex = 0;
+			this.labelComPortName.Text = "COM Port:";
+			// 
+			// comboBoxComPortName
+			// 
+			this.comboBoxComPortName.FormattingEnabled = true;
+			this.comboBoxComPortName.Location = new System.Drawing.Point(80, 20);
+			this.comboBoxComPortName.Name = "comboBoxComPortName";
+			this.comboBoxComPortName.Size = new System.Drawing.Size(100, 24);
+			this.comboBoxComPortName.TabIndex = 1;
+			// 
+			// tabPageTempCompensation
+			// 
+			this.tabPageTempCompensation.Controls.Add(this.groupBoxADCTempCompensation);
+			this.tabPageTempCompensation.Controls.Add(this.labelNotAvailable_T);
+			this.tabPageTempCompensation.Controls.Add(this.groupBoxUGainTempCompensation);
+			this.tabPageTempCompensation.Controls.Add(this.groupBoxTempSensorConfigure);
+			this.tabPageTempCompensation.Controls.Add(this.groupBoxReferenceVoltagebasedTempCompensation);
+			this.tabPageTempCompensation.Location = new System.Drawing.Point(4, 61);
+			this.tabPageTempCompensation.Name = "tabPageTempCompensation";
+			this.tabPageTempCompensation.Size = new System.Drawing.Size(558, 388);
+			this.tabPageTempCompensation.TabIndex = 6;
+			this.tabPageTempCompensation.Text = "Temperature Compensation";
+			this.tabPageTempCompensation.UseVisualStyleBackColor = true;
+			// 
+			// groupBoxADCTempCompensation
+			// 
+			this.groupBoxADCTempCompensation.Controls.Add(this.label191);
+			this.groupBoxADCTempCompensation.Controls.Add(this.textBoxADCTC_NT);
+			this.groupBoxADCTempCompensation.Controls.Add(this.label192);
+			this.groupBoxADCTempCompensation.Controls.Add(this.label188);
+			this.groupBoxADCTempCompensation.Controls.Add(this.buttonADCTC_Disable);
+			this.groupBoxADCTempCompensation.Controls.Add(this.textBoxADCTC_TCG);
+			this.groupBoxADCTempCompensation.Controls.Add(this.buttonADCTC_Set);
+			this.groupBoxADCTempCompensation.Controls.Add(this.label190);
+			this.groupBoxADCTempCompensation.ForeColor = System.Drawing.Color.Blue;
+			this.groupBoxADCTempCompensation.Location = new System.Drawing.Point(267, 3);
+			this.groupBoxADCTempCompensation.Name = "groupBoxADCTempCompensation";
+			this.groupBoxADCTempCompensation.Size = new System.Drawing.Size(242, 164);
+			this.groupBoxADCTempCompensation.TabIndex = 4;
+			this.groupBoxADCTempCompensation.TabStop = false;
+			this.groupBoxADCTempCompensation.Text = "ADC Temp Compensation";
+			// 
+			// label191
+			// 
+			this.label191.AutoSize = true;
+			this.label191.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.label191.Location = new System.Drawing.Point(14, 30);
+			this.label191.Name = "label191";
+			this.label191.Size = new System.Drawing.Size(145, 17);
+			this.label191.TabIndex = 62;
+			this.label191.Text = "Normal Temperature:";
+			// 
+			// textBoxADCTC_NT
+			// 
+			this.textBoxADCTC_NT.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.textBoxADCTC_NT.Location = new System.Drawing.Point(68, 52);
+			this.textBoxADCTC_NT.Name = "textBoxADCTC_NT";
+			this.textBoxADCTC_NT.Size = new System.Drawing.Size(46, 24);
+			this.textBoxADCTC_NT.TabIndex = 61;
+			// 
+			// label192
+			// 
+			this.label192.AutoSize = true;
+			this.label192.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.label192.Location = new System.Drawing.Point(120, 56);
+			this.label192.Name = "label192";
+			this.label192.Size = new System.Drawing.Size(25, 17);
+			this.label192.TabIndex = 60;
+			this.label192.Text = "°C";
+			// 
+			// label188
+			// 
+			this.label188.AutoSize = true;
+			this.label188.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.label188.Location = new System.Drawing.Point(14, 94);
+			this.label188.Name = "label188";
+			this.label188.Size = new System.Drawing.Size(42, 17);
+			this.label188.TabIndex = 64;
+			this.label188.Text = "Gain:";
+			// 
+			// buttonADCTC_Disable
+			// 
+			this.buttonADCTC_Disable.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.buttonADCTC_Disable.Location = new System.Drawing.Point(86, 122);
+			this.buttonADCTC_Disable.Name = "buttonADCTC_Disable";
+			this.buttonADCTC_Disable.Size = new System.Drawing.Size(72, 28);
+			this.buttonADCTC_Disable.TabIndex = 53;
+			this.buttonADCTC_Disable.Text = "Disable";
+			this.buttonADCTC_Disable.UseVisualStyleBackColor = true;
+			this.buttonADCTC_Disable.Click += new System.EventHandler(this.buttonADCTC_Disable_Click);
+			// 
 			// textBoxADCTC_TCG
 			// 
 			this.textBoxADCTC_TCG.ForeColor = System.Drawing.SystemColors.WindowText;
@@ -909,6 +1085,15 @@ namespace ATM90EXXGUI
 			this.label60.Size = new System.Drawing.Size(103, 17);
 			this.label60.TabIndex = 0;
 			this.label60.Text = "0x209H -47°C:";
+			// 
+			// label93
+			// 
+			this.label93.AutoSize = true;
+			this.label93.Location = new System.Drawing.Point(1, 89);
+			this.label93.Name = "label93";
+			this.label93.Size = new System.Drawing.Size(107, 17);
+			this.label93.TabIndex = 23;
+			this.label93.Text = "Meter Constant";
 			// 
 			// comboBoxNMCMeterConstant
 			// 

@@ -7,37 +7,6 @@ namespace ATM90EXXGUI
 {
 	public partial class MainForm : System.Windows.Forms.Form
 	{
-		private System.Windows.Forms.ComboBox comboBoxNMCMeterConstant;
-		private System.Windows.Forms.ComboBox comboBoxNMC_VoltagePGAGain;
-		private System.Windows.Forms.ComboBox comboBoxNMCCurrentScale;
-		private System.Windows.Forms.ComboBox comboBoxNMCVoltageScale;
-		private System.Windows.Forms.Button buttonNMC_StartCalibration;
-		private System.Windows.Forms.CheckBox checkBoxNMC_Current;
-		private System.Windows.Forms.CheckBox checkBoxNMC_Power;
-		private System.Windows.Forms.GroupBox groupBoxNormalModeCalibration;
-		private System.Windows.Forms.ComboBox comboBoxNMC_CurrentPGAGain;
-		private System.Windows.Forms.ComboBox comboBoxNMC_CurrentSamplingType;
-		private System.Windows.Forms.ComboBox comboBoxNMC_GridFrequency;
-		private System.Windows.Forms.ComboBox comboBoxNMC_WireType;
-		private System.Windows.Forms.RichTextBox richTextBoxStatus;
-		private System.Windows.Forms.GroupBox groupBoxNormalModeCalibration25;
-		private System.Windows.Forms.Button buttonNMC25_StartCalibration;
-		private System.Windows.Forms.CheckBox checkBoxNMC25_Power;
-		private System.Windows.Forms.TextBox textBoxNMC25_VD;
-		private System.Windows.Forms.TextBox textBoxNMC25_Shunt;
-		private System.Windows.Forms.ComboBox comboBoxNMC25_MeterConstant;
-		private System.Windows.Forms.ComboBox comboBoxNMC25_CurrentScale;
-		private System.Windows.Forms.ComboBox comboBoxNMC25_VoltageScale;
-		private System.Windows.Forms.ComboBox comboBoxNMC25_CurrentPGAGain;
-		private System.Windows.Forms.ComboBox comboBoxNMC25_CurrentSamplingType;
-		private System.Windows.Forms.ComboBox comboBoxNMC25_GridFrequency;
-		private System.Windows.Forms.ComboBox comboBoxNMC25_WireType;
-		private System.Windows.Forms.GroupBox groupBoxgroupBoxNMC25_MCC;
-		private System.Windows.Forms.Panel panelTC;
-		private System.Windows.Forms.TextBox textBoxNMC25_Rl;
-		private System.Windows.Forms.TextBox textBoxNMC25_TC1;
-		private System.Windows.Forms.Panel panelShunt;
-		private string Chip_PN;
 	
 		#region  Default calibration parameters
 		/// <summary>
