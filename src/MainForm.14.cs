@@ -158,6 +158,164 @@ namespace ATM90EXXGUI
             richTextBoxStatus.Focus();
         }
 
+        private void buttonGetID_Click(object sender, EventArgs e)
+        {
+            // The query buttonSetCom_Click sends: identifier C032 to the broadcast address, so the
+            // board answers whatever its ID is now.
+            byte[] data_Rx = new byte[20];
+            bool ok = DL645BoardItem(true, 0x01, 0xC032, new byte[0], data_Rx);
+            if (ok)
+            {
+                // As on connect: the six ID bytes sit eight bytes before the end, lowest first,
+                // and the box shows the highest byte first.
+                for (int i = 0; i < 6; i++) meterid_arrary[i] = (byte)(data_Rx[data_Rx.Length - 8 + i] - 0x33);
+                textBoxMeterID.Text = string.Format("{0:X2}{1:X2}{2:X2}{3:X2}{4:X2}{5:X2}", meterid_arrary[5], meterid_arrary[4], meterid_arrary[3], meterid_arrary[2], meterid_arrary[1], meterid_arrary[0]);
+            }
+            AppendStatusResult("Get meter ID", ok);
+        }
+
+        private void buttonSetID_Click(object sender, EventArgs e)
+        {
+            string idText = textBoxMeterID.Text;
+            if (!System.Text.RegularExpressions.Regex.IsMatch(idText, "^[0-9A-Fa-f]{12}\\z"))
+            {
+                MessageBox.Show("Please correctly input the meter ID which contains 6 bytes!", "ATM90EXX GUI", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                return;
+            }
+            // The box shows the highest byte first; meterid_arrary and the frame keep the lowest
+            // first.
+            byte[] newID = new byte[6];
+            for (int i = 0; i < 6; i++) newID[5 - i] = Convert.ToByte(idText.Substring(2 * i, 2), 16);
+            // The board acknowledges from its old address and then takes the new ID, so later
+            // frames must go to the new one.
+            bool ok = DL645BoardItem(false, 0x04, 0xC032, newID, new byte[12]);
+            if (ok) Array.Copy(newID, meterid_arrary, 6);
+            AppendStatusResult("Set meter ID", ok);
+        }
+
+        private void buttonPowerModeSet_Click(object sender, EventArgs e)
+        {
+            // The board drives the PM1:PM0 pins: 11 Normal, 10 Partial Measurement, 01 Detection,
+            // 00 Idle, the reverse of the list order.
+            byte powerMode = (byte)(3 - comboBoxPowerModeSwich.SelectedIndex);
+            AppendStatusResult("Set power mode", DL645BoardItem(false, 0x04, 0xE040, new byte[] { powerMode }, new byte[12]));
+        }
+
+        private void buttonDMC_Set_Click(object sender, EventArgs e)
+        {
+            // DetectCtrl: b2:0 power down the positive detectors of l3/l2/l1, b5:3 the negative
+            // ones.
+            CheckBox[] boxes = { checkBoxDMC_l1positive, checkBoxDMC_l2positive, checkBoxDMC_l3positive, checkBoxDMC_l1negative, checkBoxDMC_l2negative, checkBoxDMC_l3negative };
+            ushort[] bits = { 0x0001, 0x0002, 0x0004, 0x0008, 0x0010, 0x0020 };
+            AppendStatusResult("Set detect mode control", DL645WriteCheckBoxBits(0x0010, boxes, bits));
+        }
+
+        private void buttonPMMPC_Set_Click(object sender, EventArgs e)
+        {
+            // PMPwrCtrl (90E32AS only): b0 PMClkLow, b1 MTMS_CLK_GATE, b2 DSP_CLK_GATE,
+            // b3 ACTRL_CLK_GATE, b8 PMPwrDownVch; all five set is the reset value 0x010F.
+            CheckBox[] boxes = { checkBoxPMMPC_Pmcs, checkBoxPMMPC_Mmbgoc, checkBoxPMMPC_Drbgoc, checkBoxPMMPC_Acbgoc, checkBoxPMMPC_VXcpd };
+            ushort[] bits = { 0x0001, 0x0002, 0x0004, 0x0008, 0x0100 };
+            AppendStatusResult("Set partial measurement mode power control", DL645WriteCheckBoxBits(0x000E, boxes, bits));
+        }
+
+        /// <summary>
+        /// Writes a register composed from checkboxes (box i sets bits[i]), on 90E32AS between the
+        /// 0x7F writes 0x55AA and 0x0000 as the other configuration writes. True when acknowledged.
+        /// </summary>
+        private bool DL645WriteCheckBoxBits(ushort addr, CheckBox[] boxes, ushort[] bits)
+        {
+            ushort value = 0;
+            for (int i = 0; i < boxes.Length; i++) if (boxes[i].Checked) value |= bits[i];
+            if (Chip_PN == "90E32AS")
+                DL645WriteReg(0x007F, 0x55AA);
+            bool ok = DL645WriteReg(addr, value);
+            if (Chip_PN == "90E32AS")
+                DL645WriteReg(0x007F, 0x0000);
+            return ok;
+        }
+
+        /// <summary>
+        /// The display checkboxes in the bit order of board item E030 (bit i = box i), the order of
+        /// buttonParametersSettingAllOn_Click.
+        /// </summary>
+        private CheckBox[] ParametersSettingBoxes()
+        {
+            return new CheckBox[] {
+                checkBoxUrmsA, checkBoxIrmsA, checkBoxPmeanA, checkBoxQmeanA, checkBoxSmeanA, checkBoxPFmeanA,
+                checkBoxUrmsB, checkBoxIrmsB, checkBoxPmeanB, checkBoxQmeanB, checkBoxSmeanB, checkBoxPFmeanB,
+                checkBoxUrmsC, checkBoxIrmsC, checkBoxPmeanC, checkBoxQmeanC, checkBoxSmeanC, checkBoxPFmeanC,
+                checkBoxPmeanT, checkBoxQmeanT, checkBoxSAmeanT, checkBoxSVmeanT, checkBoxPFmeanT, checkBoxFreq };
+        }
+
+        private void buttonParametersSettingRead_Click(object sender, EventArgs e)
+        {
+            byte[] data_Rx = new byte[17];
+            bool ok = DL645BoardItem(false, 0x01, 0xE030, new byte[0], data_Rx);
+            if (ok)
+            {
+                // Three data bytes, low byte first, just before the checksum and end byte.
+                int items = 0;
+                for (int i = 0; i < 3; i++) items |= (byte)(data_Rx[12 + i] - 0x33) << (i * 8);
+                CheckBox[] boxes = ParametersSettingBoxes();
+                for (int i = 0; i < boxes.Length; i++) boxes[i].Checked = ((items >> i) & 1) == 1;
+            }
+            AppendStatusResult("Read parameters display setting", ok);
+        }
+
+        private void buttonParametersSettingSet_Click(object sender, EventArgs e)
+        {
+            int items = 0;
+            CheckBox[] boxes = ParametersSettingBoxes();
+            for (int i = 0; i < boxes.Length; i++) if (boxes[i].Checked) items |= 1 << i;
+            byte[] data = { (byte)items, (byte)(items >> 8), (byte)(items >> 16) };
+            AppendStatusResult("Set parameters display setting", DL645BoardItem(false, 0x04, 0xE030, data, new byte[12]));
+        }
+
+        /// <summary>
+        /// Sends one board-item frame laid out as ReadUIScale and buttonSetUIScale_Click lay out
+        /// theirs: to the current meter ID (or to the broadcast address), control 0x01 reads the
+        /// identifier, control 0x04 writes the password and the data; every byte after the length
+        /// carries +0x33. True on a valid reply exactly as long as data_Rx with the reply bit set;
+        /// read data then sits just before the checksum, still offset by 0x33.
+        /// </summary>
+        private bool DL645BoardItem(bool broadcast, byte control, ushort identifier, byte[] data, byte[] data_Rx)
+        {
+            List<byte> data_Tx = new List<byte> { 0xFE, 0xFE, 0xFE, 0x68 };
+            data_Tx.AddRange(broadcast ? new byte[] { 0x99, 0x99, 0x99, 0x99, 0x99, 0x99 } : meterid_arrary);
+            data_Tx.AddRange(new byte[] { 0x68, control, 0x00, (byte)((identifier & 0xFF) + 0x33), (byte)((identifier >> 8) + 0x33) });
+            if (control == 0x04) data_Tx.AddRange(new byte[] { 0x34, 0x44, 0x44, 0x44 });
+            foreach (byte b in data) data_Tx.Add((byte)(b + 0x33));
+            data_Tx[12] = (byte)(data_Tx.Count - 13);
+            // The checksum covers bytes from the first 0x68 onward.
+            byte checkSum = 0;
+            for (int i = 3; i < data_Tx.Count; i++) checkSum += data_Tx[i];
+            data_Tx.Add(checkSum);
+            data_Tx.Add(0x16);
+            RS485Send(data_Tx.ToArray());
+
+            int t = WaitReplayFromMeter(data_Rx);
+            if (t == 0) return false;
+            // A broadcast reply comes from an address not known yet, so only its framing and
+            // checksum are checked, as on connect.
+            bool valid = broadcast ? ValidMeterIDPacket(data_Rx, t) : ValidDL645Packet(data_Rx, t);
+            return valid && (t == data_Rx.Length) && (data_Rx[8] == (control | 0x80));
+        }
+
+        /// <summary>
+        /// Appends "what successful!" in green or "what error!" in red to the status box.
+        /// </summary>
+        private void AppendStatusResult(string what, bool ok)
+        {
+            int RichTextboxLocation = richTextBoxStatus.Text.Length;
+            string tData = what + (ok ? " successful!\r\n" : " error!\r\n");
+            richTextBoxStatus.AppendText(tData);
+            richTextBoxStatus.Select(RichTextboxLocation, tData.Length);
+            richTextBoxStatus.SelectionColor = ok ? Color.Green : Color.Red;
+            richTextBoxStatus.SelectionLength = 0;
+            richTextBoxStatus.Focus();
+        }
+
         private void buttonSPM_Enable_Click(object sender, EventArgs e)
         {
             // 0xA987 written to 0x0004 is the value the enable button sends. The disable button
