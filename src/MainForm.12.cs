@@ -641,6 +641,47 @@ namespace ATM90EXXGUI
             }
         }
 
+        /// <summary>
+        /// Writes the bit group's word to the register labelRegister1 names for the chip (see
+        /// InitialInterruptStatusTabComponents): EMMIntEn0 on the 90E32AS, FuncEn on the 90E26 and
+        /// FuncEn0 on the others.
+        /// </summary>
+        private void buttonRegister1_set_Click(object sender, EventArgs e)
+        {
+            if (this.Chip_PN == "90E32AS") SetRegisterFromBox(textBoxRegister1, 0x75);
+            else if (this.Chip_PN == "90E26") SetRegisterFromBox(textBoxRegister1, 0x02);
+            else SetRegisterFromBox(textBoxRegister1, 0x03);
+        }
+
+        /// <summary>
+        /// EMMIntEn1 on the 90E32AS, FuncEn1 on the others; the 90E26 hides this group.
+        /// </summary>
+        private void buttonRegister2_set_Click(object sender, EventArgs e)
+        {
+            SetRegisterFromBox(textBoxRegister2, (ushort)(this.Chip_PN == "90E32AS" ? 0x76 : 0x04));
+        }
+
+        /// <summary>
+        /// The box holds "0x" and four hex digits, as the bit handlers keep it. Neither enable
+        /// register lies in the 90E32AS configuration space, so no 0x7F bracket as in button3_Click.
+        /// </summary>
+        private void SetRegisterFromBox(TextBox box, ushort addr)
+        {
+            string str = "";
+            int origlen = 0;
+            ushort myword = Convert.ToUInt16(box.Text.Substring(2, 4), 16);
+
+            DL645WriteReg(addr, myword);
+
+            origlen = richTextBoxStatus.Text.Length;
+            str = "Set successful!" + "\r\n";
+            this.richTextBoxStatus.AppendText(str);
+            this.richTextBoxStatus.Select(origlen, str.Length);
+            this.richTextBoxStatus.SelectionColor = System.Drawing.Color.Green;
+            this.richTextBoxStatus.SelectionLength = 0;
+            this.richTextBoxStatus.Focus();
+        }
+
         private void button3_Click(object sender, EventArgs e)
         {
             string str = "";
@@ -803,6 +844,43 @@ namespace ATM90EXXGUI
                 RegisterBitsOthers rb = new RegisterBitsOthers();
                 rb.ShowDialog(this);
             }
+        }
+
+        /// <summary>
+        /// IRQ0, IRQ1 and WarnOut are the chip's output pins, which only the board sees, so this is a
+        /// board read of item E050 (sent as 0x83 0x13), not a register read. The 15-byte reply
+        /// carries one byte, less 0x33: bit 0 IRQ0, bit 1 IRQ1, bit 2 WarnOut.
+        /// </summary>
+        private void buttonReadPinStatus_Click(object sender, EventArgs e)
+        {
+            string str = "Read pin status error!" + "\r\n";
+            System.Drawing.Color color = System.Drawing.Color.Red;
+            int origlen = 0;
+            byte pins = 0;
+
+            byte[] recvBuf = new byte[15];
+            byte[] sendBuf = { 0xFE, 0xFE, 0xFE, 0x68, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x68, 0x01, 0x02, 0x83, 0x13, 0x00, 0x16 };
+            for (int i = 0; i < 6; i++) sendBuf[4 + i] = meterid_arrary[i];
+            for (int i = 3; i < 15; i++) sendBuf[15] += sendBuf[i];
+            RS485Send(sendBuf);
+
+            int readBytes = WaitReplayFromMeter(recvBuf);
+            if (readBytes != 0 && ValidDL645Packet(recvBuf, readBytes) && readBytes == 15 && recvBuf[8] == 0x81)
+            {
+                pins = (byte)(recvBuf[12] - 0x33);
+                textBoxIRQ0.Text = (pins & 0x01).ToString();
+                textBoxIRQ1.Text = ((pins >> 1) & 0x01).ToString();
+                textBoxWarnout.Text = ((pins >> 2) & 0x01).ToString();
+                str = "Read pin status successful!" + "\r\n";
+                color = System.Drawing.Color.Green;
+            }
+
+            origlen = richTextBoxStatus.Text.Length;
+            this.richTextBoxStatus.AppendText(str);
+            this.richTextBoxStatus.Select(origlen, str.Length);
+            this.richTextBoxStatus.SelectionColor = color;
+            this.richTextBoxStatus.SelectionLength = 0;
+            this.richTextBoxStatus.Focus();
         }
 
         /// <summary>

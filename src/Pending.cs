@@ -16,9 +16,6 @@ namespace ATM90EXXGUI
         private void buttonParametersSettingRead_Click(object sender, EventArgs e) { throw new NotImplementedException("pending"); }
         private void buttonParametersSettingSet_Click(object sender, EventArgs e) { throw new NotImplementedException("pending"); }
         private void buttonPowerModeSet_Click(object sender, EventArgs e) { throw new NotImplementedException("pending"); }
-        private void buttonReadPinStatus_Click(object sender, EventArgs e) { throw new NotImplementedException("pending"); }
-        private void buttonRegister1_set_Click(object sender, EventArgs e) { throw new NotImplementedException("pending"); }
-        private void buttonRegister2_set_Click(object sender, EventArgs e) { throw new NotImplementedException("pending"); }
         private void buttonSTSE25_Set_Click(object sender, EventArgs e) { throw new NotImplementedException("pending"); }
         private void buttonSetID_Click(object sender, EventArgs e) { throw new NotImplementedException("pending"); }
         private void buttonVCP_Set_Click(object sender, EventArgs e) { throw new NotImplementedException("pending"); }
@@ -43,7 +40,4 @@ namespace ATM90EXXGUI
     public class EnergyCalibrationN : Form { public EnergyCalibrationN() { throw new NotImplementedException("pending"); } }
     public class PhaseCalibrationN : Form { public PhaseCalibrationN() { throw new NotImplementedException("pending"); } }
     public class VoltageCurrentRMSCalibrationN : Form { public VoltageCurrentRMSCalibrationN() { throw new NotImplementedException("pending"); } }
-    public class RegisterBits90E26 : Form { public RegisterBits90E26() { throw new NotImplementedException("pending"); } }
-    public class RegisterBits90E32AS : Form { public RegisterBits90E32AS() { throw new NotImplementedException("pending"); } }
-    public class RegisterBitsOthers : Form { public RegisterBitsOthers() { throw new NotImplementedException("pending"); } }
 }
