@@ -47,7 +47,7 @@ namespace ATM90EXXGUI
             // buttonClose
             // 
             this.buttonClose.DialogResult = System.Windows.Forms.DialogResult.OK;
-            this.buttonClose.Location = new System.Drawing.Point(12 + 166 * registers.Length - 81, 312);
+            this.buttonClose.Location = new System.Drawing.Point(12 + 186 * registers.Length - 81, 312);
             this.buttonClose.Name = "buttonClose";
             this.buttonClose.Size = new System.Drawing.Size(75, 23);
             this.buttonClose.TabIndex = 0;
@@ -58,7 +58,7 @@ namespace ATM90EXXGUI
             // 
             this.AcceptButton = this.buttonClose;
             this.CancelButton = this.buttonClose;
-            this.ClientSize = new System.Drawing.Size(12 + 166 * registers.Length, 344);
+            this.ClientSize = new System.Drawing.Size(12 + 186 * registers.Length, 344);
             this.Controls.Add(this.buttonClose);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
@@ -84,20 +84,20 @@ namespace ATM90EXXGUI
                 ushort value = read ? Convert.ToUInt16(text.Substring(2), 16) : (ushort)0;
 
                 GroupBox group = new GroupBox();
-                group.Location = new System.Drawing.Point(6 + 166 * r, 6);
+                group.Location = new System.Drawing.Point(6 + 186 * r, 6);
                 group.Name = "groupBox" + registers[r].Name;
-                group.Size = new System.Drawing.Size(160, 300);
+                group.Size = new System.Drawing.Size(180, 300);
                 group.Text = registers[r].Name + "[0x" + registers[r].Address.ToString("X2") + "]=" + (read ? text : "not read");
                 AddLabel(group, "labelBit", "Bit", 5, 22);
                 AddLabel(group, "labelName", "Name", 27, 22);
-                AddLabel(group, "labelState", "State", 122, 22);
+                AddLabel(group, "labelState", "State", 142, 22);
                 for (int bit = 15; bit >= 0; bit--)
                 {
                     string name = registers[r].Bits[15 - bit];
                     int y = 38 + 16 * (15 - bit);
                     AddLabel(group, "labelBit" + bit, bit.ToString(), 5, y);
-                    AddLabel(group, "labelName" + bit, name == "-" ? "Reserved" : name, 27, y).Font = new System.Drawing.Font("Arial", 8F);
-                    AddLabel(group, "labelState" + bit, (name == "-" || !read) ? "-" : ((value >> bit) & 1).ToString(), 132, y);
+                    AddLabel(group, "labelName" + bit, name == "-" ? "Reserved" : name, 27, y + 1).Font = new System.Drawing.Font("Arial", 8F);
+                    AddLabel(group, "labelState" + bit, (name == "-" || !read) ? "-" : ((value >> bit) & 1).ToString(), 152, y);
                 }
                 this.Controls.Add(group);
             }
