@@ -667,19 +667,8 @@ namespace ATM90EXXGUI
         /// </summary>
         private void SetRegisterFromBox(TextBox box, ushort addr)
         {
-            string str = "";
-            int origlen = 0;
-            ushort myword = Convert.ToUInt16(box.Text.Substring(2, 4), 16);
-
-            DL645WriteReg(addr, myword);
-
-            origlen = richTextBoxStatus.Text.Length;
-            str = "Set successful!" + "\r\n";
-            this.richTextBoxStatus.AppendText(str);
-            this.richTextBoxStatus.Select(origlen, str.Length);
-            this.richTextBoxStatus.SelectionColor = System.Drawing.Color.Green;
-            this.richTextBoxStatus.SelectionLength = 0;
-            this.richTextBoxStatus.Focus();
+            DL645WriteReg(addr, Convert.ToUInt16(box.Text.Substring(2, 4), 16));
+            AppendStatusResult("Set", true);
         }
 
         private void button3_Click(object sender, EventArgs e)
@@ -853,34 +842,17 @@ namespace ATM90EXXGUI
         /// </summary>
         private void buttonReadPinStatus_Click(object sender, EventArgs e)
         {
-            string str = "Read pin status error!" + "\r\n";
-            System.Drawing.Color color = System.Drawing.Color.Red;
-            int origlen = 0;
-            byte pins = 0;
-
+            // Board item E050: IRQ0 in bit 0, IRQ1 in bit 1 and WarnOut in bit 2 of the value byte.
             byte[] recvBuf = new byte[15];
-            byte[] sendBuf = { 0xFE, 0xFE, 0xFE, 0x68, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x68, 0x01, 0x02, 0x83, 0x13, 0x00, 0x16 };
-            for (int i = 0; i < 6; i++) sendBuf[4 + i] = meterid_arrary[i];
-            for (int i = 3; i < 15; i++) sendBuf[15] += sendBuf[i];
-            RS485Send(sendBuf);
-
-            int readBytes = WaitReplayFromMeter(recvBuf);
-            if (readBytes != 0 && ValidDL645Packet(recvBuf, readBytes) && readBytes == 15 && recvBuf[8] == 0x81)
+            bool ok = DL645BoardItem(false, 0x01, 0xE050, new byte[0], recvBuf);
+            if (ok)
             {
-                pins = (byte)(recvBuf[12] - 0x33);
+                byte pins = (byte)(recvBuf[12] - 0x33);
                 textBoxIRQ0.Text = (pins & 0x01).ToString();
                 textBoxIRQ1.Text = ((pins >> 1) & 0x01).ToString();
                 textBoxWarnout.Text = ((pins >> 2) & 0x01).ToString();
-                str = "Read pin status successful!" + "\r\n";
-                color = System.Drawing.Color.Green;
             }
-
-            origlen = richTextBoxStatus.Text.Length;
-            this.richTextBoxStatus.AppendText(str);
-            this.richTextBoxStatus.Select(origlen, str.Length);
-            this.richTextBoxStatus.SelectionColor = color;
-            this.richTextBoxStatus.SelectionLength = 0;
-            this.richTextBoxStatus.Focus();
+            AppendStatusResult("Read pin status", ok);
         }
 
         /// <summary>
