@@ -739,5 +739,229 @@ namespace ATM90EXXGUI
             buttonVSPL_Set.Enabled = true;
             return;
         }
+
+        private void buttonZC_Set_Click(object sender, EventArgs e)
+        {
+            buttonZC_Set.Enabled = false;
+            string strStatus = "";
+            int iStrLen = 0;
+            ushort[] uiSource = { 0, 1, 2, 4, 5, 6, 3 };      //UA, UB, UC, IA, IB, IC, None(fixed low)
+            ushort uiTemp_ZX = (ushort)((uiSource[this.comboBoxZC_Source2.SelectedIndex] << 13) + (uiSource[this.comboBoxZC_Source1.SelectedIndex] << 10)
+                + (uiSource[this.comboBoxZC_Source0.SelectedIndex] << 7) + (this.comboBoxZC_Polarity2.SelectedIndex << 5)
+                + (this.comboBoxZC_Polarity1.SelectedIndex << 3) + (this.comboBoxZC_Polarity0.SelectedIndex << 1));
+            if (this.Chip_PN == "90E32AS")
+                DL645WriteReg(0x7F, 0x55AA);
+            DL645WriteReg(0x07, uiTemp_ZX);
+            if (this.Chip_PN == "90E32AS")
+                DL645WriteReg(0x7F, 0x0000);
+            iStrLen = this.richTextBoxStatus.Text.Length;
+            strStatus = "Set zero crossing successful!\r\n";
+            this.richTextBoxStatus.AppendText(strStatus);
+            this.richTextBoxStatus.Select(iStrLen, strStatus.Length);
+            this.richTextBoxStatus.SelectionColor = Color.Green;
+            this.richTextBoxStatus.SelectionLength = 0;//this statement is necessary
+            this.richTextBoxStatus.Focus();
+            buttonZC_Set.Enabled = true;
+            return;
+        }
+
+        private void buttonZC_DisableAll_Click(object sender, EventArgs e)
+        {
+            buttonZC_DisableAll.Enabled = false;
+            string strStatus = "";
+            int iStrLen = 0;
+            ushort uiTemp_ZX = (ushort)(DL645ReadReg(0x07) | 0x0001);     //ZXdis
+            if (this.Chip_PN == "90E32AS")
+                DL645WriteReg(0x7F, 0x55AA);
+            DL645WriteReg(0x07, uiTemp_ZX);
+            if (this.Chip_PN == "90E32AS")
+                DL645WriteReg(0x7F, 0x0000);
+            iStrLen = this.richTextBoxStatus.Text.Length;
+            strStatus = "Disable all zero crossing successful!\r\n";
+            this.richTextBoxStatus.AppendText(strStatus);
+            this.richTextBoxStatus.Select(iStrLen, strStatus.Length);
+            this.richTextBoxStatus.SelectionColor = Color.Green;
+            this.richTextBoxStatus.SelectionLength = 0;//this statement is necessary
+            this.richTextBoxStatus.Focus();
+            buttonZC_DisableAll.Enabled = true;
+            return;
+        }
+
+        private void buttonVCP_Set_Click(object sender, EventArgs e)
+        {
+            buttonVCP_Set.Enabled = false;
+            string strStatus = "";
+            int iStrLen = 0;
+            byte uiTemp_Peak_Time_WIN = 0;
+            try
+            {
+                uiTemp_Peak_Time_WIN = Convert.ToByte(this.textBoxVCP_Detecting.Text);
+            }
+            catch
+            {
+                MessageBox.Show("Please correctly input the parameters!", "ATM90EXX GUI", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                buttonVCP_Set.Enabled = true;
+                return;
+            }
+            ushort uiTemp_Peak = DL645ReadReg(0x05);
+            uiTemp_Peak = (ushort)((uiTemp_Peak & 0x00FF) + (uiTemp_Peak_Time_WIN << 8));
+            DL645WriteReg(0x7F, 0x55AA);
+            DL645WriteReg(0x05, uiTemp_Peak);
+            DL645WriteReg(0x7F, 0x0000);
+            iStrLen = this.richTextBoxStatus.Text.Length;
+            strStatus = "Set peak detector window successful!\r\n";
+            this.richTextBoxStatus.AppendText(strStatus);
+            this.richTextBoxStatus.Select(iStrLen, strStatus.Length);
+            this.richTextBoxStatus.SelectionColor = Color.Green;
+            this.richTextBoxStatus.SelectionLength = 0;//this statement is necessary
+            this.richTextBoxStatus.Focus();
+            buttonVCP_Set.Enabled = true;
+            return;
+        }
+
+        private void buttonNCD_Set_Click(object sender, EventArgs e)
+        {
+            buttonNCD_Set.Enabled = false;
+            string strStatus = "";
+            int iStrLen = 0;
+            double dCalculated = 0;
+            double dSampled = 0;
+            try
+            {
+                dCalculated = Convert.ToDouble(this.textBoxNCD_Calculated.Text);
+                dSampled = Convert.ToDouble(this.textBoxNCD_Sampled.Text);
+            }
+            catch
+            {
+                MessageBox.Show("Please correctly input the parameters!", "ATM90EXX GUI", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                buttonNCD_Set.Enabled = true;
+                return;
+            }
+            if (this.Chip_PN == "90E32AS")
+                DL645WriteReg(0x7F, 0x55AA);
+            DL645WriteReg(0x0A, (ushort)Math.Round(dCalculated * 1000.0, 0));
+            if (this.Chip_PN == "90E36" || this.Chip_PN == "90E36A")
+                DL645WriteReg(0x0B, (ushort)Math.Round(dSampled * 1000.0, 0));
+            if (this.Chip_PN == "90E32AS")
+                DL645WriteReg(0x7F, 0x0000);
+            iStrLen = this.richTextBoxStatus.Text.Length;
+            strStatus = "Set N line current threshold successful!\r\n";
+            this.richTextBoxStatus.AppendText(strStatus);
+            this.richTextBoxStatus.Select(iStrLen, strStatus.Length);
+            this.richTextBoxStatus.SelectionColor = Color.Green;
+            this.richTextBoxStatus.SelectionLength = 0;//this statement is necessary
+            this.richTextBoxStatus.Focus();
+            buttonNCD_Set.Enabled = true;
+            return;
+        }
+
+        private void buttonOVOC_Set_Click(object sender, EventArgs e)
+        {
+            buttonOVOC_Set.Enabled = false;
+            string strStatus = "";
+            int iStrLen = 0;
+            double dTemp_OV = 0;
+            double dTemp_OC = 0;
+            try
+            {
+                dTemp_OV = Convert.ToDouble(this.textBoxOVOC_Voltage.Text);
+                dTemp_OC = Convert.ToDouble(this.textBoxOVOC_Current.Text);
+            }
+            catch
+            {
+                MessageBox.Show("Please correctly input the parameters!", "ATM90EXX GUI", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                buttonOVOC_Set.Enabled = true;
+                return;
+            }
+            ushort dScale = ReadUIScale();
+            ushort dUscale = (ushort)(dScale & 0xFF);
+            ushort dIscale = (ushort)(dScale >> 8);
+            double dUscale_fact = Math.Pow(2, dUscale - 4);
+            double dIscale_fact = Math.Pow(2, dIscale - 4);
+            ushort urms_value = DL645ReadReg(0x61);
+            ushort irms_value = DL645ReadReg(0x62);
+            ushort uiTemp_OV = (ushort)Math.Round(dTemp_OV * 100.0 * 65536.0 / Math.Sqrt(2.0) / urms_value / dUscale_fact, 0);
+            ushort uiTemp_OC = (ushort)Math.Round(dTemp_OC * 1000.0 * 65536.0 / Math.Sqrt(2.0) / irms_value / dIscale_fact, 0);
+            DL645WriteReg(0x7F, 0x55AA);
+            DL645WriteReg(0x06, uiTemp_OV);
+            DL645WriteReg(0x0B, uiTemp_OC);
+            DL645WriteReg(0x7F, 0x0000);
+            iStrLen = this.richTextBoxStatus.Text.Length;
+            strStatus = "Set over voltage and over current threshold successful!\r\n";
+            this.richTextBoxStatus.AppendText(strStatus);
+            this.richTextBoxStatus.Select(iStrLen, strStatus.Length);
+            this.richTextBoxStatus.SelectionColor = Color.Green;
+            this.richTextBoxStatus.SelectionLength = 0;//this statement is necessary
+            this.richTextBoxStatus.Focus();
+            buttonOVOC_Set.Enabled = true;
+            return;
+        }
+
+        private void buttonFM_Set_Click(object sender, EventArgs e)
+        {
+            buttonFM_Set.Enabled = false;
+            string strStatus = "";
+            int iStrLen = 0;
+            double dLow = 0;
+            double dHigh = 0;
+            try
+            {
+                dLow = Convert.ToDouble(this.textBoxFM_Low.Text);
+                dHigh = Convert.ToDouble(this.textBoxFM_High.Text);
+                if (dLow >= dHigh)
+                    throw new FormatException();
+            }
+            catch
+            {
+                MessageBox.Show("Please correctly input the parameters!", "ATM90EXX GUI", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                buttonFM_Set.Enabled = true;
+                return;
+            }
+            DL645WriteReg(0x7F, 0x55AA);
+            DL645WriteReg(0x0C, (ushort)Math.Round(dLow * 100.0, 0));
+            DL645WriteReg(0x0D, (ushort)Math.Round(dHigh * 100.0, 0));
+            DL645WriteReg(0x7F, 0x0000);
+            iStrLen = this.richTextBoxStatus.Text.Length;
+            strStatus = "Set frequency threshold successful!\r\n";
+            this.richTextBoxStatus.AppendText(strStatus);
+            this.richTextBoxStatus.Select(iStrLen, strStatus.Length);
+            this.richTextBoxStatus.SelectionColor = Color.Green;
+            this.richTextBoxStatus.SelectionLength = 0;//this statement is necessary
+            this.richTextBoxStatus.Focus();
+            buttonFM_Set.Enabled = true;
+            return;
+        }
+
+        private void buttonSTSE25_Set_Click(object sender, EventArgs e)
+        {
+            buttonSTSE25_Set.Enabled = false;
+            string strStatus = "";
+            int iStrLen = 0;
+            double dUn = 0;
+            double dThreshold = 0;
+            try
+            {
+                dUn = Convert.ToDouble(this.textBoxUnE25.Text);
+                dThreshold = Convert.ToDouble(this.textBoxSTS_ThresholdE25.Text);
+            }
+            catch
+            {
+                MessageBox.Show("Please correctly input the parameters!", "ATM90EXX GUI", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                buttonSTSE25_Set.Enabled = true;
+                return;
+            }
+            ushort urms_value = DL645ReadReg(0x31);
+            ushort uiTemp_SagTh = (ushort)Math.Round(100.0 * dUn * Math.Sqrt(2.0) * dThreshold / 100.0 / (4.0 * urms_value / 32768.0), 0);
+            DL645WriteReg(0x03, uiTemp_SagTh);
+            iStrLen = this.richTextBoxStatus.Text.Length;
+            strStatus = "Set sag threshold successful!\r\n";
+            this.richTextBoxStatus.AppendText(strStatus);
+            this.richTextBoxStatus.Select(iStrLen, strStatus.Length);
+            this.richTextBoxStatus.SelectionColor = Color.Green;
+            this.richTextBoxStatus.SelectionLength = 0;//this statement is necessary
+            this.richTextBoxStatus.Focus();
+            buttonSTSE25_Set.Enabled = true;
+            return;
+        }
     }
 }

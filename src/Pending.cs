@@ -8,10 +8,7 @@ namespace ATM90EXXGUI
     public partial class MainForm : Form
     {
         private void buttonDMC_Set_Click(object sender, EventArgs e) { throw new NotImplementedException("pending"); }
-        private void buttonFM_Set_Click(object sender, EventArgs e) { throw new NotImplementedException("pending"); }
         private void buttonGetID_Click(object sender, EventArgs e) { throw new NotImplementedException("pending"); }
-        private void buttonNCD_Set_Click(object sender, EventArgs e) { throw new NotImplementedException("pending"); }
-        private void buttonOVOC_Set_Click(object sender, EventArgs e) { throw new NotImplementedException("pending"); }
         private void buttonPMMPC_Set_Click(object sender, EventArgs e) { throw new NotImplementedException("pending"); }
         private void buttonParametersSettingRead_Click(object sender, EventArgs e) { throw new NotImplementedException("pending"); }
         private void buttonParametersSettingSet_Click(object sender, EventArgs e) { throw new NotImplementedException("pending"); }
@@ -19,11 +16,7 @@ namespace ATM90EXXGUI
         private void buttonReadPinStatus_Click(object sender, EventArgs e) { throw new NotImplementedException("pending"); }
         private void buttonRegister1_set_Click(object sender, EventArgs e) { throw new NotImplementedException("pending"); }
         private void buttonRegister2_set_Click(object sender, EventArgs e) { throw new NotImplementedException("pending"); }
-        private void buttonSTSE25_Set_Click(object sender, EventArgs e) { throw new NotImplementedException("pending"); }
         private void buttonSetID_Click(object sender, EventArgs e) { throw new NotImplementedException("pending"); }
-        private void buttonVCP_Set_Click(object sender, EventArgs e) { throw new NotImplementedException("pending"); }
-        private void buttonZC_DisableAll_Click(object sender, EventArgs e) { throw new NotImplementedException("pending"); }
-        private void buttonZC_Set_Click(object sender, EventArgs e) { throw new NotImplementedException("pending"); }
     }
 
     public class VoltageCurrentCalibration : Form { public VoltageCurrentCalibration() { throw new NotImplementedException("pending"); } }
