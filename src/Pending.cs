@@ -7,13 +7,6 @@ namespace ATM90EXXGUI
 {
     public partial class MainForm : Form
     {
-        private void buttonFM_Set_Click(object sender, EventArgs e) { throw new NotImplementedException("pending"); }
-        private void buttonNCD_Set_Click(object sender, EventArgs e) { throw new NotImplementedException("pending"); }
-        private void buttonOVOC_Set_Click(object sender, EventArgs e) { throw new NotImplementedException("pending"); }
-        private void buttonSTSE25_Set_Click(object sender, EventArgs e) { throw new NotImplementedException("pending"); }
-        private void buttonVCP_Set_Click(object sender, EventArgs e) { throw new NotImplementedException("pending"); }
-        private void buttonZC_DisableAll_Click(object sender, EventArgs e) { throw new NotImplementedException("pending"); }
-        private void buttonZC_Set_Click(object sender, EventArgs e) { throw new NotImplementedException("pending"); }
     }
 
     public class VoltageCurrentCalibration : Form { public VoltageCurrentCalibration() { throw new NotImplementedException("pending"); } }
