@@ -26,15 +26,6 @@ namespace ATM90EXXGUI
         private void buttonZC_Set_Click(object sender, EventArgs e) { throw new NotImplementedException("pending"); }
     }
 
-    public class VoltageCurrentCalibration : Form { public VoltageCurrentCalibration() { throw new NotImplementedException("pending"); } }
-    public class CurrentOffsetCalibration : Form { public CurrentOffsetCalibration() { throw new NotImplementedException("pending"); } }
-    public class PowerOffsetCalibration : Form { public PowerOffsetCalibration() { throw new NotImplementedException("pending"); } }
-    public class EnergyCalibrationPA : Form { public EnergyCalibrationPA() { throw new NotImplementedException("pending"); } }
-    public class PhaseCalibrationPA : Form { public PhaseCalibrationPA() { throw new NotImplementedException("pending"); } }
-    public class EnergyCalibrationPB : Form { public EnergyCalibrationPB() { throw new NotImplementedException("pending"); } }
-    public class PhaseCalibrationPB : Form { public PhaseCalibrationPB() { throw new NotImplementedException("pending"); } }
-    public class EnergyCalibrationPC : Form { public EnergyCalibrationPC() { throw new NotImplementedException("pending"); } }
-    public class PhaseCalibrationPC : Form { public PhaseCalibrationPC() { throw new NotImplementedException("pending"); } }
     public class PowerOffsetCalibrationL : Form { public PowerOffsetCalibrationL() { throw new NotImplementedException("pending"); } }
     public class EnergyCalibrationL : Form { public EnergyCalibrationL() { throw new NotImplementedException("pending"); } }
     public class PhaseCalibrationL : Form { public PhaseCalibrationL() { throw new NotImplementedException("pending"); } }
