@@ -408,10 +408,9 @@ namespace ATM90EXXGUI
 
                 if (Chip_PN == "90E32AS")
                 {
-                    // Unlike the fundamental and harmonic formulas on the other branch, and unlike
-                    // the total power above, this 90E32AS formula has no division by 1000. The
-                    // same is true of the other PmeanF and PmeanH rows on this branch.
-                    PmeanFTSum = (double)PmeanFT * uKx * uKIx * 0.00032;
+                    // As for the total power above, 0.00032 W per LSB, divided by 1000 for kW. The
+                    // same holds for the other PmeanF and PmeanH rows on this branch.
+                    PmeanFTSum = (double)PmeanFT * uKx * uKIx * 0.00032 / 1000;
                 }
                 else
                 {
@@ -430,7 +429,7 @@ namespace ATM90EXXGUI
                 PmeanFTA = (PmeanFTA_int <= 2147483647) ? (int)PmeanFTA_int : (int)((long)PmeanFTA_int - 4294967296);
                 if (Chip_PN == "90E32AS")
                 {
-                    PmeanFTASum = (double)PmeanFTA * uKx * uKIx * 0.00032;
+                    PmeanFTASum = (double)PmeanFTA * uKx * uKIx * 0.00032 / 1000;
                 }
                 else
                 {
@@ -449,7 +448,7 @@ namespace ATM90EXXGUI
                 PmeanFTB = (PmeanFTB_int <= 2147483647) ? (int)PmeanFTB_int : (int)((long)PmeanFTB_int - 4294967296);
                 if (Chip_PN == "90E32AS")
                 {
-                    PmeanFTBSum = (double)PmeanFTB * uKx * uKIx * 0.00032;
+                    PmeanFTBSum = (double)PmeanFTB * uKx * uKIx * 0.00032 / 1000;
                 }
                 else
                 {
@@ -468,7 +467,7 @@ namespace ATM90EXXGUI
                 PmeanFTC = (PmeanFTC_int <= 2147483647) ? (int)PmeanFTC_int : (int)((long)PmeanFTC_int - 4294967296);
                 if (Chip_PN == "90E32AS")
                 {
-                    PmeanFTCSum = (double)PmeanFTC * uKx * uKIx * 0.00032;
+                    PmeanFTCSum = (double)PmeanFTC * uKx * uKIx * 0.00032 / 1000;
                 }
                 else
                 {
@@ -487,7 +486,7 @@ namespace ATM90EXXGUI
                 PmeanHT = (PmeanHT_int <= 2147483647) ? (int)PmeanHT_int : (int)((long)PmeanHT_int - 4294967296);
                 if (Chip_PN == "90E32AS")
                 {
-                    PmeanHTSum = (double)PmeanHT * uKx * uKIx * 0.00032;
+                    PmeanHTSum = (double)PmeanHT * uKx * uKIx * 0.00032 / 1000;
                 }
                 else
                 {
@@ -506,7 +505,7 @@ namespace ATM90EXXGUI
                 PmeanHTA = (PmeanHTA_int <= 2147483647) ? (int)PmeanHTA_int : (int)((long)PmeanHTA_int - 4294967296);
                 if (Chip_PN == "90E32AS")
                 {
-                    PmeanHTASum = (double)PmeanHTA * uKx * uKIx * 0.00032;
+                    PmeanHTASum = (double)PmeanHTA * uKx * uKIx * 0.00032 / 1000;
                 }
                 else
                 {
@@ -526,7 +525,7 @@ namespace ATM90EXXGUI
                 PmeanHTB = (PmeanHTB_int <= 2147483647) ? (int)PmeanHTB_int : (int)((long)PmeanHTB_int - 4294967296);
                 if (Chip_PN == "90E32AS")
                 {
-                    PmeanHTBSum = (double)PmeanHTB * uKx * uKIx * 0.00032;
+                    PmeanHTBSum = (double)PmeanHTB * uKx * uKIx * 0.00032 / 1000;
                 }
                 else
                 {
@@ -545,7 +544,7 @@ namespace ATM90EXXGUI
                 PmeanHTC = (PmeanHTC_int <= 2147483647) ? (int)PmeanHTC_int : (int)((long)PmeanHTC_int - 4294967296);
                 if (Chip_PN == "90E32AS")
                 {
-                    PmeanHTCSum = (double)PmeanHTC * uKx * uKIx * 0.00032;
+                    PmeanHTCSum = (double)PmeanHTC * uKx * uKIx * 0.00032 / 1000;
                 }
                 else
                 {
@@ -778,11 +777,8 @@ namespace ATM90EXXGUI
                 tempN = UrmsN_Temp >> 2;
 
                 double Sm, Smt;
-                // Here the 0x08 fraction is scaled before being added, and the sum is then scaled
-                // again. The fraction is therefore multiplied by uKx*uKIx/1000 twice, unlike the P
-                // and Q rows.
-                Sm = ((double)((tempL <= 32767) ? tempL : ((double)tempL - 65536)) + (double)tempN * uKx * uKIx / 1000 / 65536.0);
-                Smt = Sm * uKx * uKIx / 1000;
+                Sm = (double)((tempL <= 32767) ? tempL : ((double)tempL - 65536));
+                Smt = Sm * uKx * uKIx / 1000 + ((double)tempN * uKx * uKIx / 1000 / 65536.0);
                 textBoxPM_SmeanA.Text = Smt.ToString("f3");
                 Application.DoEvents();
 
@@ -807,7 +803,7 @@ namespace ATM90EXXGUI
                 int PFmeanL_i;
                 double PFmeanL_Val;
                 PFmeanL = DL645ReadReg(0x4D);
-                PFmeanL_i = (PFmeanL <= 32767) ? PFmeanL : PFmeanL - 65536;
+                PFmeanL_i = (PFmeanL <= 32767) ? PFmeanL : 32768 - PFmeanL;
                 PFmeanL_Val = (double)PFmeanL_i / 1000.0;
                 textBoxPM_PFA.Text = PFmeanL_Val.ToString("f3");
                 Application.DoEvents();
@@ -816,7 +812,7 @@ namespace ATM90EXXGUI
                 int PFmeanN_i;
                 double PFmeanN_Val;
                 PFmeanN = DL645ReadReg(0x6D);
-                PFmeanN_i = (PFmeanN <= 32767) ? PFmeanN : PFmeanN - 65536;
+                PFmeanN_i = (PFmeanN <= 32767) ? PFmeanN : 32768 - PFmeanN;
                 PFmeanN_Val = (double)PFmeanN_i / 1000.0;
                 textBoxPM_PFB.Text = PFmeanN_Val.ToString("f3");
                 Application.DoEvents();
@@ -825,10 +821,9 @@ namespace ATM90EXXGUI
                 int AngleLn_Int;
                 double AngleLnsum;
                 AngleLn = DL645ReadReg(0x4E);
-                // Values above 32767 are mapped as 32767 minus the raw value instead of being
-                // reduced by 65536. Example: 32768 gives -1, whereas a two's-complement conversion
-                // would give -32768.
-                AngleLn_Int = (AngleLn <= 32767) ? AngleLn : 32767 - AngleLn;
+                // The MSB is the sign and the lower 15 bits the size, as for the power factor
+                // above. Example: 0x8064 gives -100, that is -10.0.
+                AngleLn_Int = (AngleLn <= 32767) ? AngleLn : 32768 - AngleLn;
                 AngleLnsum = (double)AngleLn_Int / 10.0;
                 textBoxPM_PmeanFA.Text = AngleLnsum.ToString("f1");
                 Application.DoEvents();
@@ -837,7 +832,7 @@ namespace ATM90EXXGUI
                 int AngleN_Int;
                 double AngleNsum;
                 AngleN = DL645ReadReg(0x6E);
-                AngleN_Int = (AngleN <= 32767) ? AngleN : 32767 - AngleN;
+                AngleN_Int = (AngleN <= 32767) ? AngleN : 32768 - AngleN;
                 AngleNsum = (double)AngleN_Int / 10.0;
                 textBoxPM_PmeanFB.Text = AngleNsum.ToString("f1");
                 Application.DoEvents();
@@ -864,9 +859,8 @@ namespace ATM90EXXGUI
         }
 
         /// <summary>
-        /// Reads six single-word registers and shows voltages scaled by uKx/100 and currents scaled
-        /// by uKIx/1000. The register at 0xF6 is displayed with the voltage scaling, despite being
-        /// stored in the variable named Freq.
+        /// Reads the voltage peaks 0xF1-0xF3 and the current peaks 0xF5-0xF7 and shows voltages
+        /// scaled by uKx/100 and currents scaled by uKIx/1000.
         /// </summary>
         private void buttonVCPM_URefresh_Click(object sender, EventArgs e)
         {
@@ -902,28 +896,28 @@ namespace ATM90EXXGUI
 
             ushort UrmsN;
             double UrmsNv;
-            UrmsN = DL645ReadReg(0xF3);
+            UrmsN = DL645ReadReg(0xF2);
             UrmsNv = (double)UrmsN * uKx / 100;
             textBoxVCPM_UB.Text = UrmsNv.ToString("f2");
             Application.DoEvents();
 
             ushort Freq;
             double Freqv;
-            Freq = DL645ReadReg(0xF6);
+            Freq = DL645ReadReg(0xF3);
             Freqv = (double)Freq * uKx / 100;
             textBoxVCPM_UC.Text = Freqv.ToString("f2");
             Application.DoEvents();
 
             ushort IrmsA;
             double IrmsAv;
-            IrmsA = DL645ReadReg(0xF2);
+            IrmsA = DL645ReadReg(0xF5);
             IrmsAv = (double)IrmsA * uKIx / 1000;
             textBoxVCPM_IA.Text = IrmsAv.ToString("f3");
             Application.DoEvents();
 
             ushort IrmsN;
             double IrmsNv;
-            IrmsN = DL645ReadReg(0xF5);
+            IrmsN = DL645ReadReg(0xF6);
             IrmsNv = (double)IrmsN * uKIx / 1000;
             textBoxVCPM_IB.Text = IrmsNv.ToString("f3");
             Application.DoEvents();
