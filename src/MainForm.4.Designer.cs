@@ -724,13 +724,13 @@ namespace ATM90EXXGUI
                 DL645WriteReg(0x7F, 0x0000);
             }
             ushort urms_value = DL645ReadReg(0x61);
-            uiTemp_LT_V = (ushort)Math.Round(dTemp_LT_V * 100.0 * 32768.0 / Math.Sqrt(2.0) / urms_value / dUscale_fact, 0);
+            uiTemp_LT_V = (ushort)Math.Round(dTemp_LT_V * 100.0 * 65536.0 / Math.Sqrt(2.0) / urms_value / dUscale_fact, 0);
             if (this.Chip_PN == "90E32AS")
                 DL645WriteReg(0x7F, 0x55AA);
             DL645WriteReg(0x08, uiTemp_LT_V);
             if (this.Chip_PN == "90E32AS")
                 DL645WriteReg(0x7F, 0x0000);
-            uiTemp_LT_P = (ushort)Math.Round(dTemp_LT_P * 100.0 * 32768.0 / Math.Sqrt(2.0) / urms_value / dUscale_fact, 0);
+            uiTemp_LT_P = (ushort)Math.Round(dTemp_LT_P * 100.0 * 65536.0 / Math.Sqrt(2.0) / urms_value / dUscale_fact, 0);
             if (this.Chip_PN == "90E32AS")
                 DL645WriteReg(0x7F, 0x55AA);
             DL645WriteReg(0x09, uiTemp_LT_P);

@@ -178,13 +178,13 @@ namespace ATM90EXXGUI.Tests
         [Fact]
         public void VoltageSagAndPhaseLossThresholdsOn90E32AS()
         {
-            // SagTh = V x 100 x sqrt2 / (2 x Ugain / 32768): Ugain 8000H gives V x 100 / sqrt2.
+            // Threshold = V x 100 x 65536 / sqrt2 / Ugain: Ugain 8000H gives V x 100 x sqrt2.
             Connected.Run("90E32AS", "--reg 0x05=0x143F --reg 0x61=0x8000", form =>
             {
                 Type(form, "textBoxVSPL_Detecting", "40");
                 Type(form, "textBoxVSPL_Phase", "40");
                 Ui.Call(form, "buttonVSPL_Set_Click");
-                Assert.Equal(new ushort[] { 0x1428, 12134, 2828 }, Read(form, 0x05, 0x08, 0x09));
+                Assert.Equal(new ushort[] { 0x1428, 24268, 5657 }, Read(form, 0x05, 0x08, 0x09));
             });
         }
 
