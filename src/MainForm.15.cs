@@ -434,9 +434,8 @@ namespace ATM90EXXGUI
         private void buttonTSC_read_Click(object sender, System.EventArgs e)
         {
             UInt16 Temp = DL645ReadReg(0xFC);
-            // This turns the 16-bit reading into a signed value, but 32768 itself stays positive;
-            // for example 0xFFFE reads as -2.
-            int intTemp = (int)Temp <= 32768 ? (int)Temp : (int)Temp - 65536;
+            // This turns the 16-bit reading into a signed value; for example 0xFFFE reads as -2.
+            int intTemp = (int)Temp < 32768 ? (int)Temp : (int)Temp - 65536;
             textBoxTSC_Temp.Text = intTemp.ToString("d");
         }
 

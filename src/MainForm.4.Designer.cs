@@ -15,7 +15,7 @@ namespace ATM90EXXGUI
             try
             {
                 harmonic_h = Convert.ToUInt16(this.textBoxOrder.Text);
-                harmonic_l = harmonic_h + 29;
+                harmonic_l = harmonic_h + 30;
             }
             catch
             {
