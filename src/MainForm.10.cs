@@ -335,7 +335,7 @@ namespace ATM90EXXGUI
 			}
 		}
 		//四个QmeanLsb HSB寄存器以10来读取, 去最大值和最小值取平均数因为硬件校表，DSP程序控制的
-		private void PQmean()
+		public void PQmean()
 		{
 			ushort mean = 0;
 			ushort mean_power_offset = 0;
@@ -368,7 +368,7 @@ namespace ATM90EXXGUI
 			double LP = Average(Pmean);// LP平均值
 			double LQ = Average(Qmean);// LQ平均值
 			DL645WriteReg(power_offset,(ushort)(LP));
-			DL645WriteReg(power_offsetm,(ushort)(LP));
+			DL645WriteReg(power_offsetm,(ushort)(LQ));
 		}
         //求均值
 		private double Average(int[] MEANL)

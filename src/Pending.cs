@@ -35,14 +35,6 @@ namespace ATM90EXXGUI
     public class PhaseCalibrationPB : Form { public PhaseCalibrationPB() { throw new NotImplementedException("pending"); } }
     public class EnergyCalibrationPC : Form { public EnergyCalibrationPC() { throw new NotImplementedException("pending"); } }
     public class PhaseCalibrationPC : Form { public PhaseCalibrationPC() { throw new NotImplementedException("pending"); } }
-    public class PowerOffsetCalibrationL : Form { public PowerOffsetCalibrationL() { throw new NotImplementedException("pending"); } }
-    public class EnergyCalibrationL : Form { public EnergyCalibrationL() { throw new NotImplementedException("pending"); } }
-    public class PhaseCalibrationL : Form { public PhaseCalibrationL() { throw new NotImplementedException("pending"); } }
-    public class VoltageCurrentRMSCalibrationL : Form { public VoltageCurrentRMSCalibrationL() { throw new NotImplementedException("pending"); } }
-    public class PowerOffsetCalibrationN : Form { public PowerOffsetCalibrationN() { throw new NotImplementedException("pending"); } }
-    public class EnergyCalibrationN : Form { public EnergyCalibrationN() { throw new NotImplementedException("pending"); } }
-    public class PhaseCalibrationN : Form { public PhaseCalibrationN() { throw new NotImplementedException("pending"); } }
-    public class VoltageCurrentRMSCalibrationN : Form { public VoltageCurrentRMSCalibrationN() { throw new NotImplementedException("pending"); } }
     public class RegisterBits90E26 : Form { public RegisterBits90E26() { throw new NotImplementedException("pending"); } }
     public class RegisterBits90E32AS : Form { public RegisterBits90E32AS() { throw new NotImplementedException("pending"); } }
     public class RegisterBitsOthers : Form { public RegisterBitsOthers() { throw new NotImplementedException("pending"); } }
