@@ -1,7 +1,8 @@
 // Base of the 90E26 L and N line calibration dialogs that buttonNMC25_StartCalibration_Click
-// shows one after another: a label saying what the bench must apply, an input box, OK and
-// Cancel. OK does the step's reads and writes through the Owner (the MainForm) and closes the
-// dialog only when they are done; Cancel writes nothing.
+// shows one after another: a label saying what the bench must apply, an input box (a step may
+// hide it or show a second one), OK and Cancel. OK does the step's reads and writes through
+// the Owner (the MainForm) and closes the dialog only when they are done; Cancel writes nothing.
+// Steps set texts and visibility only, no sizes or places, as the form is scaled once, here.
 using System;
 using System.Windows.Forms;
 
@@ -10,8 +11,10 @@ namespace ATM90EXXGUI
     public class CalibrationLN : Form
     {
         protected System.Windows.Forms.Label labelTips;
-        protected System.Windows.Forms.Label labelValue;
-        protected System.Windows.Forms.TextBox textBoxValue;
+        protected System.Windows.Forms.Label labelValue1;
+        protected System.Windows.Forms.TextBox textBoxValue1;
+        protected System.Windows.Forms.Label labelValue2;
+        protected System.Windows.Forms.TextBox textBoxValue2;
         protected System.Windows.Forms.Button buttonOK;
         protected System.Windows.Forms.Button buttonCancel;
 
@@ -27,8 +30,10 @@ namespace ATM90EXXGUI
         private void InitializeComponent()
         {
             this.labelTips = new System.Windows.Forms.Label();
-            this.labelValue = new System.Windows.Forms.Label();
-            this.textBoxValue = new System.Windows.Forms.TextBox();
+            this.labelValue1 = new System.Windows.Forms.Label();
+            this.textBoxValue1 = new System.Windows.Forms.TextBox();
+            this.labelValue2 = new System.Windows.Forms.Label();
+            this.textBoxValue2 = new System.Windows.Forms.TextBox();
             this.buttonOK = new System.Windows.Forms.Button();
             this.buttonCancel = new System.Windows.Forms.Button();
             this.SuspendLayout();
@@ -40,28 +45,45 @@ namespace ATM90EXXGUI
             this.labelTips.Size = new System.Drawing.Size(336, 42);
             this.labelTips.TabIndex = 0;
             // 
-            // labelValue
+            // labelValue1
             // 
-            this.labelValue.AutoSize = true;
-            this.labelValue.Location = new System.Drawing.Point(12, 67);
-            this.labelValue.Name = "labelValue";
-            this.labelValue.Size = new System.Drawing.Size(0, 12);
-            this.labelValue.TabIndex = 1;
+            this.labelValue1.AutoSize = true;
+            this.labelValue1.Location = new System.Drawing.Point(12, 67);
+            this.labelValue1.Name = "labelValue1";
+            this.labelValue1.Size = new System.Drawing.Size(0, 12);
+            this.labelValue1.TabIndex = 1;
             // 
-            // textBoxValue
+            // textBoxValue1
             // 
-            this.textBoxValue.Location = new System.Drawing.Point(200, 64);
-            this.textBoxValue.Name = "textBoxValue";
-            this.textBoxValue.Size = new System.Drawing.Size(148, 21);
-            this.textBoxValue.TabIndex = 2;
+            this.textBoxValue1.Location = new System.Drawing.Point(200, 64);
+            this.textBoxValue1.Name = "textBoxValue1";
+            this.textBoxValue1.Size = new System.Drawing.Size(148, 21);
+            this.textBoxValue1.TabIndex = 2;
+            // 
+            // labelValue2
+            // 
+            this.labelValue2.AutoSize = true;
+            this.labelValue2.Location = new System.Drawing.Point(12, 97);
+            this.labelValue2.Name = "labelValue2";
+            this.labelValue2.Size = new System.Drawing.Size(0, 12);
+            this.labelValue2.TabIndex = 3;
+            this.labelValue2.Visible = false;
+            // 
+            // textBoxValue2
+            // 
+            this.textBoxValue2.Location = new System.Drawing.Point(200, 94);
+            this.textBoxValue2.Name = "textBoxValue2";
+            this.textBoxValue2.Size = new System.Drawing.Size(148, 21);
+            this.textBoxValue2.TabIndex = 4;
+            this.textBoxValue2.Visible = false;
             // 
             // buttonOK
             // 
             this.buttonOK.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.buttonOK.Location = new System.Drawing.Point(192, 115);
+            this.buttonOK.Location = new System.Drawing.Point(192, 137);
             this.buttonOK.Name = "buttonOK";
             this.buttonOK.Size = new System.Drawing.Size(75, 23);
-            this.buttonOK.TabIndex = 3;
+            this.buttonOK.TabIndex = 5;
             this.buttonOK.Text = "OK";
             this.buttonOK.UseVisualStyleBackColor = true;
             this.buttonOK.Click += new System.EventHandler(this.buttonOK_Click);
@@ -70,10 +92,10 @@ namespace ATM90EXXGUI
             // 
             this.buttonCancel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.buttonCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.buttonCancel.Location = new System.Drawing.Point(273, 115);
+            this.buttonCancel.Location = new System.Drawing.Point(273, 137);
             this.buttonCancel.Name = "buttonCancel";
             this.buttonCancel.Size = new System.Drawing.Size(75, 23);
-            this.buttonCancel.TabIndex = 4;
+            this.buttonCancel.TabIndex = 6;
             this.buttonCancel.Text = "Cancel";
             this.buttonCancel.UseVisualStyleBackColor = true;
             // 
@@ -83,11 +105,13 @@ namespace ATM90EXXGUI
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.CancelButton = this.buttonCancel;
-            this.ClientSize = new System.Drawing.Size(360, 150);
+            this.ClientSize = new System.Drawing.Size(360, 172);
             this.Controls.Add(this.buttonCancel);
             this.Controls.Add(this.buttonOK);
-            this.Controls.Add(this.textBoxValue);
-            this.Controls.Add(this.labelValue);
+            this.Controls.Add(this.textBoxValue2);
+            this.Controls.Add(this.labelValue2);
+            this.Controls.Add(this.textBoxValue1);
+            this.Controls.Add(this.labelValue1);
             this.Controls.Add(this.labelTips);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
@@ -138,7 +162,7 @@ namespace ATM90EXXGUI
         protected bool WriteFromError(ushort addrL, ushort addrN, Func<double, int> reg)
         {
             double e;
-            if (!Input(textBoxValue, "Energy Error", out e))
+            if (!Input(textBoxValue1, "Energy Error", out e))
                 return false;
             Write(lineN ? addrN : addrL, (ushort)reg(e / 100));
             return true;

@@ -19,9 +19,9 @@ namespace ATM90EXXGUI
             // 
             this.labelTips.Text = "Apply the reference voltage Un and current Ib at PF 0.5 inductive (50 Hz), then enter the energy error.";
             // 
-            // labelValue
+            // labelValue1
             // 
-            this.labelValue.Text = "Energy error (%)";
+            this.labelValue1.Text = "Energy error (%)";
             // 
             // PhaseCalibrationLN
             // 

@@ -17,13 +17,13 @@ namespace ATM90EXXGUI
             // 
             this.labelTips.Text = "Apply the reference voltage Un with the current circuit open, then click OK to measure the power offsets.";
             // 
-            // labelValue
+            // labelValue1
             // 
-            this.labelValue.Visible = false;
+            this.labelValue1.Visible = false;
             // 
-            // textBoxValue
+            // textBoxValue1
             // 
-            this.textBoxValue.Visible = false;
+            this.textBoxValue1.Visible = false;
             // 
             // PowerOffsetCalibrationLN
             // 

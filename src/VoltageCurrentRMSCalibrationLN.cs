@@ -6,56 +6,36 @@ namespace ATM90EXXGUI
 {
     public class VoltageCurrentRMSCalibrationLN : CalibrationLN
     {
-        private System.Windows.Forms.Label labelVoltage;
-        private System.Windows.Forms.TextBox textBoxVoltage;
-
         protected VoltageCurrentRMSCalibrationLN(bool lineN) : base(lineN)
         {
             InitializeComponent();
-            labelVoltage.Visible = !lineN;
-            textBoxVoltage.Visible = !lineN;
+            labelValue1.Visible = !lineN;
+            textBoxValue1.Visible = !lineN;
         }
 
         private void InitializeComponent()
         {
-            this.labelVoltage = new System.Windows.Forms.Label();
-            this.textBoxVoltage = new System.Windows.Forms.TextBox();
             this.SuspendLayout();
             // 
             // labelTips
             // 
-            this.labelTips.Text = "Apply the reference voltage Un and current Ib, then enter them.";
+            this.labelTips.Text = "Apply the reference voltage Un and current Ib, then enter the reference values.";
             // 
-            // labelValue
+            // labelValue1
             // 
-            this.labelValue.Location = new System.Drawing.Point(12, 97);
-            this.labelValue.Text = "Reference current Ib (A)";
+            this.labelValue1.Text = "Reference voltage Un (V)";
             // 
-            // textBoxValue
+            // labelValue2
             // 
-            this.textBoxValue.Location = new System.Drawing.Point(200, 94);
+            this.labelValue2.Text = "Reference current Ib (A)";
+            this.labelValue2.Visible = true;
             // 
-            // labelVoltage
+            // textBoxValue2
             // 
-            this.labelVoltage.AutoSize = true;
-            this.labelVoltage.Location = new System.Drawing.Point(12, 67);
-            this.labelVoltage.Name = "labelVoltage";
-            this.labelVoltage.Size = new System.Drawing.Size(0, 12);
-            this.labelVoltage.TabIndex = 1;
-            this.labelVoltage.Text = "Reference voltage Un (V)";
-            // 
-            // textBoxVoltage
-            // 
-            this.textBoxVoltage.Location = new System.Drawing.Point(200, 64);
-            this.textBoxVoltage.Name = "textBoxVoltage";
-            this.textBoxVoltage.Size = new System.Drawing.Size(148, 21);
-            this.textBoxVoltage.TabIndex = 1;
+            this.textBoxValue2.Visible = true;
             // 
             // VoltageCurrentRMSCalibrationLN
             // 
-            this.ClientSize = new System.Drawing.Size(360, 180);
-            this.Controls.Add(this.textBoxVoltage);
-            this.Controls.Add(this.labelVoltage);
             this.Name = "VoltageCurrentRMSCalibrationLN";
             this.ResumeLayout(false);
             this.PerformLayout();
@@ -64,9 +44,9 @@ namespace ATM90EXXGUI
         protected override bool Calibrate()
         {
             double un = 0, ib, u = 0, i;
-            if (!lineN && !Input(textBoxVoltage, "Reference Voltage", out un))
+            if (!lineN && !Input(textBoxValue1, "Reference Voltage", out un))
                 return false;
-            if (!Input(textBoxValue, "Reference Current", out ib))
+            if (!Input(textBoxValue2, "Reference Current", out ib))
                 return false;
             if (!lineN)
                 u = Measured(0x49, false, true);
