@@ -77,7 +77,7 @@ namespace ATM90EXXGUI
 		/// </summary>
 		private void comboBoxNMC25_CurrentSamplingType_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			if(comboBoxNMC25_CurrentSamplingType.SelectedIndex == 0)
+			if(comboBoxNMC25_CurrentSamplingType.Text == "Shunt")
 			{
 				panelShunt.Enabled = true;
 				panelTC.Enabled = false;
