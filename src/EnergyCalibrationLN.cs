@@ -13,9 +13,9 @@ namespace ATM90EXXGUI
         {
             this.SuspendLayout();
             // 
-            // labelTips
+            // labelTip
             // 
-            this.labelTips.Text = "Apply the reference voltage Un and current Ib at PF 1.0, then enter the energy error.";
+            this.labelTip.Text = "Apply the reference voltage Un and current Ib at PF 1.0, then enter the energy error.";
             // 
             // labelValue1
             // 

@@ -15,9 +15,9 @@ namespace ATM90EXXGUI
         {
             this.SuspendLayout();
             // 
-            // labelTips
+            // labelTip
             // 
-            this.labelTips.Text = "Apply the reference voltage Un and current Ib at PF 0.5 inductive (50 Hz), then enter the energy error.";
+            this.labelTip.Text = "Apply the reference voltage Un and current Ib at PF 0.5 inductive (50 Hz), then enter the energy error.";
             // 
             // labelValue1
             // 

@@ -13,9 +13,9 @@ namespace ATM90EXXGUI
         {
             this.SuspendLayout();
             // 
-            // labelTips
+            // labelTip
             // 
-            this.labelTips.Text = "Apply the reference voltage Un with the current circuit open, then click OK to measure the power offsets.";
+            this.labelTip.Text = "Apply the reference voltage Un with the current circuit open, then click OK to measure the power offsets.";
             // 
             // labelValue1
             // 
@@ -34,12 +34,12 @@ namespace ATM90EXXGUI
 
         protected override bool Calibrate()
         {
-            Main.PQmean();
+            Meter.PQmean();
             if (lineN)
             {
                 // PoffsetN 0x39 and QoffsetN 0x3A
-                Main.AutoCS(0x39);
-                Main.AutoCS(0x3A);
+                Meter.AutoCS(0x39);
+                Meter.AutoCS(0x3A);
             }
             return true;
         }

@@ -17,17 +17,17 @@ namespace ATM90EXXGUI
         {
             this.SuspendLayout();
             // 
-            // labelTips
+            // labelTip
             // 
-            this.labelTips.Text = "Apply the reference voltage Un and current Ib, then enter the reference values.";
+            this.labelTip.Text = "Apply the reference voltage Un and current Ib, then enter the reference values.";
             // 
             // labelValue1
             // 
-            this.labelValue1.Text = "Reference voltage Un (V)";
+            this.labelValue1.Text = "Voltage Un (V):";
             // 
             // labelValue2
             // 
-            this.labelValue2.Text = "Reference current Ib (A)";
+            this.labelValue2.Text = "Current Ib (A):";
             this.labelValue2.Visible = true;
             // 
             // textBoxValue2
@@ -44,9 +44,9 @@ namespace ATM90EXXGUI
         protected override bool Calibrate()
         {
             double un = 0, ib, u = 0, i;
-            if (!lineN && !Input(textBoxValue1, "Reference Voltage", out un))
+            if (!lineN && !ReadInput(textBoxValue1, "Reference Voltage", out un))
                 return false;
-            if (!Input(textBoxValue2, "Reference Current", out ib))
+            if (!ReadInput(textBoxValue2, "Reference Current", out ib))
                 return false;
             if (!lineN)
                 u = Measured(0x49, false, true);
@@ -58,9 +58,9 @@ namespace ATM90EXXGUI
                 return false;
             }
             if (!lineN)
-                Write(0x31, (ushort)(Main.DL645ReadReg(0x31) * un / u));
+                Write(0x31, (ushort)(Meter.DL645ReadReg(0x31) * un / u));
             ushort igain = (ushort)(lineN ? 0x33 : 0x32);
-            Write(igain, (ushort)(Main.DL645ReadReg(igain) * ib / i));
+            Write(igain, (ushort)(Meter.DL645ReadReg(igain) * ib / i));
             return true;
         }
     }
