@@ -40,11 +40,6 @@ namespace ATM90EXXGUI.Tests
             return Press(name == cancel ? f.CancelButton : f.AcceptButton);
         }
 
-        static ushort[] Read(MainForm form, params ushort[] addrs)
-        {
-            return addrs.Select(form.DL645ReadReg).ToArray();
-        }
-
         [Fact]
         public void WholeRunWritesEachStepsRegisters()
         {
@@ -76,13 +71,13 @@ namespace ATM90EXXGUI.Tests
 
                 Assert.Equal(new[] { "VoltageCurrentCalibration", "CurrentOffsetCalibration", "PowerOffsetCalibration" }.Concat(Steps).Concat(new[] { "Calibration Finished!" }), m.Seen);
                 // Gain = 0x8000 x reference / measured: 220 V / 221.005, 219, 220; 5 A / 4.8, 5.2, 5.0.
-                Assert.Equal(new ushort[] { 0x7F6A, 0x8555, 0x8095, 0x7B13, 0x8000, 0x8000 }, Read(form, 0x61, 0x62, 0x65, 0x66, 0x69, 0x6A));
+                Assert.Equal(new ushort[] { 0x7F6A, 0x8555, 0x8095, 0x7B13, 0x8000, 0x8000 }, Ui.Read(form, 0x61, 0x62, 0x65, 0x66, 0x69, 0x6A));
                 // -(Irms >> 7): 0x1200 >> 7 = 0x24, 0x10000 >> 7 = 0x200.
-                Assert.Equal(new ushort[] { 0xFFDC, 0xFE00, 0x0000 }, Read(form, 0x64, 0x68, 0x6C));
+                Assert.Equal(new ushort[] { 0xFFDC, 0xFE00, 0x0000 }, Ui.Read(form, 0x64, 0x68, 0x6C));
                 // -((P x 100000 / 65536) >> 8): -4096 -> -6250 -> -25; 25600 -> 39062 -> 152; 65536 -> 100000 -> 390.
-                Assert.Equal(new ushort[] { 0x0019, 0xFF68, 0xFE7A, 0, 0, 0 }, Read(form, 0x41, 0x42, 0x43, 0x44, 0x45, 0x46));
+                Assert.Equal(new ushort[] { 0x0019, 0xFF68, 0xFE7A, 0, 0, 0 }, Ui.Read(form, 0x41, 0x42, 0x43, 0x44, 0x45, 0x46));
                 // -13.78 % -> 1475H and 0.95 % -> 0024H (app note); 5 % -> -1560; -0.5 % x 3763.739 = -18.8 -> sign + 19.
-                Assert.Equal(new ushort[] { 0x1475, 0x0024, 0xF9E8, 0x8013, 0, 0 }, Read(form, 0x47, 0x48, 0x49, 0x4A, 0x4B, 0x4C));
+                Assert.Equal(new ushort[] { 0x1475, 0x0024, 0xF9E8, 0x8013, 0, 0 }, Ui.Read(form, 0x47, 0x48, 0x49, 0x4A, 0x4B, 0x4C));
             }
         }
 
@@ -117,7 +112,7 @@ namespace ATM90EXXGUI.Tests
 
                 Assert.Equal(new[] { "VoltageCurrentCalibration", "Please correctly input the data(Un)!", "The measured UrmsB is 0!" }, m.Seen);
                 Assert.Equal(new[] { true, true }, open);
-                Assert.Equal(new ushort[] { 0x8000, 0x8000, 0x8000, 0x8000, 0x8000, 0x8000 }, Read(form, 0x61, 0x62, 0x65, 0x66, 0x69, 0x6A));
+                Assert.Equal(new ushort[] { 0x8000, 0x8000, 0x8000, 0x8000, 0x8000, 0x8000 }, Ui.Read(form, 0x61, 0x62, 0x65, 0x66, 0x69, 0x6A));
                 Assert.Contains("Calibration Cancled!", Ui.Text(form, "richTextBoxStatus"));
             }
         }
@@ -137,9 +132,9 @@ namespace ATM90EXXGUI.Tests
 
                 Assert.Equal(new[] { "VoltageCurrentCalibration", "PowerOffsetCalibration" }.Concat(Steps).Concat(new[] { "Calibration Finished!" }), m.Seen);
                 // 90E32AS: -P as is: PmeanA 0xFFFFFF00 -> 0x0100, QmeanC 0x00000123 -> 0xFEDD.
-                Assert.Equal(new ushort[] { 0x0100, 0, 0, 0, 0, 0xFEDD }, Read(form, 0x41, 0x42, 0x43, 0x44, 0x45, 0x46));
+                Assert.Equal(new ushort[] { 0x0100, 0, 0, 0, 0, 0xFEDD }, Ui.Read(form, 0x41, 0x42, 0x43, 0x44, 0x45, 0x46));
                 // 0.95 % -> gain -308 (0xFECC) on A and C, none on B; 0.95 % x 3136.449 = 29.8 -> 0x001E on each phase.
-                Assert.Equal(new ushort[] { 0xFECC, 0x001E, 0, 0x001E, 0xFECC, 0x001E }, Read(form, 0x47, 0x48, 0x49, 0x4A, 0x4B, 0x4C));
+                Assert.Equal(new ushort[] { 0xFECC, 0x001E, 0, 0x001E, 0xFECC, 0x001E }, Ui.Read(form, 0x47, 0x48, 0x49, 0x4A, 0x4B, 0x4C));
             }
         }
     }

@@ -6,11 +6,6 @@ namespace ATM90EXXGUI.Tests
     /// <summary>The Temperature Compensation and Compensation tabs, run against the stand-in.</summary>
     public class CompensationTests
     {
-        static void Type(MainForm form, params string[] boxesAndTexts)
-        {
-            for (int i = 0; i < boxesAndTexts.Length; i += 2) Ui.Get<TextBox>(form, boxesAndTexts[i]).Text = boxesAndTexts[i + 1];
-        }
-
         [Fact]
         public void TempSensorSetWritesCoefficientAndOffset()
         {
@@ -47,7 +42,7 @@ namespace ATM90EXXGUI.Tests
             using (var form = Ui.Start())
             {
                 Ui.Connect(form, board);
-                Type(form, "textBox209H", "7", "textBox201", "3");
+                Ui.Type(form, "textBox209H", "7", "textBox201", "3");
                 Ui.Call(form, "buttonRVBTC_default_Click");
                 Assert.Equal("205", Ui.Text(form, "textBox209H"));
                 Ui.Call(form, "buttonRVBTC_set_Click");
@@ -65,7 +60,7 @@ namespace ATM90EXXGUI.Tests
             using (var form = Ui.Start())
             {
                 Ui.Connect(form, board);
-                Type(form, "textBoxT0", "30", "textBoxTGainA", "-1", "textBoxTGainB", "3", "textBoxTGainC", "5");
+                Ui.Type(form, "textBoxT0", "30", "textBoxTGainA", "-1", "textBoxTGainB", "3", "textBoxTGainC", "5");
                 Ui.Call(form, "buttonUGainTA_set_Click");
                 Assert.Equal(0x12FF, form.DL645ReadReg(0x1A));
                 Ui.Call(form, "buttonUGainTB_set_Click");
@@ -84,7 +79,7 @@ namespace ATM90EXXGUI.Tests
             using (var form = Ui.Start())
             {
                 Ui.Connect(form, board);
-                Type(form, "textBoxADCTC_NT", "-5", "textBoxADCTC_TCG", "12");
+                Ui.Type(form, "textBoxADCTC_NT", "-5", "textBoxADCTC_TCG", "12");
                 Ui.Call(form, "buttonADCTC_Set_Click");
                 Assert.Equal(12, form.DL645ReadReg(0x270));
                 Assert.Equal(0x8085, form.DL645ReadReg(0x27B));
@@ -102,7 +97,7 @@ namespace ATM90EXXGUI.Tests
             using (var form = Ui.Start())
             {
                 Ui.Connect(form, board);
-                Type(form, "textBoxF0", "50", "textBoxError_F0", "0.1", "textBoxF1", "60", "textBoxError_F1", "-0.2");
+                Ui.Type(form, "textBoxF0", "50", "textBoxError_F0", "0.1", "textBoxF1", "60", "textBoxError_F1", "-0.2");
                 Ui.Call(form, "buttonPhiFreqTempCompensation_Set_Click");
                 Assert.Equal(5000, form.DL645ReadReg(0x22));
                 Assert.Equal(0x9A06, form.DL645ReadReg(0x1C));
@@ -121,7 +116,7 @@ namespace ATM90EXXGUI.Tests
             using (var form = Ui.Start())
             {
                 Ui.Connect(form, board);
-                Type(form, "textBoxI0", "0.5", "textBoxI1", "5", "textBoxGIC_EI0A", "0.2", "textBoxGIC_EI1A", "0.5",
+                Ui.Type(form, "textBoxI0", "0.5", "textBoxI1", "5", "textBoxGIC_EI0A", "0.2", "textBoxGIC_EI1A", "0.5",
                      "textBoxGIC_IMaxA", "80", "textBoxGIC_EIMaxA", "0.1", "textBoxGIC_IMinA", "0.05", "textBoxGIC_EIMinA", "0.3");
                 Ui.Call(form, "buttonGIC_Set_Click");
                 Assert.Equal(0x8F, form.DL645ReadReg(0x20));
@@ -141,7 +136,7 @@ namespace ATM90EXXGUI.Tests
             using (var form = Ui.Start())
             {
                 Ui.Connect(form, board);
-                Type(form, "textBoxI0", "0.5", "textBoxI1", "5", "textBoxPIC_EI0A", "0.2", "textBoxPIC_EI1A", "0.5",
+                Ui.Type(form, "textBoxI0", "0.5", "textBoxI1", "5", "textBoxPIC_EI0A", "0.2", "textBoxPIC_EI1A", "0.5",
                      "textBoxPIC_IMaxA", "80", "textBoxPIC_EIMaxA", "0.1", "textBoxPIC_IMinA", "0.05", "textBoxPIC_EIMinA", "0.3");
                 Ui.Call(form, "buttonPIC_Set_Click");
                 Assert.Equal(0x36C4, form.DL645ReadReg(0x24));

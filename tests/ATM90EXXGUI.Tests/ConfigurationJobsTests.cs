@@ -21,16 +21,6 @@ namespace ATM90EXXGUI.Tests
 
     public class ConfigurationJobsTests
     {
-        static void Type(MainForm form, string box, string text)
-        {
-            Ui.Get<Control>(form, box).Text = text;
-        }
-
-        static ushort[] Read(MainForm form, params ushort[] addrs)
-        {
-            return addrs.Select(form.DL645ReadReg).ToArray();
-        }
-
         /// <summary>Runs a handler against the stand-in and reads the given registers back.</summary>
         static ushort[] After(string chip, string options, string handler, params ushort[] addrs)
         {
@@ -38,7 +28,7 @@ namespace ATM90EXXGUI.Tests
             Connected.Run(chip, options, form =>
             {
                 Ui.Call(form, handler);
-                values = Read(form, addrs);
+                values = Ui.Read(form, addrs);
             });
             return values;
         }
@@ -122,7 +112,7 @@ namespace ATM90EXXGUI.Tests
             {
                 Ui.Call(form, "buttonSPFPP_Set_Click");
                 Assert.EndsWith("Set startup power for phase participating successful!", Ui.Text(form, "richTextBoxStatus").TrimEnd());
-                Assert.Equal(new ushort[] { 1375, 1375, 1375 }, Read(form, 0x38, 0x39, 0x3A));
+                Assert.Equal(new ushort[] { 1375, 1375, 1375 }, Ui.Read(form, 0x38, 0x39, 0x3A));
             });
         }
 
@@ -138,10 +128,10 @@ namespace ATM90EXXGUI.Tests
         {
             Connected.Run("90E26", "", form =>
             {
-                Type(form, "textBoxANLPE25", "0.010");
-                Type(form, "textBoxRNLPE25", "0.010");
+                Ui.Type(form, "textBoxANLPE25", "0.010");
+                Ui.Type(form, "textBoxRNLPE25", "0.010");
                 Ui.Call(form, "buttonNLPE25_Set_Click");
-                Assert.Equal(new ushort[] { 879, 879 }, Read(form, 0x28, 0x2A));
+                Assert.Equal(new ushort[] { 879, 879 }, Ui.Read(form, 0x28, 0x2A));
             });
         }
 
@@ -165,7 +155,7 @@ namespace ATM90EXXGUI.Tests
         {
             Connected.Run("90E26", "--reg 0x27=0x1111", form =>
             {
-                Type(form, "textBoxASPE25", "abc");
+                Ui.Type(form, "textBoxASPE25", "abc");
                 using (var m = new Modals())
                 {
                     Ui.Call(form, "buttonSPAPSE25_Set_Click");
@@ -181,10 +171,10 @@ namespace ATM90EXXGUI.Tests
             // Threshold = V x 100 x 65536 / sqrt2 / Ugain: Ugain 8000H gives V x 100 x sqrt2.
             Connected.Run("90E32AS", "--reg 0x05=0x143F --reg 0x61=0x8000", form =>
             {
-                Type(form, "textBoxVSPL_Detecting", "40");
-                Type(form, "textBoxVSPL_Phase", "40");
+                Ui.Type(form, "textBoxVSPL_Detecting", "40");
+                Ui.Type(form, "textBoxVSPL_Phase", "40");
                 Ui.Call(form, "buttonVSPL_Set_Click");
-                Assert.Equal(new ushort[] { 0x1428, 24268, 5657 }, Read(form, 0x05, 0x08, 0x09));
+                Assert.Equal(new ushort[] { 0x1428, 24268, 5657 }, Ui.Read(form, 0x05, 0x08, 0x09));
             });
         }
 
@@ -209,7 +199,7 @@ namespace ATM90EXXGUI.Tests
                 Ui.Get<CheckBox>(form, "checkBoxr3_1").Checked = true;
                 Ui.Get<CheckBox>(form, "checkBoxr3_0").Checked = true;
                 Ui.Call(form, "button3_Click");
-                Assert.Equal(new ushort[] { 3, 0 }, Read(form, 0x0F, 0x7F));
+                Assert.Equal(new ushort[] { 3, 0 }, Ui.Read(form, 0x0F, 0x7F));
             });
         }
 

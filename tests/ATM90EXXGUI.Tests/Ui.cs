@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using ATM90EXXGUI;
@@ -53,6 +54,18 @@ namespace ATM90EXXGUI.Tests
             if (args.Length == 0 && m.GetParameters().Length == 2) args = new object[] { null, EventArgs.Empty };
             try { return m.Invoke(o, args); }
             catch (TargetInvocationException e) { throw e.InnerException; }
+        }
+
+        /// <summary>Types texts into controls: name, text, name, text ...</summary>
+        public static void Type(object o, params string[] controlsAndTexts)
+        {
+            for (int i = 0; i < controlsAndTexts.Length; i += 2) Get<Control>(o, controlsAndTexts[i]).Text = controlsAndTexts[i + 1];
+        }
+
+        /// <summary>Reads registers back from the stand-in.</summary>
+        public static ushort[] Read(MainForm form, params ushort[] addrs)
+        {
+            return addrs.Select(form.DL645ReadReg).ToArray();
         }
 
         public static string Text(object o, string control)
