@@ -743,8 +743,6 @@ namespace ATM90EXXGUI
         private void buttonZC_Set_Click(object sender, EventArgs e)
         {
             buttonZC_Set.Enabled = false;
-            string strStatus = "";
-            int iStrLen = 0;
             ushort[] uiSource = { 0, 1, 2, 4, 5, 6, 3 };      //UA, UB, UC, IA, IB, IC, None(fixed low)
             ushort uiTemp_ZX = (ushort)((uiSource[this.comboBoxZC_Source2.SelectedIndex] << 13) + (uiSource[this.comboBoxZC_Source1.SelectedIndex] << 10)
                 + (uiSource[this.comboBoxZC_Source0.SelectedIndex] << 7) + (this.comboBoxZC_Polarity2.SelectedIndex << 5)
@@ -754,13 +752,7 @@ namespace ATM90EXXGUI
             DL645WriteReg(0x07, uiTemp_ZX);
             if (this.Chip_PN == "90E32AS")
                 DL645WriteReg(0x7F, 0x0000);
-            iStrLen = this.richTextBoxStatus.Text.Length;
-            strStatus = "Set zero crossing successful!\r\n";
-            this.richTextBoxStatus.AppendText(strStatus);
-            this.richTextBoxStatus.Select(iStrLen, strStatus.Length);
-            this.richTextBoxStatus.SelectionColor = Color.Green;
-            this.richTextBoxStatus.SelectionLength = 0;//this statement is necessary
-            this.richTextBoxStatus.Focus();
+            AppendStatusResult("Set zero crossing", true);
             buttonZC_Set.Enabled = true;
             return;
         }
@@ -768,21 +760,13 @@ namespace ATM90EXXGUI
         private void buttonZC_DisableAll_Click(object sender, EventArgs e)
         {
             buttonZC_DisableAll.Enabled = false;
-            string strStatus = "";
-            int iStrLen = 0;
             ushort uiTemp_ZX = (ushort)(DL645ReadReg(0x07) | 0x0001);     //ZXdis
             if (this.Chip_PN == "90E32AS")
                 DL645WriteReg(0x7F, 0x55AA);
             DL645WriteReg(0x07, uiTemp_ZX);
             if (this.Chip_PN == "90E32AS")
                 DL645WriteReg(0x7F, 0x0000);
-            iStrLen = this.richTextBoxStatus.Text.Length;
-            strStatus = "Disable all zero crossing successful!\r\n";
-            this.richTextBoxStatus.AppendText(strStatus);
-            this.richTextBoxStatus.Select(iStrLen, strStatus.Length);
-            this.richTextBoxStatus.SelectionColor = Color.Green;
-            this.richTextBoxStatus.SelectionLength = 0;//this statement is necessary
-            this.richTextBoxStatus.Focus();
+            AppendStatusResult("Disable all zero crossing", true);
             buttonZC_DisableAll.Enabled = true;
             return;
         }
@@ -790,8 +774,6 @@ namespace ATM90EXXGUI
         private void buttonVCP_Set_Click(object sender, EventArgs e)
         {
             buttonVCP_Set.Enabled = false;
-            string strStatus = "";
-            int iStrLen = 0;
             byte uiTemp_Peak_Time_WIN = 0;
             try
             {
@@ -808,13 +790,7 @@ namespace ATM90EXXGUI
             DL645WriteReg(0x7F, 0x55AA);
             DL645WriteReg(0x05, uiTemp_Peak);
             DL645WriteReg(0x7F, 0x0000);
-            iStrLen = this.richTextBoxStatus.Text.Length;
-            strStatus = "Set peak detector window successful!\r\n";
-            this.richTextBoxStatus.AppendText(strStatus);
-            this.richTextBoxStatus.Select(iStrLen, strStatus.Length);
-            this.richTextBoxStatus.SelectionColor = Color.Green;
-            this.richTextBoxStatus.SelectionLength = 0;//this statement is necessary
-            this.richTextBoxStatus.Focus();
+            AppendStatusResult("Set peak detector window", true);
             buttonVCP_Set.Enabled = true;
             return;
         }
@@ -822,8 +798,6 @@ namespace ATM90EXXGUI
         private void buttonNCD_Set_Click(object sender, EventArgs e)
         {
             buttonNCD_Set.Enabled = false;
-            string strStatus = "";
-            int iStrLen = 0;
             double dCalculated = 0;
             double dSampled = 0;
             try
@@ -844,13 +818,7 @@ namespace ATM90EXXGUI
                 DL645WriteReg(0x0B, (ushort)Math.Round(dSampled * 1000.0, 0));
             if (this.Chip_PN == "90E32AS")
                 DL645WriteReg(0x7F, 0x0000);
-            iStrLen = this.richTextBoxStatus.Text.Length;
-            strStatus = "Set N line current threshold successful!\r\n";
-            this.richTextBoxStatus.AppendText(strStatus);
-            this.richTextBoxStatus.Select(iStrLen, strStatus.Length);
-            this.richTextBoxStatus.SelectionColor = Color.Green;
-            this.richTextBoxStatus.SelectionLength = 0;//this statement is necessary
-            this.richTextBoxStatus.Focus();
+            AppendStatusResult("Set N line current threshold", true);
             buttonNCD_Set.Enabled = true;
             return;
         }
@@ -858,8 +826,6 @@ namespace ATM90EXXGUI
         private void buttonOVOC_Set_Click(object sender, EventArgs e)
         {
             buttonOVOC_Set.Enabled = false;
-            string strStatus = "";
-            int iStrLen = 0;
             double dTemp_OV = 0;
             double dTemp_OC = 0;
             try
@@ -886,13 +852,7 @@ namespace ATM90EXXGUI
             DL645WriteReg(0x06, uiTemp_OV);
             DL645WriteReg(0x0B, uiTemp_OC);
             DL645WriteReg(0x7F, 0x0000);
-            iStrLen = this.richTextBoxStatus.Text.Length;
-            strStatus = "Set over voltage and over current threshold successful!\r\n";
-            this.richTextBoxStatus.AppendText(strStatus);
-            this.richTextBoxStatus.Select(iStrLen, strStatus.Length);
-            this.richTextBoxStatus.SelectionColor = Color.Green;
-            this.richTextBoxStatus.SelectionLength = 0;//this statement is necessary
-            this.richTextBoxStatus.Focus();
+            AppendStatusResult("Set over voltage and over current threshold", true);
             buttonOVOC_Set.Enabled = true;
             return;
         }
@@ -900,8 +860,6 @@ namespace ATM90EXXGUI
         private void buttonFM_Set_Click(object sender, EventArgs e)
         {
             buttonFM_Set.Enabled = false;
-            string strStatus = "";
-            int iStrLen = 0;
             double dLow = 0;
             double dHigh = 0;
             try
@@ -921,13 +879,7 @@ namespace ATM90EXXGUI
             DL645WriteReg(0x0C, (ushort)Math.Round(dLow * 100.0, 0));
             DL645WriteReg(0x0D, (ushort)Math.Round(dHigh * 100.0, 0));
             DL645WriteReg(0x7F, 0x0000);
-            iStrLen = this.richTextBoxStatus.Text.Length;
-            strStatus = "Set frequency threshold successful!\r\n";
-            this.richTextBoxStatus.AppendText(strStatus);
-            this.richTextBoxStatus.Select(iStrLen, strStatus.Length);
-            this.richTextBoxStatus.SelectionColor = Color.Green;
-            this.richTextBoxStatus.SelectionLength = 0;//this statement is necessary
-            this.richTextBoxStatus.Focus();
+            AppendStatusResult("Set frequency threshold", true);
             buttonFM_Set.Enabled = true;
             return;
         }
@@ -935,8 +887,6 @@ namespace ATM90EXXGUI
         private void buttonSTSE25_Set_Click(object sender, EventArgs e)
         {
             buttonSTSE25_Set.Enabled = false;
-            string strStatus = "";
-            int iStrLen = 0;
             double dUn = 0;
             double dThreshold = 0;
             try
@@ -953,13 +903,7 @@ namespace ATM90EXXGUI
             ushort urms_value = DL645ReadReg(0x31);
             ushort uiTemp_SagTh = (ushort)Math.Round(100.0 * dUn * Math.Sqrt(2.0) * dThreshold / 100.0 / (4.0 * urms_value / 32768.0), 0);
             DL645WriteReg(0x03, uiTemp_SagTh);
-            iStrLen = this.richTextBoxStatus.Text.Length;
-            strStatus = "Set sag threshold successful!\r\n";
-            this.richTextBoxStatus.AppendText(strStatus);
-            this.richTextBoxStatus.Select(iStrLen, strStatus.Length);
-            this.richTextBoxStatus.SelectionColor = Color.Green;
-            this.richTextBoxStatus.SelectionLength = 0;//this statement is necessary
-            this.richTextBoxStatus.Focus();
+            AppendStatusResult("Set sag threshold", true);
             buttonSTSE25_Set.Enabled = true;
             return;
         }
