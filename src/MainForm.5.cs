@@ -13,61 +13,58 @@ namespace ATM90EXXGUI
         /// </summary>
         private void InitializeComponentPart4()
         {
-            this.groupBoxGainIrmsPhiIrmsCompensation.Size = new System.Drawing.Size(499, 266);
-            this.groupBoxGainIrmsPhiIrmsCompensation.TabIndex = 54;
-            this.groupBoxGainIrmsPhiIrmsCompensation.TabStop = false;
-            this.groupBoxGainIrmsPhiIrmsCompensation.Text = "GainIrms/PhiIrms Compensation";
+            groupBoxGainIrmsPhiIrmsCompensation.Size = new System.Drawing.Size(499, 266);
+            groupBoxGainIrmsPhiIrmsCompensation.TabIndex = 54;
+            groupBoxGainIrmsPhiIrmsCompensation.TabStop = false;
+            groupBoxGainIrmsPhiIrmsCompensation.Text = "GainIrms/PhiIrms Compensation";
 
-            // 
-            // groupBoxPhiIrmsCompensation
-            // 
-            this.groupBoxPhiIrmsCompensation.Controls.Add(this.buttonPIC_Default);
-            this.groupBoxPhiIrmsCompensation.Controls.Add(this.label201);
-            this.groupBoxPhiIrmsCompensation.Controls.Add(this.label215);
-            this.groupBoxPhiIrmsCompensation.Controls.Add(this.label216);
-            this.groupBoxPhiIrmsCompensation.Controls.Add(this.buttonPIC_Set);
-            this.groupBoxPhiIrmsCompensation.Controls.Add(this.textBoxPIC_EI0C);
-            this.groupBoxPhiIrmsCompensation.Controls.Add(this.label219);
-            this.groupBoxPhiIrmsCompensation.Controls.Add(this.textBoxPIC_EI1A);
-            this.groupBoxPhiIrmsCompensation.Controls.Add(this.label220);
-            this.groupBoxPhiIrmsCompensation.Controls.Add(this.label223);
-            this.groupBoxPhiIrmsCompensation.Controls.Add(this.textBoxPIC_EIMinC);
-            this.groupBoxPhiIrmsCompensation.Controls.Add(this.textBoxPIC_IMinC);
-            this.groupBoxPhiIrmsCompensation.Controls.Add(this.textBoxPIC_EI0A);
-            this.groupBoxPhiIrmsCompensation.Controls.Add(this.label225);
-            this.groupBoxPhiIrmsCompensation.Controls.Add(this.label226);
-            this.groupBoxPhiIrmsCompensation.Controls.Add(this.textBoxPIC_IMaxA);
-            this.groupBoxPhiIrmsCompensation.Controls.Add(this.label227);
-            this.groupBoxPhiIrmsCompensation.Controls.Add(this.textBoxPIC_EIMaxA);
-            this.groupBoxPhiIrmsCompensation.Controls.Add(this.textBoxPIC_EIMaxC);
-            this.groupBoxPhiIrmsCompensation.Controls.Add(this.label228);
-            this.groupBoxPhiIrmsCompensation.Controls.Add(this.textBoxPIC_IMaxC);
-            this.groupBoxPhiIrmsCompensation.Controls.Add(this.label230);
-            this.groupBoxPhiIrmsCompensation.Controls.Add(this.label249);
-            this.groupBoxPhiIrmsCompensation.Controls.Add(this.textBoxPIC_IMinA);
-            this.groupBoxPhiIrmsCompensation.Controls.Add(this.textBoxPIC_EIMinA);
-            this.groupBoxPhiIrmsCompensation.Controls.Add(this.label250);
-            this.groupBoxPhiIrmsCompensation.Controls.Add(this.label253);
-            this.groupBoxPhiIrmsCompensation.Controls.Add(this.textBoxPIC_EI1C);
-            this.groupBoxPhiIrmsCompensation.Controls.Add(this.label254);
-            this.groupBoxPhiIrmsCompensation.Controls.Add(this.label257);
-            this.groupBoxPhiIrmsCompensation.Controls.Add(this.textBoxPIC_EI1B);
-            this.groupBoxPhiIrmsCompensation.Controls.Add(this.label259);
-            this.groupBoxPhiIrmsCompensation.Controls.Add(this.label260);
-            this.groupBoxPhiIrmsCompensation.Controls.Add(this.textBoxPIC_EIMinB);
-            this.groupBoxPhiIrmsCompensation.Controls.Add(this.textBoxPIC_IMinB);
-            this.groupBoxPhiIrmsCompensation.Controls.Add(this.textBoxPIC_EI0B);
-            this.groupBoxPhiIrmsCompensation.Controls.Add(this.label261);
-            this.groupBoxPhiIrmsCompensation.Controls.Add(this.label262);
-            this.groupBoxPhiIrmsCompensation.Controls.Add(this.textBoxPIC_IMaxB);
-            this.groupBoxPhiIrmsCompensation.Controls.Add(this.label264);
-            this.groupBoxPhiIrmsCompensation.Controls.Add(this.textBoxPIC_EIMaxB);
-            this.groupBoxPhiIrmsCompensation.Location = new System.Drawing.Point(287, 45);
-            this.groupBoxPhiIrmsCompensation.Name = "groupBoxPhiIrmsCompensation";
-            this.groupBoxPhiIrmsCompensation.Size = new System.Drawing.Size(203, 215);
-            this.groupBoxPhiIrmsCompensation.TabIndex = 92;
-            this.groupBoxPhiIrmsCompensation.TabStop = false;
-            this.groupBoxPhiIrmsCompensation.Text = "PhiIrms Compensation";
+            groupBoxPhiIrmsCompensation.Controls.Add(this.buttonPIC_Default);
+            groupBoxPhiIrmsCompensation.Controls.Add(this.label201);
+            groupBoxPhiIrmsCompensation.Controls.Add(this.label215);
+            groupBoxPhiIrmsCompensation.Controls.Add(this.label216);
+            groupBoxPhiIrmsCompensation.Controls.Add(this.buttonPIC_Set);
+            groupBoxPhiIrmsCompensation.Controls.Add(this.textBoxPIC_EI0C);
+            groupBoxPhiIrmsCompensation.Controls.Add(this.label219);
+            groupBoxPhiIrmsCompensation.Controls.Add(this.textBoxPIC_EI1A);
+            groupBoxPhiIrmsCompensation.Controls.Add(this.label220);
+            groupBoxPhiIrmsCompensation.Controls.Add(this.label223);
+            groupBoxPhiIrmsCompensation.Controls.Add(this.textBoxPIC_EIMinC);
+            groupBoxPhiIrmsCompensation.Controls.Add(this.textBoxPIC_IMinC);
+            groupBoxPhiIrmsCompensation.Controls.Add(this.textBoxPIC_EI0A);
+            groupBoxPhiIrmsCompensation.Controls.Add(this.label225);
+            groupBoxPhiIrmsCompensation.Controls.Add(this.label226);
+            groupBoxPhiIrmsCompensation.Controls.Add(this.textBoxPIC_IMaxA);
+            groupBoxPhiIrmsCompensation.Controls.Add(this.label227);
+            groupBoxPhiIrmsCompensation.Controls.Add(this.textBoxPIC_EIMaxA);
+            groupBoxPhiIrmsCompensation.Controls.Add(this.textBoxPIC_EIMaxC);
+            groupBoxPhiIrmsCompensation.Controls.Add(this.label228);
+            groupBoxPhiIrmsCompensation.Controls.Add(this.textBoxPIC_IMaxC);
+            groupBoxPhiIrmsCompensation.Controls.Add(this.label230);
+            groupBoxPhiIrmsCompensation.Controls.Add(this.label249);
+            groupBoxPhiIrmsCompensation.Controls.Add(this.textBoxPIC_IMinA);
+            groupBoxPhiIrmsCompensation.Controls.Add(this.textBoxPIC_EIMinA);
+            groupBoxPhiIrmsCompensation.Controls.Add(this.label250);
+            groupBoxPhiIrmsCompensation.Controls.Add(this.label253);
+            groupBoxPhiIrmsCompensation.Controls.Add(this.textBoxPIC_EI1C);
+            groupBoxPhiIrmsCompensation.Controls.Add(this.label254);
+            groupBoxPhiIrmsCompensation.Controls.Add(this.label257);
+            groupBoxPhiIrmsCompensation.Controls.Add(this.textBoxPIC_EI1B);
+            groupBoxPhiIrmsCompensation.Controls.Add(this.label259);
+            groupBoxPhiIrmsCompensation.Controls.Add(this.label260);
+            groupBoxPhiIrmsCompensation.Controls.Add(this.textBoxPIC_EIMinB);
+            groupBoxPhiIrmsCompensation.Controls.Add(this.textBoxPIC_IMinB);
+            groupBoxPhiIrmsCompensation.Controls.Add(this.textBoxPIC_EI0B);
+            groupBoxPhiIrmsCompensation.Controls.Add(this.label261);
+            groupBoxPhiIrmsCompensation.Controls.Add(this.label262);
+            groupBoxPhiIrmsCompensation.Controls.Add(this.textBoxPIC_IMaxB);
+            groupBoxPhiIrmsCompensation.Controls.Add(this.label264);
+            groupBoxPhiIrmsCompensation.Controls.Add(this.textBoxPIC_EIMaxB);
+            groupBoxPhiIrmsCompensation.Location = new System.Drawing.Point(287, 45);
+            groupBoxPhiIrmsCompensation.Name = "groupBoxPhiIrmsCompensation";
+            groupBoxPhiIrmsCompensation.Size = new System.Drawing.Size(203, 215);
+            groupBoxPhiIrmsCompensation.TabIndex = 92;
+            groupBoxPhiIrmsCompensation.TabStop = false;
+            groupBoxPhiIrmsCompensation.Text = "PhiIrms Compensation";
 
             this.buttonPIC_Default.ForeColor = System.Drawing.SystemColors.WindowText;
             this.buttonPIC_Default.Location = new System.Drawing.Point(33, 188);
@@ -352,20 +349,17 @@ namespace ATM90EXXGUI
             this.buttonSetID.UseVisualStyleBackColor = true;
             this.buttonSetID.Click += new System.EventHandler(this.buttonSetID_Click);
 
-            // 
-            // groupBoxMeterID
-            // 
-            this.groupBoxMeterID.Controls.Add(this.buttonSetID);
-            this.groupBoxMeterID.Controls.Add(this.buttonGetID);
-            this.groupBoxMeterID.Controls.Add(this.textBoxMeterID);
-            this.groupBoxMeterID.Controls.Add(this.labelID);
-            this.groupBoxMeterID.ForeColor = System.Drawing.Color.Blue;
-            this.groupBoxMeterID.Location = new System.Drawing.Point(9, 127);
-            this.groupBoxMeterID.Name = "groupBoxMeterID";
-            this.groupBoxMeterID.Size = new System.Drawing.Size(176, 75);
-            this.groupBoxMeterID.TabIndex = 0;
-            this.groupBoxMeterID.TabStop = false;
-            this.groupBoxMeterID.Text = "Meter ID";
+            groupBoxMeterID.Controls.Add(this.buttonSetID);
+            groupBoxMeterID.Controls.Add(this.buttonGetID);
+            groupBoxMeterID.Controls.Add(this.textBoxMeterID);
+            groupBoxMeterID.Controls.Add(this.labelID);
+            groupBoxMeterID.ForeColor = System.Drawing.Color.Blue;
+            groupBoxMeterID.Location = new System.Drawing.Point(9, 127);
+            groupBoxMeterID.Name = "groupBoxMeterID";
+            groupBoxMeterID.Size = new System.Drawing.Size(176, 75);
+            groupBoxMeterID.TabIndex = 0;
+            groupBoxMeterID.TabStop = false;
+            groupBoxMeterID.Text = "Meter ID";
 
             this.buttonGetID.ForeColor = System.Drawing.SystemColors.WindowText;
             this.buttonGetID.Location = new System.Drawing.Point(30, 46);
@@ -397,46 +391,43 @@ namespace ATM90EXXGUI
             this.checkBoxPFmeanC.TabIndex = 102;
             this.checkBoxPFmeanC.UseVisualStyleBackColor = true;
 
-            // 
-            // groupBoxParametersDisplaySetting
-            // 
-            this.groupBoxParametersDisplaySetting.Controls.Add(this.panelPDST);
-            this.groupBoxParametersDisplaySetting.Controls.Add(this.panelPDSA);
-            this.groupBoxParametersDisplaySetting.Controls.Add(this.checkBoxSmeanC);
-            this.groupBoxParametersDisplaySetting.Controls.Add(this.checkBoxPFmeanC);
-            this.groupBoxParametersDisplaySetting.Controls.Add(this.checkBoxQmeanC);
-            this.groupBoxParametersDisplaySetting.Controls.Add(this.checkBoxPmeanC);
-            this.groupBoxParametersDisplaySetting.Controls.Add(this.buttonParametersSettingSet);
-            this.groupBoxParametersDisplaySetting.Controls.Add(this.checkBoxIrmsC);
-            this.groupBoxParametersDisplaySetting.Controls.Add(this.buttonParametersSettingRead);
-            this.groupBoxParametersDisplaySetting.Controls.Add(this.buttonParametersSettingAllOn);
-            this.groupBoxParametersDisplaySetting.Controls.Add(this.checkBoxUrmsC);
-            this.groupBoxParametersDisplaySetting.Controls.Add(this.labelPFmeanC);
-            this.groupBoxParametersDisplaySetting.Controls.Add(this.buttonParametersSettingDefault);
-            this.groupBoxParametersDisplaySetting.Controls.Add(this.labelSmeanC);
-            this.groupBoxParametersDisplaySetting.Controls.Add(this.labelQmeanC);
-            this.groupBoxParametersDisplaySetting.Controls.Add(this.labelPmeanC);
-            this.groupBoxParametersDisplaySetting.Controls.Add(this.labelIrmsC);
-            this.groupBoxParametersDisplaySetting.Controls.Add(this.labelUrmsC);
-            this.groupBoxParametersDisplaySetting.Controls.Add(this.checkBoxSmeanB);
-            this.groupBoxParametersDisplaySetting.Controls.Add(this.checkBoxPFmeanB);
-            this.groupBoxParametersDisplaySetting.Controls.Add(this.checkBoxQmeanB);
-            this.groupBoxParametersDisplaySetting.Controls.Add(this.checkBoxPmeanB);
-            this.groupBoxParametersDisplaySetting.Controls.Add(this.checkBoxIrmsB);
-            this.groupBoxParametersDisplaySetting.Controls.Add(this.checkBoxUrmsB);
-            this.groupBoxParametersDisplaySetting.Controls.Add(this.labelPFmeanB);
-            this.groupBoxParametersDisplaySetting.Controls.Add(this.labelSmeanB);
-            this.groupBoxParametersDisplaySetting.Controls.Add(this.labelQmeanB);
-            this.groupBoxParametersDisplaySetting.Controls.Add(this.labelPmeanB);
-            this.groupBoxParametersDisplaySetting.Controls.Add(this.labelIrmsB);
-            this.groupBoxParametersDisplaySetting.Controls.Add(this.labelUrmsB);
-            this.groupBoxParametersDisplaySetting.ForeColor = System.Drawing.Color.Blue;
-            this.groupBoxParametersDisplaySetting.Location = new System.Drawing.Point(9, 5);
-            this.groupBoxParametersDisplaySetting.Name = "groupBoxParametersDisplaySetting";
-            this.groupBoxParametersDisplaySetting.Size = new System.Drawing.Size(543, 120);
-            this.groupBoxParametersDisplaySetting.TabIndex = 13;
-            this.groupBoxParametersDisplaySetting.TabStop = false;
-            this.groupBoxParametersDisplaySetting.Text = "Parameters Display Setting";
+            groupBoxParametersDisplaySetting.Controls.Add(this.panelPDST);
+            groupBoxParametersDisplaySetting.Controls.Add(this.panelPDSA);
+            groupBoxParametersDisplaySetting.Controls.Add(this.checkBoxSmeanC);
+            groupBoxParametersDisplaySetting.Controls.Add(this.checkBoxPFmeanC);
+            groupBoxParametersDisplaySetting.Controls.Add(this.checkBoxQmeanC);
+            groupBoxParametersDisplaySetting.Controls.Add(this.checkBoxPmeanC);
+            groupBoxParametersDisplaySetting.Controls.Add(this.buttonParametersSettingSet);
+            groupBoxParametersDisplaySetting.Controls.Add(this.checkBoxIrmsC);
+            groupBoxParametersDisplaySetting.Controls.Add(this.buttonParametersSettingRead);
+            groupBoxParametersDisplaySetting.Controls.Add(this.buttonParametersSettingAllOn);
+            groupBoxParametersDisplaySetting.Controls.Add(this.checkBoxUrmsC);
+            groupBoxParametersDisplaySetting.Controls.Add(this.labelPFmeanC);
+            groupBoxParametersDisplaySetting.Controls.Add(this.buttonParametersSettingDefault);
+            groupBoxParametersDisplaySetting.Controls.Add(this.labelSmeanC);
+            groupBoxParametersDisplaySetting.Controls.Add(this.labelQmeanC);
+            groupBoxParametersDisplaySetting.Controls.Add(this.labelPmeanC);
+            groupBoxParametersDisplaySetting.Controls.Add(this.labelIrmsC);
+            groupBoxParametersDisplaySetting.Controls.Add(this.labelUrmsC);
+            groupBoxParametersDisplaySetting.Controls.Add(this.checkBoxSmeanB);
+            groupBoxParametersDisplaySetting.Controls.Add(this.checkBoxPFmeanB);
+            groupBoxParametersDisplaySetting.Controls.Add(this.checkBoxQmeanB);
+            groupBoxParametersDisplaySetting.Controls.Add(this.checkBoxPmeanB);
+            groupBoxParametersDisplaySetting.Controls.Add(this.checkBoxIrmsB);
+            groupBoxParametersDisplaySetting.Controls.Add(this.checkBoxUrmsB);
+            groupBoxParametersDisplaySetting.Controls.Add(this.labelPFmeanB);
+            groupBoxParametersDisplaySetting.Controls.Add(this.labelSmeanB);
+            groupBoxParametersDisplaySetting.Controls.Add(this.labelQmeanB);
+            groupBoxParametersDisplaySetting.Controls.Add(this.labelPmeanB);
+            groupBoxParametersDisplaySetting.Controls.Add(this.labelIrmsB);
+            groupBoxParametersDisplaySetting.Controls.Add(this.labelUrmsB);
+            groupBoxParametersDisplaySetting.ForeColor = System.Drawing.Color.Blue;
+            groupBoxParametersDisplaySetting.Location = new System.Drawing.Point(9, 5);
+            groupBoxParametersDisplaySetting.Name = "groupBoxParametersDisplaySetting";
+            groupBoxParametersDisplaySetting.Size = new System.Drawing.Size(543, 120);
+            groupBoxParametersDisplaySetting.TabIndex = 13;
+            groupBoxParametersDisplaySetting.TabStop = false;
+            groupBoxParametersDisplaySetting.Text = "Parameters Display Setting";
 
             this.panelPDST.Controls.Add(this.checkBoxPFmeanT);
             this.panelPDST.Controls.Add(this.checkBoxFreq);
@@ -551,25 +542,22 @@ namespace ATM90EXXGUI
             this.label28.TabIndex = 83;
             this.label28.Text = "PmeanT:";
 
-            // 
-            // panelPDSA
-            // 
-            this.panelPDSA.Controls.Add(this.checkBoxSmeanA);
-            this.panelPDSA.Controls.Add(this.checkBoxPFmeanA);
-            this.panelPDSA.Controls.Add(this.checkBoxQmeanA);
-            this.panelPDSA.Controls.Add(this.checkBoxPmeanA);
-            this.panelPDSA.Controls.Add(this.checkBoxIrmsA);
-            this.panelPDSA.Controls.Add(this.checkBoxUrmsA);
-            this.panelPDSA.Controls.Add(this.labelPFmeanA);
-            this.panelPDSA.Controls.Add(this.labelSmeanA);
-            this.panelPDSA.Controls.Add(this.labelQmeanA);
-            this.panelPDSA.Controls.Add(this.labelPmeanA);
-            this.panelPDSA.Controls.Add(this.labelIrmsA);
-            this.panelPDSA.Controls.Add(this.labelUrmsA);
-            this.panelPDSA.Location = new System.Drawing.Point(5, 17);
-            this.panelPDSA.Name = "panelPDSA";
-            this.panelPDSA.Size = new System.Drawing.Size(104, 100);
-            this.panelPDSA.TabIndex = 104;
+            panelPDSA.Controls.Add(this.checkBoxSmeanA);
+            panelPDSA.Controls.Add(this.checkBoxPFmeanA);
+            panelPDSA.Controls.Add(this.checkBoxQmeanA);
+            panelPDSA.Controls.Add(this.checkBoxPmeanA);
+            panelPDSA.Controls.Add(this.checkBoxIrmsA);
+            panelPDSA.Controls.Add(this.checkBoxUrmsA);
+            panelPDSA.Controls.Add(this.labelPFmeanA);
+            panelPDSA.Controls.Add(this.labelSmeanA);
+            panelPDSA.Controls.Add(this.labelQmeanA);
+            panelPDSA.Controls.Add(this.labelPmeanA);
+            panelPDSA.Controls.Add(this.labelIrmsA);
+            panelPDSA.Controls.Add(this.labelUrmsA);
+            panelPDSA.Location = new System.Drawing.Point(5, 17);
+            panelPDSA.Name = "panelPDSA";
+            panelPDSA.Size = new System.Drawing.Size(104, 100);
+            panelPDSA.TabIndex = 104;
 
             this.checkBoxSmeanA.AutoSize = true;
             this.checkBoxSmeanA.ForeColor = System.Drawing.SystemColors.WindowText;
@@ -945,39 +933,33 @@ namespace ATM90EXXGUI
             this.comboBoxPowerModeSwich.Size = new System.Drawing.Size(157, 24);
             this.comboBoxPowerModeSwich.TabIndex = 0;
 
-            // 
-            // tabPageFunctionConfiguration
-            // 
-            this.tabPageFunctionConfiguration.Controls.Add(this.groupBoxStartupPowerE25);
-            this.tabPageFunctionConfiguration.Controls.Add(this.groupBoxNeutralCurrentDetection);
-            this.tabPageFunctionConfiguration.Controls.Add(this.groupBoxFC_Configuration);
-            this.tabPageFunctionConfiguration.Controls.Add(this.groupBoxZeroCrossing);
-            this.tabPageFunctionConfiguration.Controls.Add(this.groupBoxVoltageCurrentPeak);
-            this.tabPageFunctionConfiguration.Controls.Add(this.groupBoxVoltageSagPhaseLoss);
-            this.tabPageFunctionConfiguration.Controls.Add(this.groupBoxFrequencyMonitoring);
-            this.tabPageFunctionConfiguration.Controls.Add(this.groupBoxStartupPower);
-            this.tabPageFunctionConfiguration.Controls.Add(this.groupBoxSTSE25);
-            this.tabPageFunctionConfiguration.Controls.Add(this.groupBoxOverVoltageOverCurrent);
-            this.tabPageFunctionConfiguration.Location = new System.Drawing.Point(4, 61);
-            this.tabPageFunctionConfiguration.Name = "tabPageFunctionConfiguration";
-            this.tabPageFunctionConfiguration.Size = new System.Drawing.Size(558, 388);
-            this.tabPageFunctionConfiguration.TabIndex = 4;
-            this.tabPageFunctionConfiguration.Text = "Function Configuration";
-            this.tabPageFunctionConfiguration.UseVisualStyleBackColor = true;
+            tabPageFunctionConfiguration.Controls.Add(this.groupBoxStartupPowerE25);
+            tabPageFunctionConfiguration.Controls.Add(this.groupBoxNeutralCurrentDetection);
+            tabPageFunctionConfiguration.Controls.Add(this.groupBoxFC_Configuration);
+            tabPageFunctionConfiguration.Controls.Add(this.groupBoxZeroCrossing);
+            tabPageFunctionConfiguration.Controls.Add(this.groupBoxVoltageCurrentPeak);
+            tabPageFunctionConfiguration.Controls.Add(this.groupBoxVoltageSagPhaseLoss);
+            tabPageFunctionConfiguration.Controls.Add(this.groupBoxFrequencyMonitoring);
+            tabPageFunctionConfiguration.Controls.Add(this.groupBoxStartupPower);
+            tabPageFunctionConfiguration.Controls.Add(this.groupBoxSTSE25);
+            tabPageFunctionConfiguration.Controls.Add(this.groupBoxOverVoltageOverCurrent);
+            tabPageFunctionConfiguration.Location = new System.Drawing.Point(4, 61);
+            tabPageFunctionConfiguration.Name = "tabPageFunctionConfiguration";
+            tabPageFunctionConfiguration.Size = new System.Drawing.Size(558, 388);
+            tabPageFunctionConfiguration.TabIndex = 4;
+            tabPageFunctionConfiguration.Text = "Function Configuration";
+            tabPageFunctionConfiguration.UseVisualStyleBackColor = true;
 
-            // 
-            // groupBoxStartupPowerE25
-            // 
-            this.groupBoxStartupPowerE25.Controls.Add(this.groupBox2);
-            this.groupBoxStartupPowerE25.Controls.Add(this.groupBox5);
-            this.groupBoxStartupPowerE25.ForeColor = System.Drawing.Color.Blue;
-            this.groupBoxStartupPowerE25.Location = new System.Drawing.Point(310, 0);
-            this.groupBoxStartupPowerE25.Name = "groupBoxStartupPowerE25";
-            this.groupBoxStartupPowerE25.Size = new System.Drawing.Size(248, 196);
-            this.groupBoxStartupPowerE25.TabIndex = 80;
-            this.groupBoxStartupPowerE25.TabStop = false;
-            this.groupBoxStartupPowerE25.Text = "Startup/No-load Power";
-            this.groupBoxStartupPowerE25.Visible = false;
+            groupBoxStartupPowerE25.Controls.Add(this.groupBox2);
+            groupBoxStartupPowerE25.Controls.Add(this.groupBox5);
+            groupBoxStartupPowerE25.ForeColor = System.Drawing.Color.Blue;
+            groupBoxStartupPowerE25.Location = new System.Drawing.Point(310, 0);
+            groupBoxStartupPowerE25.Name = "groupBoxStartupPowerE25";
+            groupBoxStartupPowerE25.Size = new System.Drawing.Size(248, 196);
+            groupBoxStartupPowerE25.TabIndex = 80;
+            groupBoxStartupPowerE25.TabStop = false;
+            groupBoxStartupPowerE25.Text = "Startup/No-load Power";
+            groupBoxStartupPowerE25.Visible = false;
 
             this.groupBox2.Controls.Add(this.label277);
             this.groupBox2.Controls.Add(this.label278);
@@ -1101,23 +1083,20 @@ namespace ATM90EXXGUI
             this.textBoxASPE25.Size = new System.Drawing.Size(45, 24);
             this.textBoxASPE25.TabIndex = 47;
 
-            // 
-            // groupBoxNeutralCurrentDetection
-            // 
-            this.groupBoxNeutralCurrentDetection.Controls.Add(this.labelSampledNLine);
-            this.groupBoxNeutralCurrentDetection.Controls.Add(this.buttonNCD_Set);
-            this.groupBoxNeutralCurrentDetection.Controls.Add(this.labelNA);
-            this.groupBoxNeutralCurrentDetection.Controls.Add(this.label82);
-            this.groupBoxNeutralCurrentDetection.Controls.Add(this.label83);
-            this.groupBoxNeutralCurrentDetection.Controls.Add(this.textBoxNCD_Sampled);
-            this.groupBoxNeutralCurrentDetection.Controls.Add(this.textBoxNCD_Calculated);
-            this.groupBoxNeutralCurrentDetection.ForeColor = System.Drawing.Color.Blue;
-            this.groupBoxNeutralCurrentDetection.Location = new System.Drawing.Point(277, 128);
-            this.groupBoxNeutralCurrentDetection.Name = "groupBoxNeutralCurrentDetection";
-            this.groupBoxNeutralCurrentDetection.Size = new System.Drawing.Size(259, 89);
-            this.groupBoxNeutralCurrentDetection.TabIndex = 76;
-            this.groupBoxNeutralCurrentDetection.TabStop = false;
-            this.groupBoxNeutralCurrentDetection.Text = "Neutral Current Detection";
+            groupBoxNeutralCurrentDetection.Controls.Add(this.labelSampledNLine);
+            groupBoxNeutralCurrentDetection.Controls.Add(this.buttonNCD_Set);
+            groupBoxNeutralCurrentDetection.Controls.Add(this.labelNA);
+            groupBoxNeutralCurrentDetection.Controls.Add(this.label82);
+            groupBoxNeutralCurrentDetection.Controls.Add(this.label83);
+            groupBoxNeutralCurrentDetection.Controls.Add(this.textBoxNCD_Sampled);
+            groupBoxNeutralCurrentDetection.Controls.Add(this.textBoxNCD_Calculated);
+            groupBoxNeutralCurrentDetection.ForeColor = System.Drawing.Color.Blue;
+            groupBoxNeutralCurrentDetection.Location = new System.Drawing.Point(277, 128);
+            groupBoxNeutralCurrentDetection.Name = "groupBoxNeutralCurrentDetection";
+            groupBoxNeutralCurrentDetection.Size = new System.Drawing.Size(259, 89);
+            groupBoxNeutralCurrentDetection.TabIndex = 76;
+            groupBoxNeutralCurrentDetection.TabStop = false;
+            groupBoxNeutralCurrentDetection.Text = "Neutral Current Detection";
 
             this.labelSampledNLine.AutoSize = true;
             this.labelSampledNLine.ForeColor = System.Drawing.SystemColors.WindowText;
@@ -1172,24 +1151,21 @@ namespace ATM90EXXGUI
             this.textBoxNCD_Calculated.Size = new System.Drawing.Size(40, 24);
             this.textBoxNCD_Calculated.TabIndex = 67;
 
-            // 
-            // groupBoxFC_Configuration
-            // 
-            this.groupBoxFC_Configuration.Controls.Add(this.label287);
-            this.groupBoxFC_Configuration.Controls.Add(this.textBoxUnE25);
-            this.groupBoxFC_Configuration.Controls.Add(this.label288);
-            this.groupBoxFC_Configuration.Controls.Add(this.panelFC_CT);
-            this.groupBoxFC_Configuration.Controls.Add(this.label290);
-            this.groupBoxFC_Configuration.Controls.Add(this.panelFC_Shunt);
-            this.groupBoxFC_Configuration.Controls.Add(this.label40);
-            this.groupBoxFC_Configuration.Controls.Add(this.textBoxFC_VD);
-            this.groupBoxFC_Configuration.Controls.Add(this.label291);
-            this.groupBoxFC_Configuration.Controls.Add(this.label34);
-            this.groupBoxFC_Configuration.Controls.Add(this.comboBoxFC_CurrentSamplingType);
-            this.groupBoxFC_Configuration.Controls.Add(this.comboBoxFC_CurrentPGAGain);
-            this.groupBoxFC_Configuration.Controls.Add(this.label32);
-            this.groupBoxFC_Configuration.ForeColor = System.Drawing.Color.Blue;
-            this.groupBoxFC_Configuration.Location = new System.Drawing.Point(0, 3);
+            groupBoxFC_Configuration.Controls.Add(this.label287);
+            groupBoxFC_Configuration.Controls.Add(this.textBoxUnE25);
+            groupBoxFC_Configuration.Controls.Add(this.label288);
+            groupBoxFC_Configuration.Controls.Add(this.panelFC_CT);
+            groupBoxFC_Configuration.Controls.Add(this.label290);
+            groupBoxFC_Configuration.Controls.Add(this.panelFC_Shunt);
+            groupBoxFC_Configuration.Controls.Add(this.label40);
+            groupBoxFC_Configuration.Controls.Add(this.textBoxFC_VD);
+            groupBoxFC_Configuration.Controls.Add(this.label291);
+            groupBoxFC_Configuration.Controls.Add(this.label34);
+            groupBoxFC_Configuration.Controls.Add(this.comboBoxFC_CurrentSamplingType);
+            groupBoxFC_Configuration.Controls.Add(this.comboBoxFC_CurrentPGAGain);
+            groupBoxFC_Configuration.Controls.Add(this.label32);
+            groupBoxFC_Configuration.ForeColor = System.Drawing.Color.Blue;
+            groupBoxFC_Configuration.Location = new System.Drawing.Point(0, 3);
         }
     }
 }

@@ -13,525 +13,431 @@ namespace ATM90EXXGUI
         /// </summary>
         private void InitializeComponentPart7()
         {
-            this.label159.Text = "Name";
-            // 
-            // checkBoxr2_13
-            // 
-            this.checkBoxr2_13.AutoSize = true;
-            this.checkBoxr2_13.Location = new System.Drawing.Point(119, 86);
-            this.checkBoxr2_13.Name = "checkBoxr2_13";
-            this.checkBoxr2_13.Size = new System.Drawing.Size(38, 21);
-            this.checkBoxr2_13.TabIndex = 183;
-            this.checkBoxr2_13.Text = "0";
-            this.checkBoxr2_13.UseVisualStyleBackColor = true;
-            this.checkBoxr2_13.Visible = false;
-            this.checkBoxr2_13.CheckedChanged += new System.EventHandler(this.checkBoxr2_13_CheckedChanged);
-            // 
-            // label160
-            // 
-            this.label160.AutoSize = true;
-            this.label160.Location = new System.Drawing.Point(5, 42);
-            this.label160.Name = "label160";
-            this.label160.Size = new System.Drawing.Size(25, 17);
-            this.label160.TabIndex = 137;
-            this.label160.Text = "Bit";
-            // 
-            // checkBoxr2_10
-            // 
-            this.checkBoxr2_10.AutoSize = true;
-            this.checkBoxr2_10.Location = new System.Drawing.Point(119, 133);
-            this.checkBoxr2_10.Name = "checkBoxr2_10";
-            this.checkBoxr2_10.Size = new System.Drawing.Size(38, 21);
-            this.checkBoxr2_10.TabIndex = 182;
-            this.checkBoxr2_10.Text = "0";
-            this.checkBoxr2_10.UseVisualStyleBackColor = true;
-            this.checkBoxr2_10.CheckedChanged += new System.EventHandler(this.checkBoxr2_10_CheckedChanged);
-            // 
-            // label158
-            // 
-            this.label158.AutoSize = true;
-            this.label158.Location = new System.Drawing.Point(114, 43);
-            this.label158.Name = "label158";
-            this.label158.Size = new System.Drawing.Size(42, 17);
-            this.label158.TabIndex = 139;
-            this.label158.Text = "State";
-            // 
-            // checkBoxr2_11
-            // 
-            this.checkBoxr2_11.AutoSize = true;
-            this.checkBoxr2_11.Location = new System.Drawing.Point(119, 118);
-            this.checkBoxr2_11.Name = "checkBoxr2_11";
-            this.checkBoxr2_11.Size = new System.Drawing.Size(38, 21);
-            this.checkBoxr2_11.TabIndex = 181;
-            this.checkBoxr2_11.Text = "0";
-            this.checkBoxr2_11.UseVisualStyleBackColor = true;
-            this.checkBoxr2_11.CheckedChanged += new System.EventHandler(this.checkBoxr2_11_CheckedChanged);
-            // 
-            // label157
-            // 
-            this.label157.AutoSize = true;
-            this.label157.Location = new System.Drawing.Point(5, 56);
-            this.label157.Name = "label157";
-            this.label157.Size = new System.Drawing.Size(24, 17);
-            this.label157.TabIndex = 140;
-            this.label157.Text = "15";
-            // 
-            // checkBoxr2_14
-            // 
-            this.checkBoxr2_14.AutoSize = true;
-            this.checkBoxr2_14.Location = new System.Drawing.Point(119, 71);
-            this.checkBoxr2_14.Name = "checkBoxr2_14";
-            this.checkBoxr2_14.Size = new System.Drawing.Size(38, 21);
-            this.checkBoxr2_14.TabIndex = 180;
-            this.checkBoxr2_14.Text = "0";
-            this.checkBoxr2_14.UseVisualStyleBackColor = true;
-            this.checkBoxr2_14.CheckedChanged += new System.EventHandler(this.checkBoxr2_14_CheckedChanged);
-            // 
-            // label156
-            // 
-            this.label156.AutoSize = true;
-            this.label156.Location = new System.Drawing.Point(5, 70);
-            this.label156.Name = "label156";
-            this.label156.Size = new System.Drawing.Size(24, 17);
-            this.label156.TabIndex = 141;
-            this.label156.Text = "14";
-            // 
-            // checkBoxr2_15
-            // 
-            this.checkBoxr2_15.AutoSize = true;
-            this.checkBoxr2_15.Location = new System.Drawing.Point(119, 56);
-            this.checkBoxr2_15.Name = "checkBoxr2_15";
-            this.checkBoxr2_15.Size = new System.Drawing.Size(38, 21);
-            this.checkBoxr2_15.TabIndex = 179;
-            this.checkBoxr2_15.Text = "0";
-            this.checkBoxr2_15.UseVisualStyleBackColor = true;
-            this.checkBoxr2_15.CheckedChanged += new System.EventHandler(this.checkBoxr2_15_CheckedChanged);
-            // 
-            // label155
-            // 
-            this.label155.AutoSize = true;
-            this.label155.Location = new System.Drawing.Point(5, 85);
-            this.label155.Name = "label155";
-            this.label155.Size = new System.Drawing.Size(24, 17);
-            this.label155.TabIndex = 142;
-            this.label155.Text = "13";
-            // 
-            // checkBoxr2_0
-            // 
-            this.checkBoxr2_0.AutoSize = true;
-            this.checkBoxr2_0.Location = new System.Drawing.Point(119, 289);
-            this.checkBoxr2_0.Name = "checkBoxr2_0";
-            this.checkBoxr2_0.Size = new System.Drawing.Size(38, 21);
-            this.checkBoxr2_0.TabIndex = 178;
-            this.checkBoxr2_0.Text = "0";
-            this.checkBoxr2_0.UseVisualStyleBackColor = true;
-            this.checkBoxr2_0.CheckedChanged += new System.EventHandler(this.checkBoxr2_0_CheckedChanged);
-            // 
-            // labelr2_13
-            // 
-            this.labelr2_13.AutoSize = true;
-            this.labelr2_13.Font = new System.Drawing.Font("Arial", 8F);
-            this.labelr2_13.Location = new System.Drawing.Point(27, 86);
-            this.labelr2_13.Name = "labelr2_13";
-            this.labelr2_13.Size = new System.Drawing.Size(69, 16);
-            this.labelr2_13.TabIndex = 143;
-            this.labelr2_13.Text = "Reversed";
-            // 
-            // checkBoxr2_1
-            // 
-            this.checkBoxr2_1.AutoSize = true;
-            this.checkBoxr2_1.Location = new System.Drawing.Point(119, 274);
-            this.checkBoxr2_1.Name = "checkBoxr2_1";
-            this.checkBoxr2_1.Size = new System.Drawing.Size(38, 21);
-            this.checkBoxr2_1.TabIndex = 177;
-            this.checkBoxr2_1.Text = "0";
-            this.checkBoxr2_1.UseVisualStyleBackColor = true;
-            this.checkBoxr2_1.CheckedChanged += new System.EventHandler(this.checkBoxr2_1_CheckedChanged);
-            // 
-            // label153
-            // 
-            this.label153.AutoSize = true;
-            this.label153.Location = new System.Drawing.Point(5, 118);
-            this.label153.Name = "label153";
-            this.label153.Size = new System.Drawing.Size(23, 17);
-            this.label153.TabIndex = 144;
-            this.label153.Text = "11";
-            // 
-            // checkBoxr2_5
-            // 
-            this.checkBoxr2_5.AutoSize = true;
-            this.checkBoxr2_5.Location = new System.Drawing.Point(119, 212);
-            this.checkBoxr2_5.Name = "checkBoxr2_5";
-            this.checkBoxr2_5.Size = new System.Drawing.Size(38, 21);
-            this.checkBoxr2_5.TabIndex = 176;
-            this.checkBoxr2_5.Text = "0";
-            this.checkBoxr2_5.UseVisualStyleBackColor = true;
-            this.checkBoxr2_5.CheckedChanged += new System.EventHandler(this.checkBoxr2_5_CheckedChanged);
-            // 
-            // label152
-            // 
-            this.label152.AutoSize = true;
-            this.label152.Location = new System.Drawing.Point(5, 134);
-            this.label152.Name = "label152";
-            this.label152.Size = new System.Drawing.Size(24, 17);
-            this.label152.TabIndex = 145;
-            this.label152.Text = "10";
-            // 
-            // labelr2_11
-            // 
-            this.labelr2_11.AutoSize = true;
-            this.labelr2_11.Font = new System.Drawing.Font("Arial", 8F);
-            this.labelr2_11.Location = new System.Drawing.Point(26, 119);
-            this.labelr2_11.Name = "labelr2_11";
-            this.labelr2_11.Size = new System.Drawing.Size(80, 16);
-            this.labelr2_11.TabIndex = 175;
-            this.labelr2_11.Text = "THDUOvEn";
-            // 
-            // labelr2_10
-            // 
-            this.labelr2_10.AutoSize = true;
-            this.labelr2_10.Font = new System.Drawing.Font("Arial", 8F);
-            this.labelr2_10.Location = new System.Drawing.Point(26, 135);
-            this.labelr2_10.Name = "labelr2_10";
-            this.labelr2_10.Size = new System.Drawing.Size(74, 16);
-            this.labelr2_10.TabIndex = 146;
-            this.labelr2_10.Text = "THDIOvEn";
-            // 
-            // labelr2_14
-            // 
-            this.labelr2_14.AutoSize = true;
-            this.labelr2_14.Font = new System.Drawing.Font("Arial", 8F);
-            this.labelr2_14.Location = new System.Drawing.Point(27, 72);
-            this.labelr2_14.Name = "labelr2_14";
-            this.labelr2_14.Size = new System.Drawing.Size(63, 16);
-            this.labelr2_14.TabIndex = 174;
-            this.labelr2_14.Text = "INOv0En";
-            // 
-            // label150
-            // 
-            this.label150.AutoSize = true;
-            this.label150.Location = new System.Drawing.Point(8, 149);
-            this.label150.Name = "label150";
-            this.label150.Size = new System.Drawing.Size(16, 17);
-            this.label150.TabIndex = 147;
-            this.label150.Text = "9";
-            // 
-            // labelr2_15
-            // 
-            this.labelr2_15.AutoSize = true;
-            this.labelr2_15.Font = new System.Drawing.Font("Arial", 8F);
-            this.labelr2_15.Location = new System.Drawing.Point(27, 57);
-            this.labelr2_15.Name = "labelr2_15";
-            this.labelr2_15.Size = new System.Drawing.Size(63, 16);
-            this.labelr2_15.TabIndex = 173;
-            this.labelr2_15.Text = "INOv1En";
-            // 
-            // labelr2_9
-            // 
-            this.labelr2_9.AutoSize = true;
-            this.labelr2_9.Font = new System.Drawing.Font("Arial", 8F);
-            this.labelr2_9.Location = new System.Drawing.Point(27, 150);
-            this.labelr2_9.Name = "labelr2_9";
-            this.labelr2_9.Size = new System.Drawing.Size(70, 16);
-            this.labelr2_9.TabIndex = 148;
-            this.labelr2_9.Text = "DFTDone";
-            // 
-            // labelr2_12
-            // 
-            this.labelr2_12.AutoSize = true;
-            this.labelr2_12.Font = new System.Drawing.Font("Arial", 8F);
-            this.labelr2_12.Location = new System.Drawing.Point(27, 101);
-            this.labelr2_12.Name = "labelr2_12";
-            this.labelr2_12.Size = new System.Drawing.Size(69, 16);
-            this.labelr2_12.TabIndex = 172;
-            this.labelr2_12.Text = "Reversed";
-            // 
-            // label148
-            // 
-            this.label148.AutoSize = true;
-            this.label148.Location = new System.Drawing.Point(8, 163);
-            this.label148.Name = "label148";
-            this.label148.Size = new System.Drawing.Size(16, 17);
-            this.label148.TabIndex = 149;
-            this.label148.Text = "8";
-            // 
-            // label130
-            // 
-            this.label130.AutoSize = true;
-            this.label130.Location = new System.Drawing.Point(5, 100);
-            this.label130.Name = "label130";
-            this.label130.Size = new System.Drawing.Size(24, 17);
-            this.label130.TabIndex = 171;
-            this.label130.Text = "12";
-            // 
-            // labelr2_8
-            // 
-            this.labelr2_8.AutoSize = true;
-            this.labelr2_8.Font = new System.Drawing.Font("Arial", 8F);
-            this.labelr2_8.Location = new System.Drawing.Point(27, 164);
-            this.labelr2_8.Name = "labelr2_8";
-            this.labelr2_8.Size = new System.Drawing.Size(69, 16);
-            this.labelr2_8.TabIndex = 150;
-            this.labelr2_8.Text = "Reversed";
-            // 
-            // labelr2_0
-            // 
-            this.labelr2_0.AutoSize = true;
-            this.labelr2_0.Font = new System.Drawing.Font("Arial", 8F);
-            this.labelr2_0.Location = new System.Drawing.Point(27, 287);
-            this.labelr2_0.Name = "labelr2_0";
-            this.labelr2_0.Size = new System.Drawing.Size(92, 16);
-            this.labelr2_0.TabIndex = 170;
-            this.labelr2_0.Text = "RevPchgCEn";
-            // 
-            // label146
-            // 
-            this.label146.AutoSize = true;
-            this.label146.Location = new System.Drawing.Point(8, 181);
-            this.label146.Name = "label146";
-            this.label146.Size = new System.Drawing.Size(16, 17);
-            this.label146.TabIndex = 151;
-            this.label146.Text = "7";
-            // 
-            // label132
-            // 
-            this.label132.AutoSize = true;
-            this.label132.Location = new System.Drawing.Point(8, 287);
-            this.label132.Name = "label132";
-            this.label132.Size = new System.Drawing.Size(16, 17);
-            this.label132.TabIndex = 169;
-            this.label132.Text = "0";
-            // 
-            // labelr2_7
-            // 
-            this.labelr2_7.AutoSize = true;
-            this.labelr2_7.Font = new System.Drawing.Font("Arial", 8F);
-            this.labelr2_7.Location = new System.Drawing.Point(27, 182);
-            this.labelr2_7.Name = "labelr2_7";
-            this.labelr2_7.Size = new System.Drawing.Size(93, 16);
-            this.labelr2_7.TabIndex = 152;
-            this.labelr2_7.Text = "RevQchgTEn";
-            // 
-            // labelr2_1
-            // 
-            this.labelr2_1.AutoSize = true;
-            this.labelr2_1.Font = new System.Drawing.Font("Arial", 8F);
-            this.labelr2_1.Location = new System.Drawing.Point(27, 272);
-            this.labelr2_1.Name = "labelr2_1";
-            this.labelr2_1.Size = new System.Drawing.Size(91, 16);
-            this.labelr2_1.TabIndex = 168;
-            this.labelr2_1.Text = "RevPchgBEn";
-            // 
-            // checkBoxr2_7
-            // 
-            this.checkBoxr2_7.AutoSize = true;
-            this.checkBoxr2_7.Location = new System.Drawing.Point(119, 180);
-            this.checkBoxr2_7.Name = "checkBoxr2_7";
-            this.checkBoxr2_7.Size = new System.Drawing.Size(38, 21);
-            this.checkBoxr2_7.TabIndex = 153;
-            this.checkBoxr2_7.Text = "0";
-            this.checkBoxr2_7.UseVisualStyleBackColor = true;
-            this.checkBoxr2_7.CheckedChanged += new System.EventHandler(this.checkBoxr2_7_CheckedChanged);
-            // 
-            // label134
-            // 
-            this.label134.AutoSize = true;
-            this.label134.Location = new System.Drawing.Point(8, 271);
-            this.label134.Name = "label134";
-            this.label134.Size = new System.Drawing.Size(16, 17);
-            this.label134.TabIndex = 167;
-            this.label134.Text = "1";
-            // 
-            // label144
-            // 
-            this.label144.AutoSize = true;
-            this.label144.Location = new System.Drawing.Point(8, 196);
-            this.label144.Name = "label144";
-            this.label144.Size = new System.Drawing.Size(16, 17);
-            this.label144.TabIndex = 154;
-            this.label144.Text = "6";
-            // 
-            // checkBoxr2_2
-            // 
-            this.checkBoxr2_2.AutoSize = true;
-            this.checkBoxr2_2.Location = new System.Drawing.Point(119, 259);
-            this.checkBoxr2_2.Name = "checkBoxr2_2";
-            this.checkBoxr2_2.Size = new System.Drawing.Size(38, 21);
-            this.checkBoxr2_2.TabIndex = 166;
-            this.checkBoxr2_2.Text = "0";
-            this.checkBoxr2_2.UseVisualStyleBackColor = true;
-            this.checkBoxr2_2.CheckedChanged += new System.EventHandler(this.checkBoxr2_2_CheckedChanged);
-            // 
-            // labelr2_6
-            // 
-            this.labelr2_6.AutoSize = true;
-            this.labelr2_6.Font = new System.Drawing.Font("Arial", 8F);
-            this.labelr2_6.Location = new System.Drawing.Point(27, 197);
-            this.labelr2_6.Name = "labelr2_6";
-            this.labelr2_6.Size = new System.Drawing.Size(93, 16);
-            this.labelr2_6.TabIndex = 155;
-            this.labelr2_6.Text = "RevQchgAEn";
-            // 
-            // labelr2_2
-            // 
-            this.labelr2_2.AutoSize = true;
-            this.labelr2_2.Font = new System.Drawing.Font("Arial", 8F);
-            this.labelr2_2.Location = new System.Drawing.Point(27, 258);
-            this.labelr2_2.Name = "labelr2_2";
-            this.labelr2_2.Size = new System.Drawing.Size(91, 16);
-            this.labelr2_2.TabIndex = 165;
-            this.labelr2_2.Text = "RevPchgAEn";
-            // 
-            // checkBoxr2_6
-            // 
-            this.checkBoxr2_6.AutoSize = true;
-            this.checkBoxr2_6.Location = new System.Drawing.Point(119, 197);
-            this.checkBoxr2_6.Name = "checkBoxr2_6";
-            this.checkBoxr2_6.Size = new System.Drawing.Size(38, 21);
-            this.checkBoxr2_6.TabIndex = 156;
-            this.checkBoxr2_6.Text = "0";
-            this.checkBoxr2_6.UseVisualStyleBackColor = true;
-            this.checkBoxr2_6.CheckedChanged += new System.EventHandler(this.checkBoxr2_6_CheckedChanged);
-            // 
-            // label136
-            // 
-            this.label136.AutoSize = true;
-            this.label136.Location = new System.Drawing.Point(8, 256);
-            this.label136.Name = "label136";
-            this.label136.Size = new System.Drawing.Size(16, 17);
-            this.label136.TabIndex = 164;
-            this.label136.Text = "2";
-            // 
-            // label142
-            // 
-            this.label142.AutoSize = true;
-            this.label142.Location = new System.Drawing.Point(8, 211);
-            this.label142.Name = "label142";
-            this.label142.Size = new System.Drawing.Size(16, 17);
-            this.label142.TabIndex = 157;
-            this.label142.Text = "5";
-            // 
-            // checkBoxr2_3
-            // 
-            this.checkBoxr2_3.AutoSize = true;
-            this.checkBoxr2_3.Location = new System.Drawing.Point(119, 244);
-            this.checkBoxr2_3.Name = "checkBoxr2_3";
-            this.checkBoxr2_3.Size = new System.Drawing.Size(38, 21);
-            this.checkBoxr2_3.TabIndex = 163;
-            this.checkBoxr2_3.Text = "0";
-            this.checkBoxr2_3.UseVisualStyleBackColor = true;
-            this.checkBoxr2_3.CheckedChanged += new System.EventHandler(this.checkBoxr2_3_CheckedChanged);
-            // 
-            // labelr2_5
-            // 
-            this.labelr2_5.AutoSize = true;
-            this.labelr2_5.Font = new System.Drawing.Font("Arial", 8F);
-            this.labelr2_5.Location = new System.Drawing.Point(27, 212);
-            this.labelr2_5.Name = "labelr2_5";
-            this.labelr2_5.Size = new System.Drawing.Size(93, 16);
-            this.labelr2_5.TabIndex = 158;
-            this.labelr2_5.Text = "RevQchgBEn";
-            // 
-            // labelr2_3
-            // 
-            this.labelr2_3.AutoSize = true;
-            this.labelr2_3.Font = new System.Drawing.Font("Arial", 8F);
-            this.labelr2_3.Location = new System.Drawing.Point(27, 243);
-            this.labelr2_3.Name = "labelr2_3";
-            this.labelr2_3.Size = new System.Drawing.Size(91, 16);
-            this.labelr2_3.TabIndex = 162;
-            this.labelr2_3.Text = "RevPchgTEn";
-            // 
-            // label140
-            // 
-            this.label140.AutoSize = true;
-            this.label140.Location = new System.Drawing.Point(8, 226);
-            this.label140.Name = "label140";
-            this.label140.Size = new System.Drawing.Size(16, 17);
-            this.label140.TabIndex = 159;
-            this.label140.Text = "4";
-            // 
-            // label138
-            // 
-            this.label138.AutoSize = true;
-            this.label138.Location = new System.Drawing.Point(8, 241);
-            this.label138.Name = "label138";
-            this.label138.Size = new System.Drawing.Size(16, 17);
-            this.label138.TabIndex = 161;
-            this.label138.Text = "3";
-            // 
-            // labelr2_4
-            // 
-            this.labelr2_4.AutoSize = true;
-            this.labelr2_4.Font = new System.Drawing.Font("Arial", 8F);
-            this.labelr2_4.Location = new System.Drawing.Point(27, 227);
-            this.labelr2_4.Name = "labelr2_4";
-            this.labelr2_4.Size = new System.Drawing.Size(94, 16);
-            this.labelr2_4.TabIndex = 160;
-            this.labelr2_4.Text = "RevQchgCEn";
-            // 
-            // groupBox3
-            // 
-            this.groupBox3.Controls.Add(this.checkBoxr1_4);
-            this.groupBox3.Controls.Add(this.checkBoxr1_8);
-            this.groupBox3.Controls.Add(this.checkBoxr1_9);
-            this.groupBox3.Controls.Add(this.checkBoxr1_12);
-            this.groupBox3.Controls.Add(this.checkBoxr1_13);
-            this.groupBox3.Controls.Add(this.checkBoxr1_10);
-            this.groupBox3.Controls.Add(this.checkBoxr1_11);
-            this.groupBox3.Controls.Add(this.checkBoxr1_14);
-            this.groupBox3.Controls.Add(this.checkBoxr1_15);
-            this.groupBox3.Controls.Add(this.checkBoxr1_0);
-            this.groupBox3.Controls.Add(this.checkBoxr1_1);
-            this.groupBox3.Controls.Add(this.checkBoxr1_5);
-            this.groupBox3.Controls.Add(this.buttonRegister1_set);
-            this.groupBox3.Controls.Add(this.labelr1_11);
-            this.groupBox3.Controls.Add(this.labelr1_14);
-            this.groupBox3.Controls.Add(this.labelr1_15);
-            this.groupBox3.Controls.Add(this.labelr1_12);
-            this.groupBox3.Controls.Add(this.label108);
-            this.groupBox3.Controls.Add(this.labelr1_0);
-            this.groupBox3.Controls.Add(this.label119);
-            this.groupBox3.Controls.Add(this.labelr1_1);
-            this.groupBox3.Controls.Add(this.label121);
-            this.groupBox3.Controls.Add(this.checkBoxr1_2);
-            this.groupBox3.Controls.Add(this.labelr1_2);
-            this.groupBox3.Controls.Add(this.label123);
-            this.groupBox3.Controls.Add(this.checkBoxr1_3);
-            this.groupBox3.Controls.Add(this.labelr1_3);
-            this.groupBox3.Controls.Add(this.label125);
-            this.groupBox3.Controls.Add(this.labelr1_4);
-            this.groupBox3.Controls.Add(this.label115);
-            this.groupBox3.Controls.Add(this.labelr1_5);
-            this.groupBox3.Controls.Add(this.label117);
-            this.groupBox3.Controls.Add(this.checkBoxr1_6);
-            this.groupBox3.Controls.Add(this.labelr1_6);
-            this.groupBox3.Controls.Add(this.label113);
-            this.groupBox3.Controls.Add(this.checkBoxr1_7);
-            this.groupBox3.Controls.Add(this.labelr1_7);
-            this.groupBox3.Controls.Add(this.label111);
-            this.groupBox3.Controls.Add(this.labelr1_8);
-            this.groupBox3.Controls.Add(this.label109);
-            this.groupBox3.Controls.Add(this.labelr1_9);
-            this.groupBox3.Controls.Add(this.label106);
-            this.groupBox3.Controls.Add(this.labelr1_10);
-            this.groupBox3.Controls.Add(this.label102);
-            this.groupBox3.Controls.Add(this.label104);
-            this.groupBox3.Controls.Add(this.labelr1_13);
-            this.groupBox3.Controls.Add(this.label98);
-            this.groupBox3.Controls.Add(this.label97);
-            this.groupBox3.Controls.Add(this.label94);
-            this.groupBox3.Controls.Add(this.label81);
-            this.groupBox3.Controls.Add(this.label80);
-            this.groupBox3.Controls.Add(this.label63);
-            this.groupBox3.Controls.Add(this.textBoxRegister1);
-            this.groupBox3.Controls.Add(this.labelRegister1);
-            this.groupBox3.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.groupBox3.Location = new System.Drawing.Point(6, 12);
-            this.groupBox3.Name = "groupBox3";
-            this.groupBox3.Size = new System.Drawing.Size(156, 328);
-            this.groupBox3.TabIndex = 118;
-            this.groupBox3.TabStop = false;
+            label159.Text = "Name";
+
+            checkBoxr2_13.AutoSize = true;
+            checkBoxr2_13.Location = new System.Drawing.Point(119, 86);
+            checkBoxr2_13.Name = "checkBoxr2_13";
+            checkBoxr2_13.Size = new System.Drawing.Size(38, 21);
+            checkBoxr2_13.TabIndex = 183;
+            checkBoxr2_13.Text = "0";
+            checkBoxr2_13.UseVisualStyleBackColor = true;
+            checkBoxr2_13.Visible = false;
+            checkBoxr2_13.CheckedChanged += new System.EventHandler(checkBoxr2_13_CheckedChanged);
+
+            label160.AutoSize = true;
+            label160.Location = new System.Drawing.Point(5, 42);
+            label160.Name = "label160";
+            label160.Size = new System.Drawing.Size(25, 17);
+            label160.TabIndex = 137;
+            label160.Text = "Bit";
+
+            checkBoxr2_10.AutoSize = true;
+            checkBoxr2_10.Location = new System.Drawing.Point(119, 133);
+            checkBoxr2_10.Name = "checkBoxr2_10";
+            checkBoxr2_10.Size = new System.Drawing.Size(38, 21);
+            checkBoxr2_10.TabIndex = 182;
+            checkBoxr2_10.Text = "0";
+            checkBoxr2_10.UseVisualStyleBackColor = true;
+            checkBoxr2_10.CheckedChanged += new System.EventHandler(checkBoxr2_10_CheckedChanged);
+
+            label158.AutoSize = true;
+            label158.Location = new System.Drawing.Point(114, 43);
+            label158.Name = "label158";
+            label158.Size = new System.Drawing.Size(42, 17);
+            label158.TabIndex = 139;
+            label158.Text = "State";
+
+            checkBoxr2_11.AutoSize = true;
+            checkBoxr2_11.Location = new System.Drawing.Point(119, 118);
+            checkBoxr2_11.Name = "checkBoxr2_11";
+            checkBoxr2_11.Size = new System.Drawing.Size(38, 21);
+            checkBoxr2_11.TabIndex = 181;
+            checkBoxr2_11.Text = "0";
+            checkBoxr2_11.UseVisualStyleBackColor = true;
+            checkBoxr2_11.CheckedChanged += new System.EventHandler(checkBoxr2_11_CheckedChanged);
+
+            label157.AutoSize = true;
+            label157.Location = new System.Drawing.Point(5, 56);
+            label157.Name = "label157";
+            label157.Size = new System.Drawing.Size(24, 17);
+            label157.TabIndex = 140;
+            label157.Text = "15";
+
+            checkBoxr2_14.AutoSize = true;
+            checkBoxr2_14.Location = new System.Drawing.Point(119, 71);
+            checkBoxr2_14.Name = "checkBoxr2_14";
+            checkBoxr2_14.Size = new System.Drawing.Size(38, 21);
+            checkBoxr2_14.TabIndex = 180;
+            checkBoxr2_14.Text = "0";
+            checkBoxr2_14.UseVisualStyleBackColor = true;
+            checkBoxr2_14.CheckedChanged += new System.EventHandler(checkBoxr2_14_CheckedChanged);
+
+            label156.AutoSize = true;
+            label156.Location = new System.Drawing.Point(5, 70);
+            label156.Name = "label156";
+            label156.Size = new System.Drawing.Size(24, 17);
+            label156.TabIndex = 141;
+            label156.Text = "14";
+
+            checkBoxr2_15.AutoSize = true;
+            checkBoxr2_15.Location = new System.Drawing.Point(119, 56);
+            checkBoxr2_15.Name = "checkBoxr2_15";
+            checkBoxr2_15.Size = new System.Drawing.Size(38, 21);
+            checkBoxr2_15.TabIndex = 179;
+            checkBoxr2_15.Text = "0";
+            checkBoxr2_15.UseVisualStyleBackColor = true;
+            checkBoxr2_15.CheckedChanged += new System.EventHandler(checkBoxr2_15_CheckedChanged);
+
+            label155.AutoSize = true;
+            label155.Location = new System.Drawing.Point(5, 85);
+            label155.Name = "label155";
+            label155.Size = new System.Drawing.Size(24, 17);
+            label155.TabIndex = 142;
+            label155.Text = "13";
+
+            checkBoxr2_0.AutoSize = true;
+            checkBoxr2_0.Location = new System.Drawing.Point(119, 289);
+            checkBoxr2_0.Name = "checkBoxr2_0";
+            checkBoxr2_0.Size = new System.Drawing.Size(38, 21);
+            checkBoxr2_0.TabIndex = 178;
+            checkBoxr2_0.Text = "0";
+            checkBoxr2_0.UseVisualStyleBackColor = true;
+            checkBoxr2_0.CheckedChanged += new System.EventHandler(checkBoxr2_0_CheckedChanged);
+
+            labelr2_13.AutoSize = true;
+            labelr2_13.Font = new System.Drawing.Font("Arial", 8F);
+            labelr2_13.Location = new System.Drawing.Point(27, 86);
+            labelr2_13.Name = "labelr2_13";
+            labelr2_13.Size = new System.Drawing.Size(69, 16);
+            labelr2_13.TabIndex = 143;
+            labelr2_13.Text = "Reversed";
+
+            checkBoxr2_1.AutoSize = true;
+            checkBoxr2_1.Location = new System.Drawing.Point(119, 274);
+            checkBoxr2_1.Name = "checkBoxr2_1";
+            checkBoxr2_1.Size = new System.Drawing.Size(38, 21);
+            checkBoxr2_1.TabIndex = 177;
+            checkBoxr2_1.Text = "0";
+            checkBoxr2_1.UseVisualStyleBackColor = true;
+            checkBoxr2_1.CheckedChanged += new System.EventHandler(checkBoxr2_1_CheckedChanged);
+
+            label153.AutoSize = true;
+            label153.Location = new System.Drawing.Point(5, 118);
+            label153.Name = "label153";
+            label153.Size = new System.Drawing.Size(23, 17);
+            label153.TabIndex = 144;
+            label153.Text = "11";
+
+            checkBoxr2_5.AutoSize = true;
+            checkBoxr2_5.Location = new System.Drawing.Point(119, 212);
+            checkBoxr2_5.Name = "checkBoxr2_5";
+            checkBoxr2_5.Size = new System.Drawing.Size(38, 21);
+            checkBoxr2_5.TabIndex = 176;
+            checkBoxr2_5.Text = "0";
+            checkBoxr2_5.UseVisualStyleBackColor = true;
+            checkBoxr2_5.CheckedChanged += new System.EventHandler(checkBoxr2_5_CheckedChanged);
+
+            label152.AutoSize = true;
+            label152.Location = new System.Drawing.Point(5, 134);
+            label152.Name = "label152";
+            label152.Size = new System.Drawing.Size(24, 17);
+            label152.TabIndex = 145;
+            label152.Text = "10";
+
+            labelr2_11.AutoSize = true;
+            labelr2_11.Font = new System.Drawing.Font("Arial", 8F);
+            labelr2_11.Location = new System.Drawing.Point(26, 119);
+            labelr2_11.Name = "labelr2_11";
+            labelr2_11.Size = new System.Drawing.Size(80, 16);
+            labelr2_11.TabIndex = 175;
+            labelr2_11.Text = "THDUOvEn";
+
+            labelr2_10.AutoSize = true;
+            labelr2_10.Font = new System.Drawing.Font("Arial", 8F);
+            labelr2_10.Location = new System.Drawing.Point(26, 135);
+            labelr2_10.Name = "labelr2_10";
+            labelr2_10.Size = new System.Drawing.Size(74, 16);
+            labelr2_10.TabIndex = 146;
+            labelr2_10.Text = "THDIOvEn";
+
+            labelr2_14.AutoSize = true;
+            labelr2_14.Font = new System.Drawing.Font("Arial", 8F);
+            labelr2_14.Location = new System.Drawing.Point(27, 72);
+            labelr2_14.Name = "labelr2_14";
+            labelr2_14.Size = new System.Drawing.Size(63, 16);
+            labelr2_14.TabIndex = 174;
+            labelr2_14.Text = "INOv0En";
+
+            label150.AutoSize = true;
+            label150.Location = new System.Drawing.Point(8, 149);
+            label150.Name = "label150";
+            label150.Size = new System.Drawing.Size(16, 17);
+            label150.TabIndex = 147;
+            label150.Text = "9";
+
+            labelr2_15.AutoSize = true;
+            labelr2_15.Font = new System.Drawing.Font("Arial", 8F);
+            labelr2_15.Location = new System.Drawing.Point(27, 57);
+            labelr2_15.Name = "labelr2_15";
+            labelr2_15.Size = new System.Drawing.Size(63, 16);
+            labelr2_15.TabIndex = 173;
+            labelr2_15.Text = "INOv1En";
+
+            labelr2_9.AutoSize = true;
+            labelr2_9.Font = new System.Drawing.Font("Arial", 8F);
+            labelr2_9.Location = new System.Drawing.Point(27, 150);
+            labelr2_9.Name = "labelr2_9";
+            labelr2_9.Size = new System.Drawing.Size(70, 16);
+            labelr2_9.TabIndex = 148;
+            labelr2_9.Text = "DFTDone";
+
+            labelr2_12.AutoSize = true;
+            labelr2_12.Font = new System.Drawing.Font("Arial", 8F);
+            labelr2_12.Location = new System.Drawing.Point(27, 101);
+            labelr2_12.Name = "labelr2_12";
+            labelr2_12.Size = new System.Drawing.Size(69, 16);
+            labelr2_12.TabIndex = 172;
+            labelr2_12.Text = "Reversed";
+
+            label148.AutoSize = true;
+            label148.Location = new System.Drawing.Point(8, 163);
+            label148.Name = "label148";
+            label148.Size = new System.Drawing.Size(16, 17);
+            label148.TabIndex = 149;
+            label148.Text = "8";
+
+            label130.AutoSize = true;
+            label130.Location = new System.Drawing.Point(5, 100);
+            label130.Name = "label130";
+            label130.Size = new System.Drawing.Size(24, 17);
+            label130.TabIndex = 171;
+            label130.Text = "12";
+
+            labelr2_8.AutoSize = true;
+            labelr2_8.Font = new System.Drawing.Font("Arial", 8F);
+            labelr2_8.Location = new System.Drawing.Point(27, 164);
+            labelr2_8.Name = "labelr2_8";
+            labelr2_8.Size = new System.Drawing.Size(69, 16);
+            labelr2_8.TabIndex = 150;
+            labelr2_8.Text = "Reversed";
+
+            labelr2_0.AutoSize = true;
+            labelr2_0.Font = new System.Drawing.Font("Arial", 8F);
+            labelr2_0.Location = new System.Drawing.Point(27, 287);
+            labelr2_0.Name = "labelr2_0";
+            labelr2_0.Size = new System.Drawing.Size(92, 16);
+            labelr2_0.TabIndex = 170;
+            labelr2_0.Text = "RevPchgCEn";
+
+            label146.AutoSize = true;
+            label146.Location = new System.Drawing.Point(8, 181);
+            label146.Name = "label146";
+            label146.Size = new System.Drawing.Size(16, 17);
+            label146.TabIndex = 151;
+            label146.Text = "7";
+
+            label132.AutoSize = true;
+            label132.Location = new System.Drawing.Point(8, 287);
+            label132.Name = "label132";
+            label132.Size = new System.Drawing.Size(16, 17);
+            label132.TabIndex = 169;
+            label132.Text = "0";
+
+            labelr2_7.AutoSize = true;
+            labelr2_7.Font = new System.Drawing.Font("Arial", 8F);
+            labelr2_7.Location = new System.Drawing.Point(27, 182);
+            labelr2_7.Name = "labelr2_7";
+            labelr2_7.Size = new System.Drawing.Size(93, 16);
+            labelr2_7.TabIndex = 152;
+            labelr2_7.Text = "RevQchgTEn";
+
+            labelr2_1.AutoSize = true;
+            labelr2_1.Font = new System.Drawing.Font("Arial", 8F);
+            labelr2_1.Location = new System.Drawing.Point(27, 272);
+            labelr2_1.Name = "labelr2_1";
+            labelr2_1.Size = new System.Drawing.Size(91, 16);
+            labelr2_1.TabIndex = 168;
+            labelr2_1.Text = "RevPchgBEn";
+
+            checkBoxr2_7.AutoSize = true;
+            checkBoxr2_7.Location = new System.Drawing.Point(119, 180);
+            checkBoxr2_7.Name = "checkBoxr2_7";
+            checkBoxr2_7.Size = new System.Drawing.Size(38, 21);
+            checkBoxr2_7.TabIndex = 153;
+            checkBoxr2_7.Text = "0";
+            checkBoxr2_7.UseVisualStyleBackColor = true;
+            checkBoxr2_7.CheckedChanged += new System.EventHandler(checkBoxr2_7_CheckedChanged);
+
+            label134.AutoSize = true;
+            label134.Location = new System.Drawing.Point(8, 271);
+            label134.Name = "label134";
+            label134.Size = new System.Drawing.Size(16, 17);
+            label134.TabIndex = 167;
+            label134.Text = "1";
+
+            label144.AutoSize = true;
+            label144.Location = new System.Drawing.Point(8, 196);
+            label144.Name = "label144";
+            label144.Size = new System.Drawing.Size(16, 17);
+            label144.TabIndex = 154;
+            label144.Text = "6";
+
+            checkBoxr2_2.AutoSize = true;
+            checkBoxr2_2.Location = new System.Drawing.Point(119, 259);
+            checkBoxr2_2.Name = "checkBoxr2_2";
+            checkBoxr2_2.Size = new System.Drawing.Size(38, 21);
+            checkBoxr2_2.TabIndex = 166;
+            checkBoxr2_2.Text = "0";
+            checkBoxr2_2.UseVisualStyleBackColor = true;
+            checkBoxr2_2.CheckedChanged += new System.EventHandler(checkBoxr2_2_CheckedChanged);
+
+            labelr2_6.AutoSize = true;
+            labelr2_6.Font = new System.Drawing.Font("Arial", 8F);
+            labelr2_6.Location = new System.Drawing.Point(27, 197);
+            labelr2_6.Name = "labelr2_6";
+            labelr2_6.Size = new System.Drawing.Size(93, 16);
+            labelr2_6.TabIndex = 155;
+            labelr2_6.Text = "RevQchgAEn";
+
+            labelr2_2.AutoSize = true;
+            labelr2_2.Font = new System.Drawing.Font("Arial", 8F);
+            labelr2_2.Location = new System.Drawing.Point(27, 258);
+            labelr2_2.Name = "labelr2_2";
+            labelr2_2.Size = new System.Drawing.Size(91, 16);
+            labelr2_2.TabIndex = 165;
+            labelr2_2.Text = "RevPchgAEn";
+
+            checkBoxr2_6.AutoSize = true;
+            checkBoxr2_6.Location = new System.Drawing.Point(119, 197);
+            checkBoxr2_6.Name = "checkBoxr2_6";
+            checkBoxr2_6.Size = new System.Drawing.Size(38, 21);
+            checkBoxr2_6.TabIndex = 156;
+            checkBoxr2_6.Text = "0";
+            checkBoxr2_6.UseVisualStyleBackColor = true;
+            checkBoxr2_6.CheckedChanged += new System.EventHandler(checkBoxr2_6_CheckedChanged);
+
+            label136.AutoSize = true;
+            label136.Location = new System.Drawing.Point(8, 256);
+            label136.Name = "label136";
+            label136.Size = new System.Drawing.Size(16, 17);
+            label136.TabIndex = 164;
+            label136.Text = "2";
+
+            label142.AutoSize = true;
+            label142.Location = new System.Drawing.Point(8, 211);
+            label142.Name = "label142";
+            label142.Size = new System.Drawing.Size(16, 17);
+            label142.TabIndex = 157;
+            label142.Text = "5";
+
+            checkBoxr2_3.AutoSize = true;
+            checkBoxr2_3.Location = new System.Drawing.Point(119, 244);
+            checkBoxr2_3.Name = "checkBoxr2_3";
+            checkBoxr2_3.Size = new System.Drawing.Size(38, 21);
+            checkBoxr2_3.TabIndex = 163;
+            checkBoxr2_3.Text = "0";
+            checkBoxr2_3.UseVisualStyleBackColor = true;
+            checkBoxr2_3.CheckedChanged += new System.EventHandler(checkBoxr2_3_CheckedChanged);
+
+            labelr2_5.AutoSize = true;
+            labelr2_5.Font = new System.Drawing.Font("Arial", 8F);
+            labelr2_5.Location = new System.Drawing.Point(27, 212);
+            labelr2_5.Name = "labelr2_5";
+            labelr2_5.Size = new System.Drawing.Size(93, 16);
+            labelr2_5.TabIndex = 158;
+            labelr2_5.Text = "RevQchgBEn";
+
+            labelr2_3.AutoSize = true;
+            labelr2_3.Font = new System.Drawing.Font("Arial", 8F);
+            labelr2_3.Location = new System.Drawing.Point(27, 243);
+            labelr2_3.Name = "labelr2_3";
+            labelr2_3.Size = new System.Drawing.Size(91, 16);
+            labelr2_3.TabIndex = 162;
+            labelr2_3.Text = "RevPchgTEn";
+
+            label140.AutoSize = true;
+            label140.Location = new System.Drawing.Point(8, 226);
+            label140.Name = "label140";
+            label140.Size = new System.Drawing.Size(16, 17);
+            label140.TabIndex = 159;
+            label140.Text = "4";
+
+            label138.AutoSize = true;
+            label138.Location = new System.Drawing.Point(8, 241);
+            label138.Name = "label138";
+            label138.Size = new System.Drawing.Size(16, 17);
+            label138.TabIndex = 161;
+            label138.Text = "3";
+
+            labelr2_4.AutoSize = true;
+            labelr2_4.Font = new System.Drawing.Font("Arial", 8F);
+            labelr2_4.Location = new System.Drawing.Point(27, 227);
+            labelr2_4.Name = "labelr2_4";
+            labelr2_4.Size = new System.Drawing.Size(94, 16);
+            labelr2_4.TabIndex = 160;
+            labelr2_4.Text = "RevQchgCEn";
+
+            groupBox3.Controls.Add(this.checkBoxr1_4);
+            groupBox3.Controls.Add(this.checkBoxr1_8);
+            groupBox3.Controls.Add(this.checkBoxr1_9);
+            groupBox3.Controls.Add(this.checkBoxr1_12);
+            groupBox3.Controls.Add(this.checkBoxr1_13);
+            groupBox3.Controls.Add(this.checkBoxr1_10);
+            groupBox3.Controls.Add(this.checkBoxr1_11);
+            groupBox3.Controls.Add(this.checkBoxr1_14);
+            groupBox3.Controls.Add(this.checkBoxr1_15);
+            groupBox3.Controls.Add(this.checkBoxr1_0);
+            groupBox3.Controls.Add(this.checkBoxr1_1);
+            groupBox3.Controls.Add(this.checkBoxr1_5);
+            groupBox3.Controls.Add(this.buttonRegister1_set);
+            groupBox3.Controls.Add(this.labelr1_11);
+            groupBox3.Controls.Add(this.labelr1_14);
+            groupBox3.Controls.Add(this.labelr1_15);
+            groupBox3.Controls.Add(this.labelr1_12);
+            groupBox3.Controls.Add(this.label108);
+            groupBox3.Controls.Add(this.labelr1_0);
+            groupBox3.Controls.Add(this.label119);
+            groupBox3.Controls.Add(this.labelr1_1);
+            groupBox3.Controls.Add(this.label121);
+            groupBox3.Controls.Add(this.checkBoxr1_2);
+            groupBox3.Controls.Add(this.labelr1_2);
+            groupBox3.Controls.Add(this.label123);
+            groupBox3.Controls.Add(this.checkBoxr1_3);
+            groupBox3.Controls.Add(this.labelr1_3);
+            groupBox3.Controls.Add(this.label125);
+            groupBox3.Controls.Add(this.labelr1_4);
+            groupBox3.Controls.Add(this.label115);
+            groupBox3.Controls.Add(this.labelr1_5);
+            groupBox3.Controls.Add(this.label117);
+            groupBox3.Controls.Add(this.checkBoxr1_6);
+            groupBox3.Controls.Add(this.labelr1_6);
+            groupBox3.Controls.Add(this.label113);
+            groupBox3.Controls.Add(this.checkBoxr1_7);
+            groupBox3.Controls.Add(this.labelr1_7);
+            groupBox3.Controls.Add(this.label111);
+            groupBox3.Controls.Add(this.labelr1_8);
+            groupBox3.Controls.Add(this.label109);
+            groupBox3.Controls.Add(this.labelr1_9);
+            groupBox3.Controls.Add(this.label106);
+            groupBox3.Controls.Add(this.labelr1_10);
+            groupBox3.Controls.Add(this.label102);
+            groupBox3.Controls.Add(this.label104);
+            groupBox3.Controls.Add(this.labelr1_13);
+            groupBox3.Controls.Add(this.label98);
+            groupBox3.Controls.Add(this.label97);
+            groupBox3.Controls.Add(this.label94);
+            groupBox3.Controls.Add(this.label81);
+            groupBox3.Controls.Add(this.label80);
+            groupBox3.Controls.Add(this.label63);
+            groupBox3.Controls.Add(this.textBoxRegister1);
+            groupBox3.Controls.Add(this.labelRegister1);
+            groupBox3.ForeColor = System.Drawing.SystemColors.WindowText;
+            groupBox3.Location = new System.Drawing.Point(6, 12);
+            groupBox3.Name = "groupBox3";
+            groupBox3.Size = new System.Drawing.Size(156, 328);
+            groupBox3.TabIndex = 118;
+            groupBox3.TabStop = false;
             // checkBoxr1_4
             this.checkBoxr1_4.AutoSize = true;
             this.checkBoxr1_4.Location = new System.Drawing.Point(119, 223);
@@ -970,31 +876,31 @@ namespace ATM90EXXGUI
             this.labelRegister1.Size = new System.Drawing.Size(115, 17);
             this.labelRegister1.TabIndex = 0;
             this.labelRegister1.Text = "FuncEn0[0x03]=";
-            // 
+
+
             // groupBoxIRQ0MergeConfiguation
-            // 
-            this.groupBoxIRQ0MergeConfiguation.Controls.Add(this.button3);
-            this.groupBoxIRQ0MergeConfiguation.Controls.Add(this.checkBoxr3_0);
-            this.groupBoxIRQ0MergeConfiguation.Controls.Add(this.label164);
-            this.groupBoxIRQ0MergeConfiguation.Controls.Add(this.label197);
-            this.groupBoxIRQ0MergeConfiguation.Controls.Add(this.label165);
-            this.groupBoxIRQ0MergeConfiguation.Controls.Add(this.textBoxIRQ0Merge);
-            this.groupBoxIRQ0MergeConfiguation.Controls.Add(this.checkBoxr3_1);
-            this.groupBoxIRQ0MergeConfiguation.Controls.Add(this.label196);
-            this.groupBoxIRQ0MergeConfiguation.Controls.Add(this.label166);
-            this.groupBoxIRQ0MergeConfiguation.Controls.Add(this.label195);
-            this.groupBoxIRQ0MergeConfiguation.Controls.Add(this.label167);
-            this.groupBoxIRQ0MergeConfiguation.Controls.Add(this.label194);
-            this.groupBoxIRQ0MergeConfiguation.Controls.Add(this.label168);
-            this.groupBoxIRQ0MergeConfiguation.Controls.Add(this.label169);
-            this.groupBoxIRQ0MergeConfiguation.ForeColor = System.Drawing.Color.Blue;
-            this.groupBoxIRQ0MergeConfiguation.Location = new System.Drawing.Point(7, 228);
-            this.groupBoxIRQ0MergeConfiguation.Name = "groupBoxIRQ0MergeConfiguation";
-            this.groupBoxIRQ0MergeConfiguation.Size = new System.Drawing.Size(202, 169);
-            this.groupBoxIRQ0MergeConfiguation.TabIndex = 5;
-            this.groupBoxIRQ0MergeConfiguation.TabStop = false;
-            this.groupBoxIRQ0MergeConfiguation.Text = "IRQ0 Merge Configuation";
-            this.groupBoxIRQ0MergeConfiguation.UseCompatibleTextRendering = true;
+            groupBoxIRQ0MergeConfiguation.Controls.Add(this.button3);
+            groupBoxIRQ0MergeConfiguation.Controls.Add(this.checkBoxr3_0);
+            groupBoxIRQ0MergeConfiguation.Controls.Add(this.label164);
+            groupBoxIRQ0MergeConfiguation.Controls.Add(this.label197);
+            groupBoxIRQ0MergeConfiguation.Controls.Add(this.label165);
+            groupBoxIRQ0MergeConfiguation.Controls.Add(this.textBoxIRQ0Merge);
+            groupBoxIRQ0MergeConfiguation.Controls.Add(this.checkBoxr3_1);
+            groupBoxIRQ0MergeConfiguation.Controls.Add(this.label196);
+            groupBoxIRQ0MergeConfiguation.Controls.Add(this.label166);
+            groupBoxIRQ0MergeConfiguation.Controls.Add(this.label195);
+            groupBoxIRQ0MergeConfiguation.Controls.Add(this.label167);
+            groupBoxIRQ0MergeConfiguation.Controls.Add(this.label194);
+            groupBoxIRQ0MergeConfiguation.Controls.Add(this.label168);
+            groupBoxIRQ0MergeConfiguation.Controls.Add(this.label169);
+            groupBoxIRQ0MergeConfiguation.ForeColor = System.Drawing.Color.Blue;
+            groupBoxIRQ0MergeConfiguation.Location = new System.Drawing.Point(7, 228);
+            groupBoxIRQ0MergeConfiguation.Name = "groupBoxIRQ0MergeConfiguation";
+            groupBoxIRQ0MergeConfiguation.Size = new System.Drawing.Size(202, 169);
+            groupBoxIRQ0MergeConfiguation.TabIndex = 5;
+            groupBoxIRQ0MergeConfiguation.TabStop = false;
+            groupBoxIRQ0MergeConfiguation.Text = "IRQ0 Merge Configuation";
+            groupBoxIRQ0MergeConfiguation.UseCompatibleTextRendering = true;
             // button3
             this.button3.ForeColor = System.Drawing.SystemColors.WindowText;
             this.button3.Location = new System.Drawing.Point(50, 141);
@@ -1113,26 +1019,23 @@ namespace ATM90EXXGUI
             this.label169.Size = new System.Drawing.Size(37, 17);
             this.label169.TabIndex = 41;
             this.label169.Text = "2-15";
-            // 
-            // groupBoxInterruptEMMStatus
-            // 
-            this.groupBoxInterruptEMMStatus.Controls.Add(this.labelIMS_r4);
-            this.groupBoxInterruptEMMStatus.Controls.Add(this.textBoxIEMMS4);
-            this.groupBoxInterruptEMMStatus.Controls.Add(this.labelIMS_r3);
-            this.groupBoxInterruptEMMStatus.Controls.Add(this.textBoxIEMMS3);
-            this.groupBoxInterruptEMMStatus.Controls.Add(this.labelIMS_r2);
-            this.groupBoxInterruptEMMStatus.Controls.Add(this.textBoxIEMMS2);
-            this.groupBoxInterruptEMMStatus.Controls.Add(this.buttonIEMMSRead);
-            this.groupBoxInterruptEMMStatus.Controls.Add(this.labelIMS_r1);
-            this.groupBoxInterruptEMMStatus.Controls.Add(this.buttonIEMMSView);
-            this.groupBoxInterruptEMMStatus.Controls.Add(this.textBoxIEMMS1);
-            this.groupBoxInterruptEMMStatus.ForeColor = System.Drawing.Color.Blue;
-            this.groupBoxInterruptEMMStatus.Location = new System.Drawing.Point(6, 54);
-            this.groupBoxInterruptEMMStatus.Name = "groupBoxInterruptEMMStatus";
-            this.groupBoxInterruptEMMStatus.Size = new System.Drawing.Size(203, 168);
-            this.groupBoxInterruptEMMStatus.TabIndex = 4;
-            this.groupBoxInterruptEMMStatus.TabStop = false;
-            this.groupBoxInterruptEMMStatus.Text = "Interrupt  ＆ EMM Status";
+            groupBoxInterruptEMMStatus.Controls.Add(this.labelIMS_r4);
+            groupBoxInterruptEMMStatus.Controls.Add(this.textBoxIEMMS4);
+            groupBoxInterruptEMMStatus.Controls.Add(this.labelIMS_r3);
+            groupBoxInterruptEMMStatus.Controls.Add(this.textBoxIEMMS3);
+            groupBoxInterruptEMMStatus.Controls.Add(this.labelIMS_r2);
+            groupBoxInterruptEMMStatus.Controls.Add(this.textBoxIEMMS2);
+            groupBoxInterruptEMMStatus.Controls.Add(this.buttonIEMMSRead);
+            groupBoxInterruptEMMStatus.Controls.Add(this.labelIMS_r1);
+            groupBoxInterruptEMMStatus.Controls.Add(this.buttonIEMMSView);
+            groupBoxInterruptEMMStatus.Controls.Add(this.textBoxIEMMS1);
+            groupBoxInterruptEMMStatus.ForeColor = System.Drawing.Color.Blue;
+            groupBoxInterruptEMMStatus.Location = new System.Drawing.Point(6, 54);
+            groupBoxInterruptEMMStatus.Name = "groupBoxInterruptEMMStatus";
+            groupBoxInterruptEMMStatus.Size = new System.Drawing.Size(203, 168);
+            groupBoxInterruptEMMStatus.TabIndex = 4;
+            groupBoxInterruptEMMStatus.TabStop = false;
+            groupBoxInterruptEMMStatus.Text = "Interrupt  ＆ EMM Status";
             // labelIMS_r4
             this.labelIMS_r4.AutoSize = true;
             this.labelIMS_r4.Font = new System.Drawing.Font("Arial", 8F);
