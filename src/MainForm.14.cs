@@ -513,7 +513,6 @@ namespace ATM90EXXGUI
                 // (tempH) and characters 0 and 1 the high byte (tempL), despite the names.
                 tempH = Convert.ToByte(textBoxReadAddr.Text.Substring(2, 2), 16);
                 tempL = Convert.ToByte(textBoxReadAddr.Text.Substring(0, 2), 16);
-                SendTemp[14] = (byte)(((tempL) | 0xD0) + 0x33);
             }
             catch
             {
@@ -544,9 +543,10 @@ namespace ATM90EXXGUI
             // register.
             for (int i = 0; i < count; i++)
             {
-                // The low address byte advances by i and wraps as a byte. The high byte stays
-                // fixed for every request in the loop.
-                SendTemp[13] = (byte)(tempH + 0x33 + i);
+                // Each request carries the full address, the typed one plus i, in both bytes.
+                int addr = (tempL << 8) + tempH + i;
+                SendTemp[13] = (byte)(addr + 0x33);
+                SendTemp[14] = (byte)(((addr >> 8) | 0xD0) + 0x33);
                 // SendTemp is reused across iterations, so the checksum byte must be cleared
                 // before re-summing or it would include the previous total.
                 SendTemp[15] = 0;
@@ -571,10 +571,9 @@ namespace ATM90EXXGUI
                             databyte[1] = (byte)(data_Rx[t - 4] - 0x33);
                             databyte[0] = (byte)(data_Rx[t - 3] - 0x33);
                             // The low address byte is taken from the echoed reply. The high byte
-                            // reuses the typed value, because the echoed one carries the 0xD0
-                            // bits.
+                            // is the requested one, because the echoed one carries the 0xD0 bits.
                             addrbyte[1] = (byte)(data_Rx[t - 6] - 0x33);
-                            addrbyte[0] = tempL;
+                            addrbyte[0] = (byte)(addr >> 8);
 
                             foreach (byte i1 in databyte)
                             {
@@ -873,7 +872,7 @@ namespace ATM90EXXGUI
                 string filePath = openFile.FileName;
                 //读取功能文件内容
                 string[] reg_Msr = File.ReadAllLines(filePath, Encoding.Default);
-                ushort atuoAccEnAddr;
+                ushort atuoAccEnAddr = 0;
                 foreach (string _reg in reg_Msr)
                 {
                     if (_reg == "")
@@ -969,15 +968,11 @@ namespace ATM90EXXGUI
                     AutoCS(0x61);
                 }
 
-                // Closing 0x0000 write. It uses addrH and addrDest from the last line read, so its
-                // page follows that last line.
+                // Closing 0x0000 write, whenever the opening 0x55AA write was made, to the 0x7F
+                // address that it opened.
                 if ((SRClearFlag == true) && (checkBoxAutoAccEn.Checked == true))
                 {
-                    if ((addrH >= 0x00) && (addrH <= 0x6F))
-                    {
-                        atuoAccEnAddr = (ushort)((addrDest & 0xFF00) + 0x7F);
-                        DL645WriteReg(atuoAccEnAddr, 0x0000);
-                    }
+                    DL645WriteReg(atuoAccEnAddr, 0x0000);
                 }
 
                 richTextboxLocation = richTextBoxStatus.Text.Length;

@@ -59,7 +59,7 @@ namespace ATM90EXXGUI.Tests
         [Fact]
         public void ReadSeveralRegistersFromAnAddress()
         {
-            using (var board = new Board("90E36A", "--reg", "0xD9=22000", "--reg", "0xDA=0x1234", "--reg", "0xDB=0xABCD"))
+            using (var board = new Board("90E36A", "--reg", "0xD9=22000", "--reg", "0xDA=0x1234", "--reg", "0xDB=0xABCD", "--reg", "0xFF=0x00FF", "--reg", "0x100=0x0100"))
             using (var form = Ui.Start())
             {
                 Ui.Connect(form, board);
@@ -68,6 +68,11 @@ namespace ATM90EXXGUI.Tests
                 Ui.Call(form, "buttonReadReg_Click");
                 Assert.Equal("Address: 0x00D9  =  0x55F0\r\nAddress: 0x00DA  =  0x1234\r\nAddress: 0x00DB  =  0xABCD\r\n",
                              Ui.Text(form, "textBoxReadRegData").Replace("\r\n", "\n").Replace("\n", "\r\n"));
+
+                Ui.Call(form, "buttonClearReadRegData_Click");
+                Ui.Type(form, "textBoxReadAddr", "00FF", "textBoxReadCount", "2");
+                Ui.Call(form, "buttonReadReg_Click");
+                Assert.Equal("Address: 0x00FF  =  0x00FF\nAddress: 0x0100  =  0x0100\n", Ui.Text(form, "textBoxReadRegData").Replace("\r\n", "\n"));
             }
         }
 
@@ -125,6 +130,17 @@ namespace ATM90EXXGUI.Tests
                 Assert.Equal(0xCE40, form.DL645ReadReg(0x61));
                 Assert.Equal(0x7530, form.DL645ReadReg(0x62));
                 Assert.Contains("Import finished:", Ui.Text(form, "richTextBoxStatus"));
+            }
+            using (var board = new Board("90E32AS"))
+            using (var form = Ui.Start())
+            {
+                Ui.Connect(form, board);
+                Ui.Get<CheckBox>(form, "checkBoxAutoAccEn").Checked = true;
+                string file = Path.GetFullPath("Register_Import.txt");
+                File.WriteAllText(file, "Address: 0x0031  =  0x1234\r\nAddress: 0x0075  =  0x5678\r\n");
+                using (new Modals(f => ChooseFile(f, file)))
+                    Ui.Call(form, "buttonWriteImport_Click");
+                Assert.Equal(new ushort[] { 0x1234, 0x5678, 0x0000 }, Ui.Read(form, 0x31, 0x75, 0x7F));
             }
         }
 
