@@ -620,9 +620,9 @@ namespace ATM90EXXGUI
                 }
             }
             
-                // Every register change in this handler sits between writing 0x55CA to 0x7F and
+                // Every register change in this handler sits between writing 0x55AA to 0x7F and
                 // writing 0x0000 to it afterwards.
-                DL645WriteReg(0x7F, 0x55CA);//进入代码
+                DL645WriteReg(0x7F, 0x55AA);//进入代码
                 //写F0 (0x22 counts 0.01 Hz, so 50 Hz is written as 5000)
                 if (F0_HEX <= 32768)
                 {

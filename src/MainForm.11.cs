@@ -76,7 +76,7 @@ namespace ATM90EXXGUI
                 return;
             }
 
-            if (textBoxGIC_EI0A.Text.Substring(0, 1) == "-")
+            if (textBoxGIC_EI0A.Text.StartsWith("-"))
             {
                 try
                 {
@@ -102,7 +102,7 @@ namespace ATM90EXXGUI
                 }
             }
 
-            if (textBoxGIC_EI1A.Text.Substring(0, 1) == "-")
+            if (textBoxGIC_EI1A.Text.StartsWith("-"))
             {
                 try
                 {
@@ -128,7 +128,7 @@ namespace ATM90EXXGUI
                 }
             }
 
-            if (textBoxGIC_EIMaxA.Text.Substring(0, 1) == "-")
+            if (textBoxGIC_EIMaxA.Text.StartsWith("-"))
             {
                 try
                 {
@@ -154,7 +154,7 @@ namespace ATM90EXXGUI
                 }
             }
 
-            if (textBoxGIC_EIMinA.Text.Substring(0, 1) == "-")
+            if (textBoxGIC_EIMinA.Text.StartsWith("-"))
             {
                 try
                 {
@@ -299,7 +299,7 @@ namespace ATM90EXXGUI
                 return;
             }
 
-            if (textBoxGIC_EI0B.Text.Substring(0, 1) == "-")
+            if (textBoxGIC_EI0B.Text.StartsWith("-"))
             {
                 try
                 {
@@ -325,7 +325,7 @@ namespace ATM90EXXGUI
                 }
             }
 
-            if (textBoxGIC_EI1B.Text.Substring(0, 1) == "-")
+            if (textBoxGIC_EI1B.Text.StartsWith("-"))
             {
                 try
                 {
@@ -351,7 +351,7 @@ namespace ATM90EXXGUI
                 }
             }
 
-            if (textBoxGIC_EIMaxB.Text.Substring(0, 1) == "-")
+            if (textBoxGIC_EIMaxB.Text.StartsWith("-"))
             {
                 try
                 {
@@ -377,7 +377,7 @@ namespace ATM90EXXGUI
                 }
             }
 
-            if (textBoxGIC_EIMinB.Text.Substring(0, 1) == "-")
+            if (textBoxGIC_EIMinB.Text.StartsWith("-"))
             {
                 try
                 {
@@ -488,7 +488,7 @@ namespace ATM90EXXGUI
                 return;
             }
 
-            if (textBoxGIC_EI0C.Text.Substring(0, 1) == "-")
+            if (textBoxGIC_EI0C.Text.StartsWith("-"))
             {
                 try
                 {
@@ -514,7 +514,7 @@ namespace ATM90EXXGUI
                 }
             }
 
-            if (textBoxGIC_EI1C.Text.Substring(0, 1) == "-")
+            if (textBoxGIC_EI1C.Text.StartsWith("-"))
             {
                 try
                 {
@@ -540,7 +540,7 @@ namespace ATM90EXXGUI
                 }
             }
 
-            if (textBoxGIC_EIMaxC.Text.Substring(0, 1) == "-")
+            if (textBoxGIC_EIMaxC.Text.StartsWith("-"))
             {
                 try
                 {
@@ -566,7 +566,7 @@ namespace ATM90EXXGUI
                 }
             }
 
-            if (textBoxGIC_EIMinC.Text.Substring(0, 1) == "-")
+            if (textBoxGIC_EIMinC.Text.StartsWith("-"))
             {
                 try
                 {

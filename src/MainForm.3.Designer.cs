@@ -62,7 +62,7 @@ namespace ATM90EXXGUI
                 return;
             }
 
-            if (textBoxPIC_EI0A.Text.Substring(0, 1) == "-")
+            if (textBoxPIC_EI0A.Text.StartsWith("-"))
             {
                 try
                 {
@@ -87,7 +87,7 @@ namespace ATM90EXXGUI
                     return;
                 }
             }
-            if (textBoxPIC_EI1A.Text.Substring(0, 1) == "-")
+            if (textBoxPIC_EI1A.Text.StartsWith("-"))
             {
                 try
                 {
@@ -112,7 +112,7 @@ namespace ATM90EXXGUI
                     return;
                 }
             }
-            if (textBoxPIC_EIMaxA.Text.Substring(0, 1) == "-")
+            if (textBoxPIC_EIMaxA.Text.StartsWith("-"))
             {
                 try
                 {
@@ -243,7 +243,7 @@ namespace ATM90EXXGUI
                 return;
             }
 
-            if (textBoxPIC_EI0B.Text.Substring(0, 1) == "-")
+            if (textBoxPIC_EI0B.Text.StartsWith("-"))
             {
                 try
                 {
@@ -268,7 +268,7 @@ namespace ATM90EXXGUI
                     return;
                 }
             }
-            if (textBoxPIC_EI1B.Text.Substring(0, 1) == "-")
+            if (textBoxPIC_EI1B.Text.StartsWith("-"))
             {
                 try
                 {
@@ -293,7 +293,7 @@ namespace ATM90EXXGUI
                     return;
                 }
             }
-            if (textBoxPIC_EIMaxB.Text.Substring(0, 1) == "-")
+            if (textBoxPIC_EIMaxB.Text.StartsWith("-"))
             {
                 try
                 {
@@ -318,7 +318,7 @@ namespace ATM90EXXGUI
                     return;
                 }
             }
-            if (textBoxPIC_EIMinB.Text.Substring(0, 1) == "-")
+            if (textBoxPIC_EIMinB.Text.StartsWith("-"))
             {
                 try
                 {
@@ -418,7 +418,7 @@ namespace ATM90EXXGUI
                 return;
             }
 
-            if (textBoxPIC_EI0C.Text.Substring(0, 1) == "-")
+            if (textBoxPIC_EI0C.Text.StartsWith("-"))
             {
                 try
                 {
@@ -443,7 +443,7 @@ namespace ATM90EXXGUI
                     return;
                 }
             }
-            if (textBoxPIC_EI1C.Text.Substring(0, 1) == "-")
+            if (textBoxPIC_EI1C.Text.StartsWith("-"))
             {
                 try
                 {
@@ -468,7 +468,7 @@ namespace ATM90EXXGUI
                     return;
                 }
             }
-            if (textBoxPIC_EIMaxC.Text.Substring(0, 1) == "-")
+            if (textBoxPIC_EIMaxC.Text.StartsWith("-"))
             {
                 try
                 {
@@ -493,7 +493,7 @@ namespace ATM90EXXGUI
                     return;
                 }
             }
-            if (textBoxPIC_EIMinC.Text.Substring(0, 1) == "-")
+            if (textBoxPIC_EIMinC.Text.StartsWith("-"))
             {
                 try
                 {

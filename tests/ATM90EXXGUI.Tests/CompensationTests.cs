@@ -101,6 +101,7 @@ namespace ATM90EXXGUI.Tests
                 Ui.Call(form, "buttonPhiFreqTempCompensation_Set_Click");
                 Assert.Equal(5000, form.DL645ReadReg(0x22));
                 Assert.Equal(0x9A06, form.DL645ReadReg(0x1C));
+                Assert.Contains("Write register(Addr:0x007F  Data:0x55AA) successful!", Ui.Text(form, "richTextBoxStatus"));
                 Ui.Call(form, "buttonPhiFreqTempCompensation_Default_Click");
                 Assert.Equal("50", Ui.Text(form, "textBoxF1"));
                 Ui.Call(form, "buttonPhiFreqTempCompensation_Set_Click");
@@ -126,6 +127,12 @@ namespace ATM90EXXGUI.Tests
                 Ui.Call(form, "buttonGIC_Default_Click");
                 Assert.Equal("0.0", Ui.Text(form, "textBoxI0"));
                 Assert.Equal("0.0", Ui.Text(form, "textBoxGIC_IMaxA"));
+                Ui.Type(form, "textBoxGIC_EI0A", "");
+                using (var m = new Modals())
+                {
+                    Ui.Call(form, "buttonGIC_Set_Click");
+                    Assert.Equal(new[] { "Please correctly input the datas!" }, m.Seen);
+                }
             }
         }
 
@@ -143,6 +150,12 @@ namespace ATM90EXXGUI.Tests
                 Assert.Equal(0x00EE, form.DL645ReadReg(0x25));
                 Ui.Call(form, "buttonPIC_Default_Click");
                 Assert.Equal("0.0", Ui.Text(form, "textBoxPIC_IMaxA"));
+                Ui.Type(form, "textBoxPIC_EI1A", "");
+                using (var m = new Modals())
+                {
+                    Ui.Call(form, "buttonPIC_Set_Click");
+                    Assert.Equal(new[] { "Please correctly input the datas!" }, m.Seen);
+                }
             }
         }
     }
