@@ -14,9 +14,18 @@ namespace ATM90EXXGUI
             buttonMeterConstantSet.Enabled = false;
             string tData = "";
             int RichTextboxLocation = 0;
-            // Convert.ToInt32 throws on a blank or non-numeric combo text, which leaves the button
-            // disabled.
-            int meterConstant = Convert.ToInt32(comboBoxMeterConstant.Text);
+            // A blank or non-numeric combo text shows the message and enables the button again.
+            int meterConstant = 0;
+            try
+            {
+                meterConstant = Convert.ToInt32(comboBoxMeterConstant.Text);
+            }
+            catch
+            {
+                MessageBox.Show("Please correctly input the parameters!", "ATM90EXX GUI", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                buttonMeterConstantSet.Enabled = true;
+                return;
+            }
             // On 90E26 nothing is written, yet the success message below is still shown.
             if (Chip_PN != "90E26")
             {

@@ -38,6 +38,16 @@ namespace ATM90EXXGUI.Tests
         {
             // 4.5e11 / 3200 / 2 / 4 = 17578125 = 0x010C388D.
             Assert.Equal(new ushort[] { 0x010C, 0x388D }, After("90E36A", "--uscale 5 --iscale 6", "buttonMeterConstantSet_Click", 0x31, 0x32));
+            Connected.Run("90E36A", "", form =>
+            {
+                Ui.Type(form, "comboBoxMeterConstant", "");
+                using (var m = new Modals())
+                {
+                    Ui.Call(form, "buttonMeterConstantSet_Click");
+                    Assert.Equal(new[] { "Please correctly input the parameters!" }, m.Seen);
+                }
+                Assert.True(Ui.Get<Button>(form, "buttonMeterConstantSet").Enabled);
+            });
         }
 
         [Fact]
