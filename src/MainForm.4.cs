@@ -112,6 +112,7 @@ namespace ATM90EXXGUI
 			// 
 			// tabPageTempCompensation
 			// 
+			this.tabPageTempCompensation.AutoScroll = true;
 			this.tabPageTempCompensation.Controls.Add(this.groupBoxADCTempCompensation);
 			this.tabPageTempCompensation.Controls.Add(this.labelNotAvailable_T);
 			this.tabPageTempCompensation.Controls.Add(this.groupBoxUGainTempCompensation);
