@@ -645,7 +645,7 @@ namespace ATM90EXXGUI
                 else
                 {
                     //如果0X1C寄存器单元的最高位被置为1，那么高八位的误差值就为负。
-                    F_ERROR_Value = (byte)(Math.Round(-1.0 * (F1_ERROR - F0_ERROR) / 100.0 * 3764.0 * Math.Pow(2.0, 9.0) / (F1_HEX - F0_HEX) / 100));//将结果转换为最接近的整型
+                    F_ERROR_Value = (byte)(int)(Math.Round(-1.0 * (F1_ERROR - F0_ERROR) / 100.0 * 3764.0 * Math.Pow(2.0, 9.0) / (F1_HEX - F0_HEX) / 100));//将结果转换为最接近的整型
                     if (F_ERROR_Value <= 128)
                     {
                         F_ERROR_Value = F_ERROR_Value;

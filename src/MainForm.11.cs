@@ -182,14 +182,14 @@ namespace ATM90EXXGUI
 
             // The base current in textBoxI0 is scaled by 1000 and stored as 16 times its base-2
             // log, rounded. For example, 0.5 gives 500, and log2(500) = 8.966, times 16 is 143.46,
-            // so 143 goes to register 0x20. A value of 0 or below has no finite log.
-            PGA_GAIN_temp = (ushort)Math.Round((Math.Log((PPGA_I0_num * 1000), 2) * 16));
+            // so 143 goes to register 0x20. A value of 0, which has no finite log, writes 0.
+            PGA_GAIN_temp = (ushort)(PPGA_I0_num == 0 ? 0 : Math.Round((Math.Log((PPGA_I0_num * 1000), 2) * 16)));
             DL645WriteReg(0x20, PGA_GAIN_temp);
 
             // The same log encoding is applied to the textBoxI1 current and written to register
             // 0x21. These two writes happen before any phase input is parsed, so a later parse
             // failure returns with 0x20 and 0x21 already changed on the meter.
-            IRmscal_I0_temp = (ushort)Math.Round(((Math.Log((PPGA_I1_num * 1000), 2) * 16)));
+            IRmscal_I0_temp = (ushort)(PPGA_I1_num == 0 ? 0 : Math.Round(((Math.Log((PPGA_I1_num * 1000), 2) * 16))));
             DL645WriteReg(0x21, IRmscal_I0_temp);
 
             // When I1 is 0, no low-byte offset can be computed. The register is read with its low
@@ -206,7 +206,7 @@ namespace ATM90EXXGUI
                 // For example, errors of 0.1 at max and 0.5 at I1, with a max current of 80 and I1
                 // of 5, give log2(16)·16 = 64. Then 0.4/100/64·524288 = 32.77, so 33. Equal
                 // currents give a zero divisor.
-                IRmscaloffset_I0_temp = (byte)Math.Round((-1) * (IRmscal_IMaxA_num - EI1_A_num) / 100 / (Math.Log((IRmscal_I0_num / PPGA_I1_num), 2) * 16) * Math.Pow(2, 19));
+                IRmscaloffset_I0_temp = (byte)(int)Math.Round((-1) * (IRmscal_IMaxA_num - EI1_A_num) / 100 / (Math.Log((IRmscal_I0_num / PPGA_I1_num), 2) * 16) * Math.Pow(2, 19));
                 IRmscaloffset_I0_temp = (byte)((IRmscaloffset_I0_temp <= 128) ? IRmscaloffset_I0_temp : IRmscaloffset_I0_temp - 256);
                 // Register 0x26 holds two offsets. The low byte is the max-to-I1 segment and the
                 // high byte is the I1-to-I0 segment. Reading it first keeps the current high byte
@@ -228,7 +228,7 @@ namespace ATM90EXXGUI
                 // This is the I1-to-I0 segment. The error change from I0 to I1 is divided by 100,
                 // over 16·log2(I1/I0), and scaled by 2^19. The byte is then shifted into bits 8–15
                 // of register 0x26.
-                IRmscaloffset_nImaxA_temp = (byte)Math.Round((-1) * (EI1_A_num - EI0_A_num) / 100 / (Math.Log((PPGA_I1_num / PPGA_I0_num), 2) * 16) * Math.Pow(2, 19));
+                IRmscaloffset_nImaxA_temp = (byte)(int)Math.Round((-1) * (EI1_A_num - EI0_A_num) / 100 / (Math.Log((PPGA_I1_num / PPGA_I0_num), 2) * 16) * Math.Pow(2, 19));
                 IRmscaloffset_nImaxA_temp = (byte)((IRmscaloffset_nImaxA_temp <= 128) ? IRmscaloffset_nImaxA_temp : IRmscaloffset_nImaxA_temp - 256);
                 // The old high byte is masked off before the new one is added. Without this, the
                 // addition would carry into stale bits.
@@ -253,7 +253,7 @@ namespace ATM90EXXGUI
                 // This is the I0-to-min segment. It uses the error change from the min point to
                 // I0, over 16·log2(I0/min current). I0 is the shared base current from the top of
                 // the method, not a per-phase value.
-                IRmscaloffset_nIMinA_temp = (byte)Math.Round((-1) * (EI0_A_num - IRmscal_IMinA_num) / 100 / (Math.Log((PPGA_I0_num / GIC_nIMinA_num), 2) * 16) * Math.Pow(2, 19));
+                IRmscaloffset_nIMinA_temp = (byte)(int)Math.Round((-1) * (EI0_A_num - IRmscal_IMinA_num) / 100 / (Math.Log((PPGA_I0_num / GIC_nIMinA_num), 2) * 16) * Math.Pow(2, 19));
                 IRmscaloffset_nIMinA_temp = (byte)((IRmscaloffset_nIMinA_temp <= 128) ? IRmscaloffset_nIMinA_temp : IRmscaloffset_nIMinA_temp - 256);
                 // The read happens after the offset is computed. The high byte of 0x27 is
                 // preserved, and only the low byte is replaced.
@@ -413,7 +413,7 @@ namespace ATM90EXXGUI
             }
             else
             {
-                IRmscaloffset_I0_B_temp = (byte)Math.Round((-1) * (IRmscal_IMaxB_num - EI1_B_num) / 100 / (Math.Log((IRmscal_I0_B_num / PPGA_I1_num), 2) * 16) * Math.Pow(2, 19));
+                IRmscaloffset_I0_B_temp = (byte)(int)Math.Round((-1) * (IRmscal_IMaxB_num - EI1_B_num) / 100 / (Math.Log((IRmscal_I0_B_num / PPGA_I1_num), 2) * 16) * Math.Pow(2, 19));
                 IRmscaloffset_I0_B_temp = (byte)((IRmscaloffset_I0_B_temp <= 128) ? IRmscaloffset_I0_B_temp : IRmscaloffset_I0_B_temp - 256);
                 IRmscal_I0_B_temp = DL645ReadReg(0x2A);
                 IRmscal_I0_B_temp &= 0xFF00;
@@ -427,7 +427,7 @@ namespace ATM90EXXGUI
             }
             else
             {
-                IRmscaloffset_nImaxB_temp = (byte)Math.Round((-1) * (EI1_B_num - EI0_B_num) / 100 / (Math.Log((PPGA_I1_num / PPGA_I0_num), 2) * 16) * Math.Pow(2, 19));
+                IRmscaloffset_nImaxB_temp = (byte)(int)Math.Round((-1) * (EI1_B_num - EI0_B_num) / 100 / (Math.Log((PPGA_I1_num / PPGA_I0_num), 2) * 16) * Math.Pow(2, 19));
                 IRmscaloffset_nImaxB_temp = (byte)((IRmscaloffset_nImaxB_temp <= 128) ? IRmscaloffset_nImaxB_temp : IRmscaloffset_nImaxB_temp - 256);
                 IRmscal_I0_B_temp &= 0x00FF;
                 IRmscal_I0_B_temp = (ushort)((IRmscal_I0_B_temp) + (IRmscaloffset_nImaxB_temp << 8));
@@ -445,7 +445,7 @@ namespace ATM90EXXGUI
             }
             else
             {
-                IRmscaloffset_nIMinB_temp = (byte)Math.Round((-1) * (EI0_B_num - IRmscal_IMinB_num) / 100 / (Math.Log((PPGA_I0_num / GIC_nIMinB_num), 2) * 16) * Math.Pow(2, 19));
+                IRmscaloffset_nIMinB_temp = (byte)(int)Math.Round((-1) * (EI0_B_num - IRmscal_IMinB_num) / 100 / (Math.Log((PPGA_I0_num / GIC_nIMinB_num), 2) * 16) * Math.Pow(2, 19));
                 IRmscaloffset_nIMinB_temp = (byte)((IRmscaloffset_nIMinB_temp <= 128) ? IRmscaloffset_nIMinB_temp : IRmscaloffset_nIMinB_temp - 256);
                 IRmscal_IMinB_temp = DL645ReadReg(0x2B);
                 IRmscal_IMinB_temp &= 0xFF00;
@@ -602,7 +602,7 @@ namespace ATM90EXXGUI
             }
             else
             {
-                IRmscaloffset_nImaxC_temp = (byte)Math.Round((-1) * (IRmscal_IMaxC_num - EI1_C_num) / 100 / (Math.Log((IRmscal_I0_C_num / PPGA_I1_num), 2) * 16) * Math.Pow(2, 19));
+                IRmscaloffset_nImaxC_temp = (byte)(int)Math.Round((-1) * (IRmscal_IMaxC_num - EI1_C_num) / 100 / (Math.Log((IRmscal_I0_C_num / PPGA_I1_num), 2) * 16) * Math.Pow(2, 19));
                 IRmscaloffset_nImaxC_temp = (byte)((IRmscaloffset_nImaxC_temp <= 128) ? IRmscaloffset_nImaxC_temp : IRmscaloffset_nImaxC_temp - 256);
                 IRmscal_IMaxC_temp = DL645ReadReg(0x2E);
                 IRmscal_IMaxC_temp &= 0xFF00;
@@ -617,7 +617,7 @@ namespace ATM90EXXGUI
             {
                 // This value is computed from the I1 and I0 errors and shifted into the high byte,
                 // matching the other phases.
-                IRmscaloffset_I0_C_temp = (byte)Math.Round((-1) * (EI1_C_num - EI0_C_num) / 100 / (Math.Log((PPGA_I1_num / PPGA_I0_num), 2) * 16) * Math.Pow(2, 19));
+                IRmscaloffset_I0_C_temp = (byte)(int)Math.Round((-1) * (EI1_C_num - EI0_C_num) / 100 / (Math.Log((PPGA_I1_num / PPGA_I0_num), 2) * 16) * Math.Pow(2, 19));
                 IRmscaloffset_I0_C_temp = (byte)((IRmscaloffset_I0_C_temp <= 128) ? IRmscaloffset_I0_C_temp : IRmscaloffset_I0_C_temp - 256);
                 IRmscal_IMaxC_temp &= 0x00FF;
                 IRmscal_IMaxC_temp = (ushort)((IRmscal_IMaxC_temp) + (IRmscaloffset_I0_C_temp << 8));
@@ -635,7 +635,7 @@ namespace ATM90EXXGUI
             }
             else
             {
-                IRmscaloffset_nIMinC_temp = (byte)Math.Round((-1) * (EI0_C_num - IRmscal_IMinC_num) / 100 / (Math.Log((PPGA_I0_num / GIC_nIMinC_num), 2) * 16) * Math.Pow(2, 19));
+                IRmscaloffset_nIMinC_temp = (byte)(int)Math.Round((-1) * (EI0_C_num - IRmscal_IMinC_num) / 100 / (Math.Log((PPGA_I0_num / GIC_nIMinC_num), 2) * 16) * Math.Pow(2, 19));
                 IRmscaloffset_nIMinC_temp = (byte)((IRmscaloffset_nIMinC_temp <= 128) ? IRmscaloffset_nIMinC_temp : IRmscaloffset_nIMinC_temp - 256);
                 IRmscal_IMinC_temp = DL645ReadReg(0x2F);
                 IRmscal_IMinC_temp &= 0xFF00;

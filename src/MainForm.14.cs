@@ -26,7 +26,9 @@ namespace ATM90EXXGUI
                 buttonMeterConstantSet.Enabled = true;
                 return;
             }
-            // On 90E26 nothing is written, yet the success message below is still shown.
+            // On 90E26 nothing is written, yet the success message below is still shown. Elsewhere
+            // the message tells whether both constant writes were acknowledged.
+            bool ok = true;
             if (Chip_PN != "90E26")
             {
                 // Same layout as in buttonGetUIScale_Click: the low byte is the voltage index and
@@ -55,14 +57,14 @@ namespace ATM90EXXGUI
 
                 // The 32-bit constant is split across two registers, high word first. A constant
                 // above the uint range or a zero meter constant is not caught before the cast.
-                DL645WriteReg(0x0031, (ushort)(tempD >> 16));
+                ok = DL645WriteReg(0x0031, (ushort)(tempD >> 16));
                 if (Chip_PN != "90E32AS")
                 {
                     // Every part except 90E32AS refreshes the checksum after each half, so the
                     // stored checksum matches both new words.
                     AutoCS(0x0031);
                 }
-                DL645WriteReg(0x0032, (ushort)(tempD & 0xFFFF));
+                ok = DL645WriteReg(0x0032, (ushort)(tempD & 0xFFFF)) && ok;
                 if (Chip_PN != "90E32AS")
                 {
                     AutoCS(0x0032);
@@ -73,10 +75,10 @@ namespace ATM90EXXGUI
                 }
             }
             RichTextboxLocation = richTextBoxStatus.Text.Length;
-            tData = "Set meter constant successful!\r\n";
+            tData = ok ? "Set meter constant successful!\r\n" : "Set meter constant error!\r\n";
             richTextBoxStatus.AppendText(tData);
             richTextBoxStatus.Select(RichTextboxLocation, tData.Length);
-            richTextBoxStatus.SelectionColor = Color.Green;
+            richTextBoxStatus.SelectionColor = ok ? Color.Green : Color.Red;
             richTextBoxStatus.SelectionLength = 0;
             richTextBoxStatus.Focus();
             buttonMeterConstantSet.Enabled = true;
@@ -339,8 +341,10 @@ namespace ATM90EXXGUI
 
         private void buttonWT_Set_Click(object sender, EventArgs e)
         {
-            // Read-modify-write keeps every other bit of 0x002B. Only bit 10 (0x0400) changes.
+            // Read-modify-write keeps every other bit of 0x002B. Only bit 10 (0x0400) changes, and
+            // nothing is written when the read fails.
             ushort optReg = DL645ReadReg(0x002b);
+            if (readRegOk == false) return;
             if (comboBoxWT_WireType.SelectedIndex == 0)
             {
                 // Index 0 sets bit 10 and any other selection clears it.
@@ -408,9 +412,11 @@ namespace ATM90EXXGUI
             }
         }
 
+        private bool readRegOk;
+
         /// <summary>
-        /// Reads one 16-bit register. It returns 0 both for a real zero and for any failure, so
-        /// callers cannot tell the two apart from the value alone.
+        /// Reads one 16-bit register. It returns 0 both for a real zero and for any failure;
+        /// readRegOk tells the two apart.
         /// </summary>
         public ushort DL645ReadReg(ushort addr)
         {
@@ -463,6 +469,7 @@ namespace ATM90EXXGUI
                         // DoEvents lets the status box repaint while the serial exchanges block
                         // the UI thread.
                         Application.DoEvents();
+                        readRegOk = true;
                         return readReg;
                     }
                 }
@@ -476,6 +483,7 @@ namespace ATM90EXXGUI
             richTextBoxStatus.SelectionLength = 0;
             richTextBoxStatus.Focus();
             Application.DoEvents();
+            readRegOk = false;
             return 0;
         }
 
@@ -894,16 +902,23 @@ namespace ATM90EXXGUI
                         continue;
                     }
                     // Example for "Address: 0x0031  =  0x1234": '=' is at index 17, so the address
-                    // starts at 11 and the data at 22. A line with '=' in another place throws,
-                    // and nothing here catches it.
-                    addr = _reg.Substring(sLength - 6, 4);
-                    dat = _reg.Substring(sLength + 5, 4);
+                    // starts at 11 and the data at 22. A line with '=' in another place, or with
+                    // fields that are not hex, is skipped as the lines without '=' are.
+                    try
+                    {
+                        addr = _reg.Substring(sLength - 6, 4);
+                        dat = _reg.Substring(sLength + 5, 4);
 
-                    addrDest = Convert.ToUInt16(addr, 16);
-                    regData = Convert.ToUInt16(dat, 16);
-                    // addrH here is the low address byte, characters 2 and 3, and is used for the
-                    // range checks below.
-                    addrH = Convert.ToByte(addr.Substring(2, 2), 16);
+                        addrDest = Convert.ToUInt16(addr, 16);
+                        regData = Convert.ToUInt16(dat, 16);
+                        // addrH here is the low address byte, characters 2 and 3, and is used for
+                        // the range checks below.
+                        addrH = Convert.ToByte(addr.Substring(2, 2), 16);
+                    }
+                    catch
+                    {
+                        continue;
+                    }
 
                     // SRClearFlag makes the 0x55AA write happen once, before the first register in
                     // range. It is not repeated for later lines.

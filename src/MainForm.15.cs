@@ -86,7 +86,7 @@ namespace ATM90EXXGUI
             int readBytes;
             if ((readBytes = WaitReplayFromMeter(recvBuf)) != 0)
             {
-                if (ValidDL645Packet(recvBuf, readBytes) == true)
+                if ((ValidDL645Packet(recvBuf, readBytes) == true) && (readBytes == 16) && (recvBuf[8] == 0x81))
                 {
                     //0xFE,0xFE,0xFE,0x68,add1B add2B add3B add4B add5B add6B 0x68 0x81 0x02 addrL addrH data0L data0H 0x16
                     byte[] readBuf = new byte[2];

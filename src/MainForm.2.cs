@@ -378,7 +378,12 @@ namespace ATM90EXXGUI
                 }
 
                 // read AFE board P/N
-                if (ReadChipPN() == false) return;
+                if (ReadChipPN() == false)
+                {
+                    myPort.Close();
+                    myPort.Dispose();
+                    return;
+                }
 
                 // read UI Scale
                 UInt16 temp;
@@ -602,7 +607,7 @@ namespace ATM90EXXGUI
             // check if there are any error between the system and the meter
             if (ReceiveData_buf[0] != 0x68 || ReceiveData_buf[7] != 0x68)	// StartSign: 0x68    
             {
-                str_buf = string.Format("      Error! Wrong start code, should be 0x68, got 0x{0:X2}!\r\n", ReceiveData_buf[4]);
+                str_buf = string.Format("      Error! Wrong start code, should be 0x68, got 0x{0:X2}!\r\n", ReceiveData_buf[ReceiveData_buf[0] != 0x68 ? 0 : 7]);
                 richTextBoxStatus.AppendText(str_buf);
                 richTextBoxStatus.Select(length, str_buf.Length);
                 richTextBoxStatus.SelectionColor = Color.Red;
@@ -656,7 +661,7 @@ namespace ATM90EXXGUI
             // check if there are any error between the system and the meter
             if (ReceiveData_buf[0] != 0x68 || ReceiveData_buf[7] != 0x68)	// StartSign: 0x68    
             {
-                str_buf = string.Format("      Error! Wrong start code, should be 0x68, got 0x{0:X2}!\r\n", ReceiveData_buf[4]);
+                str_buf = string.Format("      Error! Wrong start code, should be 0x68, got 0x{0:X2}!\r\n", ReceiveData_buf[ReceiveData_buf[0] != 0x68 ? 0 : 7]);
                 richTextBoxStatus.AppendText(str_buf);
                 richTextBoxStatus.Select(length, str_buf.Length);
                 richTextBoxStatus.SelectionColor = Color.Red;
@@ -706,8 +711,8 @@ namespace ATM90EXXGUI
         }
 
         /// <summary>
-        /// Sets Chip_PN and labelChipPN on success. A false result makes the caller return with the
-        /// port still open.
+        /// Sets Chip_PN and labelChipPN on success. On a false result the caller closes the port and
+        /// returns.
         /// </summary>
         private Boolean ReadChipPN()
         {

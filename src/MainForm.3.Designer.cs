@@ -163,10 +163,10 @@ namespace ATM90EXXGUI
                 }
             }
 
-            u_PGAGain = (ushort)Math.Round(Math.Log(I0 * 1000.0, 2) * 16);
+            u_PGAGain = (ushort)(I0 == 0 ? 0 : Math.Round(Math.Log(I0 * 1000.0, 2) * 16));
             DL645WriteReg(0x20, u_PGAGain);
 
-            u_PGAGainOption = (ushort)Math.Round(Math.Log(I1 * 1000.0, 2) * 16);
+            u_PGAGainOption = (ushort)(I1 == 0 ? 0 : Math.Round(Math.Log(I1 * 1000.0, 2) * 16));
             DL645WriteReg(0x21, u_PGAGainOption);
 
             if (I1 == 0)
@@ -176,7 +176,7 @@ namespace ATM90EXXGUI
             }
             else
             {
-                u_PGA_Comp = (byte)Math.Round((d3_E - d2_E) / 100.0 / (Math.Log(d1_I / I1, 2) * 16) * Math.Pow(2, 8) * 3764);
+                u_PGA_Comp = (byte)(int)Math.Round((d3_E - d2_E) / 100.0 / (Math.Log(d1_I / I1, 2) * 16) * Math.Pow(2, 8) * 3764);
                 u_PGA_Comp = (byte)(u_PGA_Comp <= 128 ? u_PGA_Comp : u_PGA_Comp - 256);
                 u_CT_PGACompOption = DL645ReadReg(0x24);
                 u_CT_PGACompOption &= 0xFF00;
@@ -189,7 +189,7 @@ namespace ATM90EXXGUI
             }
             else
             {
-                u_CT_PGA_Comp = (byte)Math.Round((d2_E - d1_E) / 100.0 / (Math.Log(I1 / I0, 2) * 16) * Math.Pow(2, 8) * 3764);
+                u_CT_PGA_Comp = (byte)(int)Math.Round((d2_E - d1_E) / 100.0 / (Math.Log(I1 / I0, 2) * 16) * Math.Pow(2, 8) * 3764);
                 u_CT_PGA_Comp = (byte)(u_CT_PGA_Comp <= 128 ? u_CT_PGA_Comp : u_CT_PGA_Comp - 256);
                 u_CT_PGACompOption &= 0x00FF;
                 u_CT_PGACompOption += (ushort)(u_CT_PGA_Comp << 8);
@@ -203,7 +203,7 @@ namespace ATM90EXXGUI
             }
             else
             {
-                u_CT_PGARMS_Comp = (byte)Math.Round((d1_E - d4_E) / 100.0 / (Math.Log(I0 / d2_I, 2) * 16) * Math.Pow(2, 8) * 3764);
+                u_CT_PGARMS_Comp = (byte)(int)Math.Round((d1_E - d4_E) / 100.0 / (Math.Log(I0 / d2_I, 2) * 16) * Math.Pow(2, 8) * 3764);
                 u_CT_PGARMS_Comp = (byte)(u_CT_PGARMS_Comp <= 128 ? u_CT_PGARMS_Comp : u_CT_PGARMS_Comp - 256);
                 u_CT_PGACompRMS = DL645ReadReg(0x25);
                 u_CT_PGACompRMS &= 0xFF00;
@@ -351,7 +351,7 @@ namespace ATM90EXXGUI
             }
             else
             {
-                u_PGA_Comp1 = (byte)Math.Round((d3_E1 - d2_E1) / 100.0 / (Math.Log(d1_I1 / I1, 2) * 16) * Math.Pow(2, 8) * 3764);
+                u_PGA_Comp1 = (byte)(int)Math.Round((d3_E1 - d2_E1) / 100.0 / (Math.Log(d1_I1 / I1, 2) * 16) * Math.Pow(2, 8) * 3764);
                 u_PGA_Comp1 = (byte)(u_PGA_Comp1 <= 128 ? u_PGA_Comp1 : u_PGA_Comp1 - 256);
                 u_CT_PGACompOption1 = DL645ReadReg(0x28);
                 u_CT_PGACompOption1 &= 0xFF00;
@@ -364,7 +364,7 @@ namespace ATM90EXXGUI
             }
             else
             {
-                u_CT_PGA_Comp1 = (byte)Math.Round((d2_E1 - d1_E1) / 100.0 / (Math.Log(I1 / I0, 2) * 16) * Math.Pow(2, 8) * 3764);
+                u_CT_PGA_Comp1 = (byte)(int)Math.Round((d2_E1 - d1_E1) / 100.0 / (Math.Log(I1 / I0, 2) * 16) * Math.Pow(2, 8) * 3764);
                 u_CT_PGA_Comp1 = (byte)(u_CT_PGA_Comp1 <= 128 ? u_CT_PGA_Comp1 : u_CT_PGA_Comp1 - 256);
                 u_CT_PGACompOption1 &= 0x00FF;
                 u_CT_PGACompOption1 += (ushort)(u_CT_PGA_Comp1 << 8);
@@ -378,7 +378,7 @@ namespace ATM90EXXGUI
             }
             else
             {
-                u_CT_PGARMS_Comp1 = (byte)Math.Round((d1_E1 - d4_E1) / 100.0 / (Math.Log(I0 / d2_I1, 2) * 16) * Math.Pow(2, 8) * 3764);
+                u_CT_PGARMS_Comp1 = (byte)(int)Math.Round((d1_E1 - d4_E1) / 100.0 / (Math.Log(I0 / d2_I1, 2) * 16) * Math.Pow(2, 8) * 3764);
                 u_CT_PGARMS_Comp1 = (byte)(u_CT_PGARMS_Comp1 <= 128 ? u_CT_PGARMS_Comp1 : u_CT_PGARMS_Comp1 - 256);
                 u_CT_PGACompRMS1 = DL645ReadReg(0x29);
                 u_CT_PGACompRMS1 &= 0xFF00;
@@ -526,7 +526,7 @@ namespace ATM90EXXGUI
             }
             else
             {
-                u_PGA_Comp2 = (byte)Math.Round((d3_E2 - d2_E2) / 100.0 / (Math.Log(d1_I2 / I1, 2) * 16) * Math.Pow(2, 8) * 3764);
+                u_PGA_Comp2 = (byte)(int)Math.Round((d3_E2 - d2_E2) / 100.0 / (Math.Log(d1_I2 / I1, 2) * 16) * Math.Pow(2, 8) * 3764);
                 u_PGA_Comp2 = (byte)(u_PGA_Comp2 <= 128 ? u_PGA_Comp2 : u_PGA_Comp2 - 256);
                 u_CT_PGACompOption2 = DL645ReadReg(0x2C);
                 u_CT_PGACompOption2 &= 0xFF00;
@@ -539,7 +539,7 @@ namespace ATM90EXXGUI
             }
             else
             {
-                u_CT_PGA_Comp2 = (byte)Math.Round((d2_E2 - d1_E2) / 100.0 / (Math.Log(I1 / I0, 2) * 16) * Math.Pow(2, 8) * 3764);
+                u_CT_PGA_Comp2 = (byte)(int)Math.Round((d2_E2 - d1_E2) / 100.0 / (Math.Log(I1 / I0, 2) * 16) * Math.Pow(2, 8) * 3764);
                 u_CT_PGA_Comp2 = (byte)(u_CT_PGA_Comp2 <= 128 ? u_CT_PGA_Comp2 : u_CT_PGA_Comp2 - 256);
                 u_CT_PGACompOption2 &= 0x00FF;
                 u_CT_PGACompOption2 += (ushort)(u_CT_PGA_Comp2 << 8);
@@ -553,7 +553,7 @@ namespace ATM90EXXGUI
             }
             else
             {
-                u_CT_PGARMS_Comp2 = (byte)Math.Round((d1_E2 - d4_E2) / 100.0 / (Math.Log(I0 / d2_I2, 2) * 16) * Math.Pow(2, 8) * 3764);
+                u_CT_PGARMS_Comp2 = (byte)(int)Math.Round((d1_E2 - d4_E2) / 100.0 / (Math.Log(I0 / d2_I2, 2) * 16) * Math.Pow(2, 8) * 3764);
                 u_CT_PGARMS_Comp2 = (byte)(u_CT_PGARMS_Comp2 <= 128 ? u_CT_PGARMS_Comp2 : u_CT_PGARMS_Comp2 - 256);
                 u_CT_PGACompRMS2 = DL645ReadReg(0x2D);
                 u_CT_PGACompRMS2 &= 0xFF00;

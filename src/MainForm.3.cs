@@ -84,9 +84,9 @@ namespace ATM90EXXGUI
       // A zero return means no reply was received. Any nonzero value is used below as the reply
       // length.
       if ((j = this.WaitReplayFromMeter(recdata)) != 0) {
-        if (this.ValidDL645Packet(recdata, j) == true) {
-          // Success needs a 12-byte reply whose control byte at 0x08 is 0x84. A valid frame that
-          // fails this test falls through to the time write with no log line.
+        if ((this.ValidDL645Packet(recdata, j) == true) && (j == 0x0C) && (recdata[0x08] == 0x84)) {
+          // Success needs a 12-byte reply whose control byte at 0x08 is 0x84. Any other reply,
+          // such as the meter's error reply, is a date write error and no time is written.
           if ((j == 0x0C) && (recdata[0x08] == 0x84)) {
             displaystring = "      Write date(" + DateTime.Now.ToString("yyyy-MM-dd") + ") to meter successful!\r\n";
             this.richTextBoxStatus.AppendText(displaystring);
@@ -217,7 +217,7 @@ namespace ATM90EXXGUI
       string recdataString = "";
       int j = 0;
       if ((j = this.WaitReplayFromMeter(recdata)) != 0) {
-        if (this.ValidDL645Packet(recdata, j) == true) {
+        if ((this.ValidDL645Packet(recdata, j) == true) && (j == 0x12) && (recdata[0x08] == 0x81)) {
           // Data bytes are read from the end of the reply, counting back from the reply length j.
           // Each has 0x33 removed to recover its BCD value.
           if ((j == 0x12) && (recdata[0x08] == 0x81)) {
@@ -393,7 +393,7 @@ namespace ATM90EXXGUI
       
       int j = 0;
       if ((j = this.WaitReplayFromMeter(recdata)) != 0) {
-        if (this.ValidDL645Packet(recdata, j) == true) {
+        if ((this.ValidDL645Packet(recdata, j) == true) && (j == 0x0C) && (recdata[0x08] == 0x84)) {
           if ((j == 0x0C) && (recdata[0x08] == 0x84)) {
             displaystring = "      Write date(" + this.maskedTextBoxMeterClock_date.Text + ") to meter successful!\r\n";
             this.richTextBoxStatus.AppendText(displaystring);

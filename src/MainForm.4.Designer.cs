@@ -690,7 +690,7 @@ namespace ATM90EXXGUI
             {
                 try
                 {
-                    uiTemp_LT_Time_WIN = Convert.ToUInt16(this.textBoxVSPL_Detecting.Text);
+                    uiTemp_LT_Time_WIN = Convert.ToByte(this.textBoxVSPL_Detecting.Text);
                 }
                 catch
                 {

@@ -3,7 +3,8 @@
 # It opens a raw pseudo-terminal, links its slave end to a path (printed on stdout) and answers the
 # DL/T 645-style frames the program sends: meter ID (C032), chip P/N (E010), board items E030/E040/E050,
 # UI scale (E070), meter date/time (C010/C011) and chip registers (D000 | address, held in memory).
-# Unknown frames get no reply. Standard library only; runs until killed and then removes its link.
+# Unknown frames get no reply; --refuse DI answers the next request for that data identifier with an
+# error reply, as a board that fails to serve it. Standard library only; runs until killed and then removes its link.
 # Under Mono, preload stubs/libptyserial.so so SerialPort can open the pseudo-terminal.
 import argparse
 import datetime
@@ -40,6 +41,7 @@ class Board:
         self.power_mode = 3    # E040: PM1:PM0 = 11, normal mode
         self.pins = args.pins  # E050: bit 0 IRQ0, bit 1 IRQ1, bit 2 WarnOut
         self.clock_offset = datetime.timedelta(0)
+        self.refuse = [int(di, 16) for di in args.refuse]
 
     def frame(self, ctrl, di, values=()):
         data = list(di) + [(v + 0x33) & 0xFF for v in values]
@@ -61,6 +63,9 @@ class Board:
         di = raw[1] << 8 | raw[0]
         args = raw[2:]
         ack = self.frame(ctrl, [])
+        if di in self.refuse:
+            self.refuse.remove(di)
+            return self.frame(ctrl | 0x40, [], [0x01])  # abnormal reply (control | 0xC0), error byte 01
         if ctrl == 0x01 and len(args) == 0:
             if di == 0xC032:
                 return self.frame(ctrl, di_wire, self.meter_id)
@@ -163,6 +168,8 @@ def main():
     p.add_argument('--iscale', type=int, default=4, help='current scale index 0-8 (default 4)')
     p.add_argument('--reg', action='append', default=[], metavar='ADDR=VALUE', help='preset a register, e.g. 0xD9=22000')
     p.add_argument('--pins', type=lambda s: int(s, 0), default=0, help='pin levels: bit 0 IRQ0, bit 1 IRQ1, bit 2 WarnOut')
+    p.add_argument('--refuse', action='append', default=[], metavar='DI',
+                   help='answer the next request for data identifier DI (hex, e.g. C010 or D02B) with an error reply; repeatable')
     p.add_argument('-v', '--verbose', action='store_true', help='log frames on stdout')
     args = p.parse_args()
     board = Board(args)

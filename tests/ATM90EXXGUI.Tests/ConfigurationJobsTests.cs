@@ -81,10 +81,12 @@ namespace ATM90EXXGUI.Tests
         [Fact]
         public void WireTypeSetsOrClearsOnlyBit10OfMMode()
         {
-            Connected.Run("90E26", "--reg 0x2B=0x9422", form =>
+            Connected.Run("90E26", "--reg 0x2B=0x9422 --refuse D02B", form =>
             {
                 var type = Ui.Get<ComboBox>(form, "comboBoxWT_WireType");
                 type.SelectedIndex = 1;
+                Ui.Call(form, "buttonWT_Set_Click");
+                Assert.Equal(0x9422, form.DL645ReadReg(0x2B)); // the refused read leaves MMode as it was
                 Ui.Call(form, "buttonWT_Set_Click");
                 Assert.Equal(0x9022, form.DL645ReadReg(0x2B));
                 type.SelectedIndex = 0;

@@ -50,7 +50,7 @@ namespace ATM90EXXGUI.Tests
         [Fact]
         public void MeterClockSetIsReadBackAndAnImpossibleDateIsRefused()
         {
-            using (var board = new Board("90E36A"))
+            using (var board = new Board("90E36A", "--refuse C010 --refuse C010"))
             using (var form = Ui.Start())
             using (var m = new Modals())
             {
@@ -59,6 +59,12 @@ namespace ATM90EXXGUI.Tests
                 var time = Ui.Get<MaskedTextBox>(form, "maskedTextBoxMeterClock_time");
                 date.Text = "2024-02-29";
                 time.Text = "13:45:30";
+                // The board refuses the date write, then the date read: each ends in an error.
+                Ui.Call(form, "buttonMeterClockSet_Click");
+                Assert.Contains("Write date to meter error!", Ui.Text(form, "richTextBoxStatus"));
+                Ui.Call(form, "buttonMeterClockRead_Click");
+                Assert.Contains("Read date from meter error!", Ui.Text(form, "richTextBoxStatus"));
+                Assert.DoesNotContain("clock successful!", Ui.Text(form, "richTextBoxStatus"));
                 Ui.Call(form, "buttonMeterClockSet_Click");
                 Assert.Contains("Write meter clock successful!", Ui.Text(form, "richTextBoxStatus"));
 
@@ -76,10 +82,13 @@ namespace ATM90EXXGUI.Tests
         [Fact]
         public void SystemClockSetGivesTheMeterTodaysDate()
         {
-            using (var board = new Board("90E32AS"))
+            using (var board = new Board("90E32AS", "--refuse C010"))
             using (var form = Ui.Start())
             {
                 Ui.Connect(form, board);
+                Ui.Call(form, "buttonSystemClockSet_Click");
+                Assert.Contains("Write date to meter error!", Ui.Text(form, "richTextBoxStatus"));
+                Assert.DoesNotContain("Write meter clock successful!", Ui.Text(form, "richTextBoxStatus"));
                 Ui.Call(form, "buttonSystemClockSet_Click");
                 Assert.Contains("Write meter clock successful!", Ui.Text(form, "richTextBoxStatus"));
                 Ui.Call(form, "buttonMeterClockRead_Click");
