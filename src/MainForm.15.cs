@@ -86,27 +86,23 @@ namespace ATM90EXXGUI
             int readBytes;
             if ((readBytes = WaitReplayFromMeter(recvBuf)) != 0)
             {
+                // The replies are indexed as though the 0xFE lead bytes were stripped: the control
+                // code 0x81 is checked at index 8, and a valid reply is exactly 16 bytes.
                 if ((ValidDL645Packet(recvBuf, readBytes) == true) && (readBytes == 16) && (recvBuf[8] == 0x81))
                 {
                     //0xFE,0xFE,0xFE,0x68,add1B add2B add3B add4B add5B add6B 0x68 0x81 0x02 addrL addrH data0L data0H 0x16
                     byte[] readBuf = new byte[2];
                     byte[] szDatabuf;
                     szDatabuf = readBuf;
-                    // The replies are indexed as though the 0xFE lead bytes were stripped: the
-                    // control code 0x81 is checked at index 8, and a valid reply is exactly 16
-                    // bytes.
-                    if (readBytes == 16 && recvBuf[8] == 0x81)
-                    {
-                        // The data bytes come low byte first at readBytes-4 and readBytes-3, so
-                        // they are swapped here and the hex text reads high byte first.
-                        szDatabuf[1] = (byte)(recvBuf[readBytes - 4] - 0x33);
-                        szDatabuf[0] = (byte)(recvBuf[readBytes - 3] - 0x33);
-                        foreach (byte u in szDatabuf)
-                            szReadRegData += u.ToString("X2");
-                        strRichTextBox = "      Read register(Addr:" + szReadRegAdd + "  Data:0x" + szReadRegData + ") successful!\r\n";
-                        richTextBoxStatus.AppendText(strRichTextBox);
-                        richTextBoxStatus.Focus();
-                    }
+                    // The data bytes come low byte first at readBytes-4 and readBytes-3, so
+                    // they are swapped here and the hex text reads high byte first.
+                    szDatabuf[1] = (byte)(recvBuf[readBytes - 4] - 0x33);
+                    szDatabuf[0] = (byte)(recvBuf[readBytes - 3] - 0x33);
+                    foreach (byte u in szDatabuf)
+                        szReadRegData += u.ToString("X2");
+                    strRichTextBox = "      Read register(Addr:" + szReadRegAdd + "  Data:0x" + szReadRegData + ") successful!\r\n";
+                    richTextBoxStatus.AppendText(strRichTextBox);
+                    richTextBoxStatus.Focus();
                 }
                 else
                 {

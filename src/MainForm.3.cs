@@ -87,12 +87,10 @@ namespace ATM90EXXGUI
         if ((this.ValidDL645Packet(recdata, j) == true) && (j == 0x0C) && (recdata[0x08] == 0x84)) {
           // Success needs a 12-byte reply whose control byte at 0x08 is 0x84. Any other reply,
           // such as the meter's error reply, is a date write error and no time is written.
-          if ((j == 0x0C) && (recdata[0x08] == 0x84)) {
-            displaystring = "      Write date(" + DateTime.Now.ToString("yyyy-MM-dd") + ") to meter successful!\r\n";
-            this.richTextBoxStatus.AppendText(displaystring);
-            this.richTextBoxStatus.Focus();		//richTextBox1获得焦点
-            Application.DoEvents();				//重画控件richTextBox1
-          }
+          displaystring = "      Write date(" + DateTime.Now.ToString("yyyy-MM-dd") + ") to meter successful!\r\n";
+          this.richTextBoxStatus.AppendText(displaystring);
+          this.richTextBoxStatus.Focus();		//richTextBox1获得焦点
+          Application.DoEvents();				//重画控件richTextBox1
         } else {
           displaystring_select = this.richTextBoxStatus.Text.Length;
           displaystring = "      Write date to meter error!\r\n" + "Write meter clock error!\r\n";
@@ -220,20 +218,18 @@ namespace ATM90EXXGUI
         if ((this.ValidDL645Packet(recdata, j) == true) && (j == 0x12) && (recdata[0x08] == 0x81)) {
           // Data bytes are read from the end of the reply, counting back from the reply length j.
           // Each has 0x33 removed to recover its BCD value.
-          if ((j == 0x12) && (recdata[0x08] == 0x81)) {
-            year_set   = (byte)(recdata[j - 0x06] - 0x33);
-            month_set  = (byte)(recdata[j - 0x05] - 0x33);
-            day_set    = (byte)(recdata[j - 0x04] - 0x33);
-            week_set   = (byte)(recdata[j - 0x03] - 0x33);
-            // The text is put together from the decoded bytes in this order and then passed to the
-            // masked date box.
-            recdataString = "20" + week_set.ToString("X2") + day_set.ToString("X2") + month_set.ToString("X2");
-            this.maskedTextBoxMeterClock_date.Text = recdataString;
-            displaystring = "      Read date from meter successful!\r\n";
-            this.richTextBoxStatus.AppendText(displaystring);
-            this.richTextBoxStatus.Focus();		//richTextBox1获得焦点
-            Application.DoEvents();				//重画控件richTextBox1
-          }
+          year_set   = (byte)(recdata[j - 0x06] - 0x33);
+          month_set  = (byte)(recdata[j - 0x05] - 0x33);
+          day_set    = (byte)(recdata[j - 0x04] - 0x33);
+          week_set   = (byte)(recdata[j - 0x03] - 0x33);
+          // The text is put together from the decoded bytes in this order and then passed to the
+          // masked date box.
+          recdataString = "20" + week_set.ToString("X2") + day_set.ToString("X2") + month_set.ToString("X2");
+          this.maskedTextBoxMeterClock_date.Text = recdataString;
+          displaystring = "      Read date from meter successful!\r\n";
+          this.richTextBoxStatus.AppendText(displaystring);
+          this.richTextBoxStatus.Focus();		//richTextBox1获得焦点
+          Application.DoEvents();				//重画控件richTextBox1
         } else {
           displaystring_select = this.richTextBoxStatus.Text.Length;
           displaystring = "      Read date from meter error!\r\n" + "Read meter clock error!\r\n";
@@ -394,12 +390,10 @@ namespace ATM90EXXGUI
       int j = 0;
       if ((j = this.WaitReplayFromMeter(recdata)) != 0) {
         if ((this.ValidDL645Packet(recdata, j) == true) && (j == 0x0C) && (recdata[0x08] == 0x84)) {
-          if ((j == 0x0C) && (recdata[0x08] == 0x84)) {
-            displaystring = "      Write date(" + this.maskedTextBoxMeterClock_date.Text + ") to meter successful!\r\n";
-            this.richTextBoxStatus.AppendText(displaystring);
-            this.richTextBoxStatus.Focus();		//richTextBox1获得焦点
-            Application.DoEvents();				//重画控件richTextBox1
-          }
+          displaystring = "      Write date(" + this.maskedTextBoxMeterClock_date.Text + ") to meter successful!\r\n";
+          this.richTextBoxStatus.AppendText(displaystring);
+          this.richTextBoxStatus.Focus();		//richTextBox1获得焦点
+          Application.DoEvents();				//重画控件richTextBox1
         } else {
           displaystring_select = this.richTextBoxStatus.Text.Length;
           displaystring = "      Write date to meter error!\r\n" + "Write meter clock error!\r\n";
