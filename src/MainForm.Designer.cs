@@ -898,16 +898,16 @@ namespace ATM90EXXGUI
             this.groupBoxRealTimeClock.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
             this.SuspendLayout();
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
-            this.InitializeComponentPart6();
-            this.InitializeComponentPart7();
-            this.InitializeComponentPart8();
+            this.InitializeComponentTempCompensationCalibration();
+            this.InitializeComponentCompensationFourier();
+            this.InitializeComponentMeterConfiguration();
+            this.InitializeComponentFunctionConfiguration();
+            this.InitializeComponentRegisterMeasurement();
+            this.InitializeComponentInterruptStatus();
+            this.InitializeComponentRealTimeClock();
         }
 
-        private void InitializeComponentPart3()
+        private void InitializeComponentCompensationFourier()
         {
             // Meter Constant Configuration
             this.groupBoxgroupBoxNMC25_MCC.Controls.Add(this.textBoxNMC25_VD);

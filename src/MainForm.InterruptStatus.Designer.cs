@@ -11,7 +11,7 @@ namespace ATM90EXXGUI
         /// <summary>
         /// Lays out register bit rows; FuncEn0 bits labelled Reversed get hidden checkboxes.
         /// </summary>
-        private void InitializeComponentPart7()
+        private void InitializeComponentInterruptStatus()
         {
             label159.Text = "Name";
 

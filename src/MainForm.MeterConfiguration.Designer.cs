@@ -11,7 +11,7 @@ namespace ATM90EXXGUI
         /// <summary>
         /// Sets layout and Click handlers; the startup/no-load power group starts hidden.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeComponentMeterConfiguration()
         {
             groupBoxGainIrmsPhiIrmsCompensation.Size = new System.Drawing.Size(499, 266);
             groupBoxGainIrmsPhiIrmsCompensation.TabIndex = 54;

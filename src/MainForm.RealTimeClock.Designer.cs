@@ -7,7 +7,7 @@ namespace ATM90EXXGUI
 
     public partial class MainForm : Form
     {
-        private void InitializeComponentPart8()
+        private void InitializeComponentRealTimeClock()
 	    {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
             this.labelIMS_r1.Location = new System.Drawing.Point(2, 21);

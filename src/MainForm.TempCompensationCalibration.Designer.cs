@@ -12,7 +12,7 @@ namespace ATM90EXXGUI
         /// Builds temperature, pin-status and calibration controls; the 25 calibration group starts
         /// hidden.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeComponentTempCompensationCalibration()
         {
 			// 
 			// groupBoxSerialPort

@@ -11,7 +11,7 @@ namespace ATM90EXXGUI
         /// <summary>
         /// Lays out controls and wires handlers; every control field must already be constructed.
         /// </summary>
-        private void InitializeComponentPart6() {
+        private void InitializeComponentRegisterMeasurement() {
             //groupBoxPM_PartialMeasurementModePowerControl
             this.groupBoxPM_PartialMeasurementModePowerControl.Controls.Add(this.checkBoxPMMPC_Mmbgoc);
             this.groupBoxPM_PartialMeasurementModePowerControl.Controls.Add(this.label45);

@@ -11,7 +11,7 @@ namespace ATM90EXXGUI
         /// Every control field must already be constructed, because this only sets properties,
         /// nesting and click handlers.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeComponentFunctionConfiguration()
         {
             this.groupBoxFC_Configuration.Name = "groupBoxFC_Configuration";
             this.groupBoxFC_Configuration.Size = new System.Drawing.Size(270, 220);
