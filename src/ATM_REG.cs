@@ -19,8 +19,8 @@ namespace ATM90EXXGUI
         IrmsA = 0xDD, IrmsB = 0xDE, IrmsC = 0xDF,
         PmeanFT_L = 0xE0, PmeanFA_L = 0xE1, PmeanFB_L = 0xE2, PmeanFC_L = 0xE3,
         PmeanHT_L = 0xE4, PmeanHA_L = 0xE5, PmeanHB_L = 0xE6, PmeanHC_L = 0xE7,
-        UmsA_L = 0xE9, UmsB_L = 0xEA, UmsC_L = 0xEB,
-        ImsA_L = 0xED, ImsB_L = 0xEE, ImsC_L = 0xEF,
+        UrmsA_L = 0xE9, UrmsB_L = 0xEA, UrmsC_L = 0xEB,
+        IrmsA_L = 0xED, IrmsB_L = 0xEE, IrmsC_L = 0xEF,
         Freq = 0xF8,
         AngleAUA = 0xF9, AngleBUB = 0xFA, AngleCUC = 0xFB
     }

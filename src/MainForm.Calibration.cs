@@ -38,7 +38,7 @@ namespace ATM90EXXGUI
 			comboBoxNMC25_CurrentScale.SelectedIndex = 5;
 			comboBoxNMC25_MeterConstant.SelectedIndex = 6;
 			panelShunt.Enabled = true;
-			panelTC.Enabled = false;
+			panelCT.Enabled = false;
 			// These text defaults feed the scale maths in the 90E26 start handler. Shunt 150 gives
 			// a current scale of 150, CT 1000 with load 4.8 gives 4.8 * 1000000 / 1000 = 4800, and
 			// divider 840 gives a voltage scale of 1 / 840, about 0.00119.
@@ -80,13 +80,13 @@ namespace ATM90EXXGUI
 			if(comboBoxNMC25_CurrentSamplingType.Text == "Shunt")
 			{
 				panelShunt.Enabled = true;
-				panelTC.Enabled = false;
+				panelCT.Enabled = false;
 				comboBoxNMC25_CurrentPGAGain.SelectedIndex = 4;
 			}
 			else
 			{
 				panelShunt.Enabled = false;
-				panelTC.Enabled = true;
+				panelCT.Enabled = true;
 				comboBoxNMC25_CurrentPGAGain.SelectedIndex = 0;
 			}
 		}
@@ -114,7 +114,7 @@ namespace ATM90EXXGUI
 				comboBoxNMC25_CurrentSamplingType.Items.Add("Shunt");
 				comboBoxNMC25_CurrentSamplingType.Items.Add("CT");
 				comboBoxNMC25_CurrentSamplingType.SelectedIndex = 0;
-				groupBoxgroupBoxNMC25_MCC.Enabled = true;
+				groupBoxNMC25_MCC.Enabled = true;
 			}
 			else
 			{
@@ -126,7 +126,7 @@ namespace ATM90EXXGUI
 				comboBoxNMC25_CurrentSamplingType.Items.Clear();
 				comboBoxNMC25_CurrentSamplingType.Items.Add("CT");
 				comboBoxNMC25_CurrentSamplingType.SelectedIndex = 0;
-				groupBoxgroupBoxNMC25_MCC.Enabled = false;
+				groupBoxNMC25_MCC.Enabled = false;
 			}
 		}
 		#endregion
@@ -522,7 +522,7 @@ namespace ATM90EXXGUI
 			}
 
 			// If it is CT
-			if(panelTC.Enabled == true) 
+			if(panelCT.Enabled == true) 
 			{
 				// The CT current scale is load resistance times 1000000 divided by the current
 				// ratio. For example, 4.8 and 1000 give 4800.

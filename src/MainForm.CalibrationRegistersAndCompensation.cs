@@ -84,12 +84,12 @@ namespace ATM90EXXGUI
 			// the 0x16 end byte.
 			byte[] outbuffer = new byte[]{0xFE,0xFE,0xFE,0x68,0x00,0x00,0x00,0x00,0x00,0x00,0x68,0x04,0x08,0xA3,0x13,0x34,0x44,0x44,0x44,0x00,0x00,0x00,0x16};
 
-            outbuffer[4] = meterid_arrary[0];
-            outbuffer[5] = meterid_arrary[1];
-            outbuffer[6] = meterid_arrary[2];
-            outbuffer[7] = meterid_arrary[3];
-            outbuffer[8] = meterid_arrary[4];
-            outbuffer[9] = meterid_arrary[5];
+            outbuffer[4] = meterid_array[0];
+            outbuffer[5] = meterid_array[1];
+            outbuffer[6] = meterid_array[2];
+            outbuffer[7] = meterid_array[3];
+            outbuffer[8] = meterid_array[4];
+            outbuffer[9] = meterid_array[5];
 			
 			// DL/T 645 sends data bytes with 0x33 added. A scale index of 4 therefore goes out as
 			// 0x37.
@@ -103,7 +103,7 @@ namespace ATM90EXXGUI
 
             RS485Send(outbuffer);
 
-            int n = WaitReplayFromMeter(datauiscalereplay);
+            int n = WaitReplyFromMeter(datauiscalereplay);
             if (n != 0)
             {
                 if (ValidDL645Packet(datauiscalereplay, n))
@@ -277,12 +277,12 @@ namespace ATM90EXXGUI
 			
 			byte[] outbuffer = new byte[]{0xFE,0xFE,0xFE,0x68,0x00,0x00,0x00,0x00,0x00,0x00,0x68,0x04,0x08,0xA3,0x13,0x34,0x44,0x44,0x44,0x00,0x00,0x00,0x16};
 
-            outbuffer[4] = meterid_arrary[0];
-            outbuffer[5] = meterid_arrary[1];
-            outbuffer[6] = meterid_arrary[2];
-            outbuffer[7] = meterid_arrary[3];
-            outbuffer[8] = meterid_arrary[4];
-            outbuffer[9] = meterid_arrary[5];
+            outbuffer[4] = meterid_array[0];
+            outbuffer[5] = meterid_array[1];
+            outbuffer[6] = meterid_array[2];
+            outbuffer[7] = meterid_array[3];
+            outbuffer[8] = meterid_array[4];
+            outbuffer[9] = meterid_array[5];
 			
 			outbuffer[19] = (byte)((UintMul + 0x33)&0xFF);
 			outbuffer[20] = (byte)((IintMul + 0x33)&0xFF);
@@ -292,7 +292,7 @@ namespace ATM90EXXGUI
 
             RS485Send(outbuffer);
 
-            int n = WaitReplayFromMeter(datauiscalereplay);
+            int n = WaitReplyFromMeter(datauiscalereplay);
             if (n != 0)
             {
                 if (ValidDL645Packet(datauiscalereplay, n))
@@ -539,7 +539,7 @@ namespace ATM90EXXGUI
         /// Validates all four inputs before touching the meter. Any parse failure shows one message
         /// and returns with nothing written.
         /// </summary>
-        private void buttonPhiFreqTempCompensation_Set_Click(object sender, EventArgs e)
+        private void buttonPhiFreqCompensation_Set_Click(object sender, EventArgs e)
         {
             int beforeLen = this.richTextBoxStatus.Text.Length;
             string calstatus = "\r\n===============PhiFreq Compensation!===============\r\n";

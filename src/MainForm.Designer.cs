@@ -111,7 +111,7 @@ namespace ATM90EXXGUI
             this.comboBoxNMC_CurrentSamplingType = new System.Windows.Forms.ComboBox();
             this.label9 = new System.Windows.Forms.Label();
             this.comboBoxNMC_GridFrequency = new System.Windows.Forms.ComboBox();
-            this.labelMeterConstantSelect = new System.Windows.Forms.Label();
+            this.labelNMC_WireType = new System.Windows.Forms.Label();
             this.comboBoxNMC_WireType = new System.Windows.Forms.ComboBox();
             this.tabPageCalibration = new System.Windows.Forms.TabPage();
             this.label240 = new System.Windows.Forms.Label();
@@ -126,7 +126,7 @@ namespace ATM90EXXGUI
             this.label246 = new System.Windows.Forms.Label();
             this.label247 = new System.Windows.Forms.Label();
             this.label248 = new System.Windows.Forms.Label();
-            this.buttonPhiFreqTempCompensation_Set = new System.Windows.Forms.Button();
+            this.buttonPhiFreqCompensation_Set = new System.Windows.Forms.Button();
             this.textBoxError_F1 = new System.Windows.Forms.TextBox();
             this.textBoxF0 = new System.Windows.Forms.TextBox();
             this.textBoxF1 = new System.Windows.Forms.TextBox();
@@ -324,7 +324,7 @@ namespace ATM90EXXGUI
             this.label35 = new System.Windows.Forms.Label();
             this.label36 = new System.Windows.Forms.Label();
             this.buttonPowerModeSet = new System.Windows.Forms.Button();
-            this.comboBoxPowerModeSwich = new System.Windows.Forms.ComboBox();
+            this.comboBoxPowerModeSwitch = new System.Windows.Forms.ComboBox();
             this.tabPageFunctionConfiguration = new System.Windows.Forms.TabPage();
             this.groupBoxNeutralCurrentDetection = new System.Windows.Forms.GroupBox();
             this.labelSampledNLine = new System.Windows.Forms.Label();
@@ -377,7 +377,7 @@ namespace ATM90EXXGUI
             this.labelms = new System.Windows.Forms.Label();
             this.label61 = new System.Windows.Forms.Label();
             this.label62 = new System.Windows.Forms.Label();
-            this.labelDetectingWindowLenth = new System.Windows.Forms.Label();
+            this.labelDetectingWindowLength = new System.Windows.Forms.Label();
             this.textBoxVSPL_Phase = new System.Windows.Forms.TextBox();
             this.textBoxVSPL_Voltage = new System.Windows.Forms.TextBox();
             this.textBoxVSPL_Detecting = new System.Windows.Forms.TextBox();
@@ -521,8 +521,8 @@ namespace ATM90EXXGUI
             this.labelPmeanL = new System.Windows.Forms.Label();
             this.labelQmeanL = new System.Windows.Forms.Label();
             this.tabPageInterruptStatus = new System.Windows.Forms.TabPage();
-            this.groupBoxIRQ0MergeConfiguation = new System.Windows.Forms.GroupBox();
-            this.button3 = new System.Windows.Forms.Button();
+            this.groupBoxIRQ0MergeConfiguration = new System.Windows.Forms.GroupBox();
+            this.buttonIRQ0Merge_set = new System.Windows.Forms.Button();
             this.checkBoxr3_0 = new System.Windows.Forms.CheckBox();
             this.label164 = new System.Windows.Forms.Label();
             this.label197 = new System.Windows.Forms.Label();
@@ -562,13 +562,13 @@ namespace ATM90EXXGUI
             this.panelMeasurementC = new System.Windows.Forms.Panel();
             this.panelMeasurementT = new System.Windows.Forms.Panel();
             this.groupBoxNormalModeCalibration25 = new System.Windows.Forms.GroupBox();
-            this.groupBoxgroupBoxNMC25_Calibration = new System.Windows.Forms.GroupBox();
+            this.groupBoxNMC25_Calibration = new System.Windows.Forms.GroupBox();
             this.buttonNMC25_StartCalibration = new System.Windows.Forms.Button();
             this.label2 = new System.Windows.Forms.Label();
             this.label3 = new System.Windows.Forms.Label();
             this.checkBoxNMC25_Power = new System.Windows.Forms.CheckBox();
             this.checkBoxNMC25_Measurement = new System.Windows.Forms.CheckBox();
-            this.groupBoxgroupBoxNMC25_Configuration = new System.Windows.Forms.GroupBox();
+            this.groupBoxNMC25_Configuration = new System.Windows.Forms.GroupBox();
             this.textBoxNMC25_VD = new System.Windows.Forms.TextBox();
             this.label11 = new System.Windows.Forms.Label();
             this.textBoxNMC25_Shunt = new System.Windows.Forms.TextBox();
@@ -586,7 +586,7 @@ namespace ATM90EXXGUI
             this.comboBoxNMC25_GridFrequency = new System.Windows.Forms.ComboBox();
             this.label269 = new System.Windows.Forms.Label();
             this.comboBoxNMC25_WireType = new System.Windows.Forms.ComboBox();
-            this.groupBoxgroupBoxNMC25_MCC = new System.Windows.Forms.GroupBox();
+            this.groupBoxNMC25_MCC = new System.Windows.Forms.GroupBox();
             this.groupBoxMeterConstant = new System.Windows.Forms.GroupBox();
             this.buttonMeterConstantSet = new System.Windows.Forms.Button();
             this.comboBoxMeterConstant = new System.Windows.Forms.ComboBox();
@@ -729,10 +729,10 @@ namespace ATM90EXXGUI
             this.groupBoxSmallPowerMode = new System.Windows.Forms.GroupBox();
             this.buttonSPM_Enable = new System.Windows.Forms.Button();
             this.label4 = new System.Windows.Forms.Label();
-            this.buttonSMP_Disable = new System.Windows.Forms.Button();
+            this.buttonSPM_Disable = new System.Windows.Forms.Button();
             this.panelAutoCS = new System.Windows.Forms.Panel();
             this.panelAutoAccEn = new System.Windows.Forms.Panel();
-            this.panelTC = new System.Windows.Forms.Panel();
+            this.panelCT = new System.Windows.Forms.Panel();
             this.label30 = new System.Windows.Forms.Label();
             this.label29 = new System.Windows.Forms.Label();
             this.textBoxNMC25_Rl = new System.Windows.Forms.TextBox();
@@ -774,7 +774,7 @@ namespace ATM90EXXGUI
             this.label173 = new System.Windows.Forms.Label();
             this.label171 = new System.Windows.Forms.Label();
             this.label170 = new System.Windows.Forms.Label();
-            this.textBoxTSC_TO = new System.Windows.Forms.TextBox();
+            this.textBoxTSC_T0 = new System.Windows.Forms.TextBox();
             this.textBoxTSC_TC = new System.Windows.Forms.TextBox();
             this.label178 = new System.Windows.Forms.Label();
             this.label177 = new System.Windows.Forms.Label();
@@ -790,7 +790,7 @@ namespace ATM90EXXGUI
             this.textBoxADCTC_TCG = new System.Windows.Forms.TextBox();
             this.buttonADCTC_Set = new System.Windows.Forms.Button();
             this.label190 = new System.Windows.Forms.Label();
-            this.buttonPhiFreqTempCompensation_Default = new System.Windows.Forms.Button();
+            this.buttonPhiFreqCompensation_Default = new System.Windows.Forms.Button();
             this.buttonGIC_Default = new System.Windows.Forms.Button();
             this.buttonPIC_Default = new System.Windows.Forms.Button();
             this.groupBoxFC_Configuration = new System.Windows.Forms.GroupBox();
@@ -831,10 +831,10 @@ namespace ATM90EXXGUI
             this.groupBoxNMC_Configuration.SuspendLayout();
             this.tabPageCalibration.SuspendLayout();
             this.groupBoxNormalModeCalibration25.SuspendLayout();
-            this.groupBoxgroupBoxNMC25_Calibration.SuspendLayout();
-            this.groupBoxgroupBoxNMC25_Configuration.SuspendLayout();
-            this.groupBoxgroupBoxNMC25_MCC.SuspendLayout();
-            this.panelTC.SuspendLayout();
+            this.groupBoxNMC25_Calibration.SuspendLayout();
+            this.groupBoxNMC25_Configuration.SuspendLayout();
+            this.groupBoxNMC25_MCC.SuspendLayout();
+            this.panelCT.SuspendLayout();
             this.panelShunt.SuspendLayout();
             this.groupBoxPhiFreqCompensation.SuspendLayout();
             this.groupBoxGainIrmsCompensation.SuspendLayout();
@@ -892,7 +892,7 @@ namespace ATM90EXXGUI
             this.groupBoxInterruptConfiguration.SuspendLayout();
             this.groupBox4.SuspendLayout();
             this.groupBox3.SuspendLayout();
-            this.groupBoxIRQ0MergeConfiguation.SuspendLayout();
+            this.groupBoxIRQ0MergeConfiguration.SuspendLayout();
             this.groupBoxInterruptEMMStatus.SuspendLayout();
             this.tabPageRTC.SuspendLayout();
             this.groupBoxRealTimeClock.SuspendLayout();
@@ -910,16 +910,16 @@ namespace ATM90EXXGUI
         private void InitializeComponentCompensationFourier()
         {
             // Meter Constant Configuration
-            this.groupBoxgroupBoxNMC25_MCC.Controls.Add(this.textBoxNMC25_VD);
-            this.groupBoxgroupBoxNMC25_MCC.Controls.Add(this.label11);
-            this.groupBoxgroupBoxNMC25_MCC.Controls.Add(this.label10);
-            this.groupBoxgroupBoxNMC25_MCC.Controls.Add(this.comboBoxNMC25_MeterConstant);
-            this.groupBoxgroupBoxNMC25_MCC.Location = new System.Drawing.Point(3, 92);
-            this.groupBoxgroupBoxNMC25_MCC.Name = "groupBoxgroupBoxNMC25_MCC";
-            this.groupBoxgroupBoxNMC25_MCC.Size = new System.Drawing.Size(327, 174);
-            this.groupBoxgroupBoxNMC25_MCC.TabIndex = 28;
-            this.groupBoxgroupBoxNMC25_MCC.TabStop = false;
-            this.groupBoxgroupBoxNMC25_MCC.Text = "Meter Constant Configuration";
+            this.groupBoxNMC25_MCC.Controls.Add(this.textBoxNMC25_VD);
+            this.groupBoxNMC25_MCC.Controls.Add(this.label11);
+            this.groupBoxNMC25_MCC.Controls.Add(this.label10);
+            this.groupBoxNMC25_MCC.Controls.Add(this.comboBoxNMC25_MeterConstant);
+            this.groupBoxNMC25_MCC.Location = new System.Drawing.Point(3, 92);
+            this.groupBoxNMC25_MCC.Name = "groupBoxNMC25_MCC";
+            this.groupBoxNMC25_MCC.Size = new System.Drawing.Size(327, 174);
+            this.groupBoxNMC25_MCC.TabIndex = 28;
+            this.groupBoxNMC25_MCC.TabStop = false;
+            this.groupBoxNMC25_MCC.Text = "Meter Constant Configuration";
             // 
             // label5
             // 
@@ -931,18 +931,18 @@ namespace ATM90EXXGUI
             this.label5.TabIndex = 39;
             this.label5.Text = ":  1 KΩ";
             // 
-            // panelTC
+            // panelCT
             // 
-            this.panelTC.Controls.Add(this.label30);
-            this.panelTC.Controls.Add(this.label29);
-            this.panelTC.Controls.Add(this.textBoxNMC25_Rl);
-            this.panelTC.Controls.Add(this.textBoxNMC25_TC1);
-            this.panelTC.Controls.Add(this.label20);
-            this.panelTC.Controls.Add(this.label21);
-            this.panelTC.Location = new System.Drawing.Point(3, 110);
-            this.panelTC.Name = "panelTC";
-            this.panelTC.Size = new System.Drawing.Size(277, 70);
-            this.panelTC.TabIndex = 38;
+            this.panelCT.Controls.Add(this.label30);
+            this.panelCT.Controls.Add(this.label29);
+            this.panelCT.Controls.Add(this.textBoxNMC25_Rl);
+            this.panelCT.Controls.Add(this.textBoxNMC25_TC1);
+            this.panelCT.Controls.Add(this.label20);
+            this.panelCT.Controls.Add(this.label21);
+            this.panelCT.Location = new System.Drawing.Point(3, 110);
+            this.panelCT.Name = "panelCT";
+            this.panelCT.Size = new System.Drawing.Size(277, 70);
+            this.panelCT.TabIndex = 38;
             // 
             // label30
             // 
@@ -1277,7 +1277,7 @@ namespace ATM90EXXGUI
             // 
             // groupBoxPhiFreqCompensation
             // 
-            this.groupBoxPhiFreqCompensation.Controls.Add(this.buttonPhiFreqTempCompensation_Default);
+            this.groupBoxPhiFreqCompensation.Controls.Add(this.buttonPhiFreqCompensation_Default);
             this.groupBoxPhiFreqCompensation.Controls.Add(this.label241);
             this.groupBoxPhiFreqCompensation.Controls.Add(this.label242);
             this.groupBoxPhiFreqCompensation.Controls.Add(this.textBoxError_F0);
@@ -1287,7 +1287,7 @@ namespace ATM90EXXGUI
             this.groupBoxPhiFreqCompensation.Controls.Add(this.label246);
             this.groupBoxPhiFreqCompensation.Controls.Add(this.label247);
             this.groupBoxPhiFreqCompensation.Controls.Add(this.label248);
-            this.groupBoxPhiFreqCompensation.Controls.Add(this.buttonPhiFreqTempCompensation_Set);
+            this.groupBoxPhiFreqCompensation.Controls.Add(this.buttonPhiFreqCompensation_Set);
             this.groupBoxPhiFreqCompensation.Controls.Add(this.textBoxError_F1);
             this.groupBoxPhiFreqCompensation.Controls.Add(this.textBoxF0);
             this.groupBoxPhiFreqCompensation.Controls.Add(this.textBoxF1);
@@ -1299,16 +1299,16 @@ namespace ATM90EXXGUI
             this.groupBoxPhiFreqCompensation.TabStop = false;
             this.groupBoxPhiFreqCompensation.Text = "PhiFreq Compensation";
             // 
-            // buttonPhiFreqTempCompensation_Default
+            // buttonPhiFreqCompensation_Default
             // 
-            this.buttonPhiFreqTempCompensation_Default.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.buttonPhiFreqTempCompensation_Default.Location = new System.Drawing.Point(376, 20);
-            this.buttonPhiFreqTempCompensation_Default.Name = "buttonPhiFreqTempCompensation_Default";
-            this.buttonPhiFreqTempCompensation_Default.Size = new System.Drawing.Size(63, 24);
-            this.buttonPhiFreqTempCompensation_Default.TabIndex = 62;
-            this.buttonPhiFreqTempCompensation_Default.Text = "Default";
-            this.buttonPhiFreqTempCompensation_Default.UseVisualStyleBackColor = true;
-            this.buttonPhiFreqTempCompensation_Default.Click += new System.EventHandler(this.buttonPhiFreqTempCompensation_Default_Click);
+            this.buttonPhiFreqCompensation_Default.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.buttonPhiFreqCompensation_Default.Location = new System.Drawing.Point(376, 20);
+            this.buttonPhiFreqCompensation_Default.Name = "buttonPhiFreqCompensation_Default";
+            this.buttonPhiFreqCompensation_Default.Size = new System.Drawing.Size(63, 24);
+            this.buttonPhiFreqCompensation_Default.TabIndex = 62;
+            this.buttonPhiFreqCompensation_Default.Text = "Default";
+            this.buttonPhiFreqCompensation_Default.UseVisualStyleBackColor = true;
+            this.buttonPhiFreqCompensation_Default.Click += new System.EventHandler(this.buttonPhiFreqCompensation_Default_Click);
             // 
             // textBoxError_F0
             // 
@@ -1378,16 +1378,16 @@ namespace ATM90EXXGUI
             this.label248.TabIndex = 27;
             this.label248.Text = "Hz";
             // 
-            // buttonPhiFreqTempCompensation_Set
+            // buttonPhiFreqCompensation_Set
             // 
-            this.buttonPhiFreqTempCompensation_Set.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.buttonPhiFreqTempCompensation_Set.Location = new System.Drawing.Point(376, 45);
-            this.buttonPhiFreqTempCompensation_Set.Name = "buttonPhiFreqTempCompensation_Set";
-            this.buttonPhiFreqTempCompensation_Set.Size = new System.Drawing.Size(63, 23);
-            this.buttonPhiFreqTempCompensation_Set.TabIndex = 52;
-            this.buttonPhiFreqTempCompensation_Set.Text = "Set";
-            this.buttonPhiFreqTempCompensation_Set.UseVisualStyleBackColor = true;
-            this.buttonPhiFreqTempCompensation_Set.Click += new System.EventHandler(this.buttonPhiFreqTempCompensation_Set_Click);
+            this.buttonPhiFreqCompensation_Set.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.buttonPhiFreqCompensation_Set.Location = new System.Drawing.Point(376, 45);
+            this.buttonPhiFreqCompensation_Set.Name = "buttonPhiFreqCompensation_Set";
+            this.buttonPhiFreqCompensation_Set.Size = new System.Drawing.Size(63, 23);
+            this.buttonPhiFreqCompensation_Set.TabIndex = 52;
+            this.buttonPhiFreqCompensation_Set.Text = "Set";
+            this.buttonPhiFreqCompensation_Set.UseVisualStyleBackColor = true;
+            this.buttonPhiFreqCompensation_Set.Click += new System.EventHandler(this.buttonPhiFreqCompensation_Set_Click);
             // 
             // textBoxError_F1
             // 

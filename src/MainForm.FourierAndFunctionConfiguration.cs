@@ -327,7 +327,7 @@ namespace ATM90EXXGUI
                 this.groupBoxFrequencyMonitoring.Visible = true;
                 if (this.Chip_PN == "90E32AS")
                 {
-                    this.labelDetectingWindowLenth.Visible = true;
+                    this.labelDetectingWindowLength.Visible = true;
                     this.textBoxVSPL_Detecting.Visible = true;
                     this.labelms.Visible = true;
                     this.groupBoxVoltageCurrentPeak.Visible = true;
@@ -336,7 +336,7 @@ namespace ATM90EXXGUI
                 }
                 else
                 {
-                    this.labelDetectingWindowLenth.Visible = false;
+                    this.labelDetectingWindowLength.Visible = false;
                     this.textBoxVSPL_Detecting.Visible = false;
                     this.labelms.Visible = false;
                     this.groupBoxVoltageCurrentPeak.Visible = false;

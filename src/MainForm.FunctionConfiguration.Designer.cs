@@ -501,7 +501,7 @@ namespace ATM90EXXGUI
             this.groupBoxVoltageSagPhaseLoss.Controls.Add(this.labelms);
             this.groupBoxVoltageSagPhaseLoss.Controls.Add(this.label61);
             this.groupBoxVoltageSagPhaseLoss.Controls.Add(this.label62);
-            this.groupBoxVoltageSagPhaseLoss.Controls.Add(this.labelDetectingWindowLenth);
+            this.groupBoxVoltageSagPhaseLoss.Controls.Add(this.labelDetectingWindowLength);
             this.groupBoxVoltageSagPhaseLoss.Controls.Add(this.textBoxVSPL_Phase);
             this.groupBoxVoltageSagPhaseLoss.Controls.Add(this.textBoxVSPL_Voltage);
             this.groupBoxVoltageSagPhaseLoss.Controls.Add(this.textBoxVSPL_Detecting);
@@ -574,15 +574,15 @@ namespace ATM90EXXGUI
             this.label62.TabIndex = 70;
             this.label62.Text = "Voltage Sag Threshold";
             // 
-            // labelDetectingWindowLenth
+            // labelDetectingWindowLength
             // 
-            this.labelDetectingWindowLenth.AutoSize = true;
-            this.labelDetectingWindowLenth.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.labelDetectingWindowLenth.Location = new System.Drawing.Point(2, 16);
-            this.labelDetectingWindowLenth.Name = "labelDetectingWindowLenth";
-            this.labelDetectingWindowLenth.Size = new System.Drawing.Size(167, 17);
-            this.labelDetectingWindowLenth.TabIndex = 69;
-            this.labelDetectingWindowLenth.Text = "Detecting Window Lenth";
+            this.labelDetectingWindowLength.AutoSize = true;
+            this.labelDetectingWindowLength.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.labelDetectingWindowLength.Location = new System.Drawing.Point(2, 16);
+            this.labelDetectingWindowLength.Name = "labelDetectingWindowLength";
+            this.labelDetectingWindowLength.Size = new System.Drawing.Size(167, 17);
+            this.labelDetectingWindowLength.TabIndex = 69;
+            this.labelDetectingWindowLength.Text = "Detecting Window Lenth";
             // 
             // textBoxVSPL_Phase
             // 
@@ -1237,7 +1237,7 @@ namespace ATM90EXXGUI
             // 
             this.groupBoxSmallPowerMode.Controls.Add(this.buttonSPM_Enable);
             this.groupBoxSmallPowerMode.Controls.Add(this.label4);
-            this.groupBoxSmallPowerMode.Controls.Add(this.buttonSMP_Disable);
+            this.groupBoxSmallPowerMode.Controls.Add(this.buttonSPM_Disable);
             this.groupBoxSmallPowerMode.ForeColor = System.Drawing.Color.Blue;
             this.groupBoxSmallPowerMode.Location = new System.Drawing.Point(194, 135);
             this.groupBoxSmallPowerMode.Name = "groupBoxSmallPowerMode";
@@ -1268,16 +1268,16 @@ namespace ATM90EXXGUI
             this.label4.TabIndex = 11;
             this.label4.Text = "Small Power Mode Enable";
             // 
-            // buttonSMP_Disable
+            // buttonSPM_Disable
             // 
-            this.buttonSMP_Disable.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.buttonSMP_Disable.Location = new System.Drawing.Point(220, 38);
-            this.buttonSMP_Disable.Name = "buttonSMP_Disable";
-            this.buttonSMP_Disable.Size = new System.Drawing.Size(68, 22);
-            this.buttonSMP_Disable.TabIndex = 10;
-            this.buttonSMP_Disable.Text = "Disable";
-            this.buttonSMP_Disable.UseVisualStyleBackColor = true;
-            this.buttonSMP_Disable.Click += new System.EventHandler(this.buttonSMP_Disable_Click);
+            this.buttonSPM_Disable.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.buttonSPM_Disable.Location = new System.Drawing.Point(220, 38);
+            this.buttonSPM_Disable.Name = "buttonSPM_Disable";
+            this.buttonSPM_Disable.Size = new System.Drawing.Size(68, 22);
+            this.buttonSPM_Disable.TabIndex = 10;
+            this.buttonSPM_Disable.Text = "Disable";
+            this.buttonSPM_Disable.UseVisualStyleBackColor = true;
+            this.buttonSPM_Disable.Click += new System.EventHandler(this.buttonSPM_Disable_Click);
             // 
             // groupBoxMeterConstant
             // 
@@ -1433,7 +1433,7 @@ namespace ATM90EXXGUI
             this.groupBoxPowerMode.Controls.Add(this.groupBoxPM_DetectModeControl);
             this.groupBoxPowerMode.Controls.Add(this.label42);
             this.groupBoxPowerMode.Controls.Add(this.buttonPowerModeSet);
-            this.groupBoxPowerMode.Controls.Add(this.comboBoxPowerModeSwich);
+            this.groupBoxPowerMode.Controls.Add(this.comboBoxPowerModeSwitch);
             this.groupBoxPowerMode.ForeColor = System.Drawing.Color.Blue;
             this.groupBoxPowerMode.Location = new System.Drawing.Point(195, 127);
             this.groupBoxPowerMode.Name = "groupBoxPowerMode";

@@ -878,38 +878,38 @@ namespace ATM90EXXGUI
             this.labelRegister1.Text = "FuncEn0[0x03]=";
 
 
-            // groupBoxIRQ0MergeConfiguation
-            groupBoxIRQ0MergeConfiguation.Controls.Add(this.button3);
-            groupBoxIRQ0MergeConfiguation.Controls.Add(this.checkBoxr3_0);
-            groupBoxIRQ0MergeConfiguation.Controls.Add(this.label164);
-            groupBoxIRQ0MergeConfiguation.Controls.Add(this.label197);
-            groupBoxIRQ0MergeConfiguation.Controls.Add(this.label165);
-            groupBoxIRQ0MergeConfiguation.Controls.Add(this.textBoxIRQ0Merge);
-            groupBoxIRQ0MergeConfiguation.Controls.Add(this.checkBoxr3_1);
-            groupBoxIRQ0MergeConfiguation.Controls.Add(this.label196);
-            groupBoxIRQ0MergeConfiguation.Controls.Add(this.label166);
-            groupBoxIRQ0MergeConfiguation.Controls.Add(this.label195);
-            groupBoxIRQ0MergeConfiguation.Controls.Add(this.label167);
-            groupBoxIRQ0MergeConfiguation.Controls.Add(this.label194);
-            groupBoxIRQ0MergeConfiguation.Controls.Add(this.label168);
-            groupBoxIRQ0MergeConfiguation.Controls.Add(this.label169);
-            groupBoxIRQ0MergeConfiguation.ForeColor = System.Drawing.Color.Blue;
-            groupBoxIRQ0MergeConfiguation.Location = new System.Drawing.Point(7, 228);
-            groupBoxIRQ0MergeConfiguation.Name = "groupBoxIRQ0MergeConfiguation";
-            groupBoxIRQ0MergeConfiguation.Size = new System.Drawing.Size(202, 169);
-            groupBoxIRQ0MergeConfiguation.TabIndex = 5;
-            groupBoxIRQ0MergeConfiguation.TabStop = false;
-            groupBoxIRQ0MergeConfiguation.Text = "IRQ0 Merge Configuation";
-            groupBoxIRQ0MergeConfiguation.UseCompatibleTextRendering = true;
-            // button3
-            this.button3.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.button3.Location = new System.Drawing.Point(50, 141);
-            this.button3.Name = "button3";
-            this.button3.Size = new System.Drawing.Size(69, 20);
-            this.button3.TabIndex = 120;
-            this.button3.Text = "Set";
-            this.button3.UseVisualStyleBackColor = true;
-            this.button3.Click += new System.EventHandler(this.button3_Click);
+            // groupBoxIRQ0MergeConfiguration
+            groupBoxIRQ0MergeConfiguration.Controls.Add(this.buttonIRQ0Merge_set);
+            groupBoxIRQ0MergeConfiguration.Controls.Add(this.checkBoxr3_0);
+            groupBoxIRQ0MergeConfiguration.Controls.Add(this.label164);
+            groupBoxIRQ0MergeConfiguration.Controls.Add(this.label197);
+            groupBoxIRQ0MergeConfiguration.Controls.Add(this.label165);
+            groupBoxIRQ0MergeConfiguration.Controls.Add(this.textBoxIRQ0Merge);
+            groupBoxIRQ0MergeConfiguration.Controls.Add(this.checkBoxr3_1);
+            groupBoxIRQ0MergeConfiguration.Controls.Add(this.label196);
+            groupBoxIRQ0MergeConfiguration.Controls.Add(this.label166);
+            groupBoxIRQ0MergeConfiguration.Controls.Add(this.label195);
+            groupBoxIRQ0MergeConfiguration.Controls.Add(this.label167);
+            groupBoxIRQ0MergeConfiguration.Controls.Add(this.label194);
+            groupBoxIRQ0MergeConfiguration.Controls.Add(this.label168);
+            groupBoxIRQ0MergeConfiguration.Controls.Add(this.label169);
+            groupBoxIRQ0MergeConfiguration.ForeColor = System.Drawing.Color.Blue;
+            groupBoxIRQ0MergeConfiguration.Location = new System.Drawing.Point(7, 228);
+            groupBoxIRQ0MergeConfiguration.Name = "groupBoxIRQ0MergeConfiguration";
+            groupBoxIRQ0MergeConfiguration.Size = new System.Drawing.Size(202, 169);
+            groupBoxIRQ0MergeConfiguration.TabIndex = 5;
+            groupBoxIRQ0MergeConfiguration.TabStop = false;
+            groupBoxIRQ0MergeConfiguration.Text = "IRQ0 Merge Configuation";
+            groupBoxIRQ0MergeConfiguration.UseCompatibleTextRendering = true;
+            // buttonIRQ0Merge_set
+            this.buttonIRQ0Merge_set.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.buttonIRQ0Merge_set.Location = new System.Drawing.Point(50, 141);
+            this.buttonIRQ0Merge_set.Name = "buttonIRQ0Merge_set";
+            this.buttonIRQ0Merge_set.Size = new System.Drawing.Size(69, 20);
+            this.buttonIRQ0Merge_set.TabIndex = 120;
+            this.buttonIRQ0Merge_set.Text = "Set";
+            this.buttonIRQ0Merge_set.UseVisualStyleBackColor = true;
+            this.buttonIRQ0Merge_set.Click += new System.EventHandler(this.buttonIRQ0Merge_set_Click);
             // checkBoxr3_0
             this.checkBoxr3_0.AutoSize = true;
             this.checkBoxr3_0.ForeColor = System.Drawing.SystemColors.WindowText;

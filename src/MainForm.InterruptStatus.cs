@@ -663,7 +663,7 @@ namespace ATM90EXXGUI
 
         /// <summary>
         /// The box holds "0x" and four hex digits, as the bit handlers keep it. Neither enable
-        /// register lies in the 90E32AS configuration space, so no 0x7F bracket as in button3_Click.
+        /// register lies in the 90E32AS configuration space, so no 0x7F bracket as in buttonIRQ0Merge_set_Click.
         /// </summary>
         private void SetRegisterFromBox(TextBox box, ushort addr)
         {
@@ -671,7 +671,7 @@ namespace ATM90EXXGUI
             AppendStatusResult("Set", true);
         }
 
-        private void button3_Click(object sender, EventArgs e)
+        private void buttonIRQ0Merge_set_Click(object sender, EventArgs e)
         {
             string str = "";
             int origlen = 0;
@@ -931,7 +931,7 @@ namespace ATM90EXXGUI
                 labelIMS_r2.Text = "EMMState1[0x72]=";
                 labelIMS_r3.Text = "EMMIntState0[0x73]=";
                 labelIMS_r4.Text = "EMMIntState1[0x74]=";
-                groupBoxIRQ0MergeConfiguation.Visible = true;
+                groupBoxIRQ0MergeConfiguration.Visible = true;
                 groupBox4.Visible = true;
                 labelRegister1.Text = "EMMIntEn0[0x75]=";
                 labelRegister2.Text = "EMMIntEn1[0x76]=";
@@ -949,7 +949,7 @@ namespace ATM90EXXGUI
                 textBoxIEMMS4.Visible = false;
                 labelIMS_r2.Text = "SysStatus[0x01]=";
                 labelIMS_r3.Text = "EnStatus[0x46]=";
-                groupBoxIRQ0MergeConfiguation.Visible = false;
+                groupBoxIRQ0MergeConfiguration.Visible = false;
                 groupBox4.Visible = false;
                 labelRegister1.Text = "FuncEn[0x02]=";
                 text1 = new string[] { "Reversed", "Reversed", "RevPEn", "RevQEn", "SagWo", "SagEn", "Reversed", "Reversed",
@@ -965,7 +965,7 @@ namespace ATM90EXXGUI
                 labelIMS_r2.Text = "SysStatus1[0x02]=";
                 labelIMS_r3.Text = "EnStatus0[0x95]=";
                 labelIMS_r4.Text = "EnStatus1[0x96]=";
-                groupBoxIRQ0MergeConfiguation.Visible = false;
+                groupBoxIRQ0MergeConfiguration.Visible = false;
                 groupBox4.Visible = true;
                 labelRegister1.Text = "FuncEn0[0x03]=";
                 labelRegister2.Text = "FuncEn1[0x04]=";

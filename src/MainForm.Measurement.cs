@@ -52,7 +52,7 @@ namespace ATM90EXXGUI
                 ushort UrmsA_H, UrmsA_L;
                 double UrmsA;
                 UrmsA_H = DL645ReadReg((ushort)ATM_REG.UrmsA);
-                UrmsA_L = DL645ReadReg((ushort)ATM_REG.UmsA_L);
+                UrmsA_L = DL645ReadReg((ushort)ATM_REG.UrmsA_L);
                 // The display value is the high word in units of 0.01 plus the low word as a
                 // fraction of one high LSB, all scaled by uKx. Example: H=22000 and L=32768 with
                 // uKx=1 give 220.005.
@@ -65,7 +65,7 @@ namespace ATM90EXXGUI
                 ushort UrmsB_H, UrmsB_L;
                 double UrmsB;
                 UrmsB_H = DL645ReadReg((ushort)ATM_REG.UrmsB);
-                UrmsB_L = DL645ReadReg((ushort)ATM_REG.UmsB_L);
+                UrmsB_L = DL645ReadReg((ushort)ATM_REG.UrmsB_L);
                 UrmsB = (double)UrmsB_H * uKx * 0.01 + (double)UrmsB_L * uKx * 0.01 / 65536.0;
                 textBoxPM_UrmsB.Text = UrmsB.ToString("f3");
                 Application.DoEvents();
@@ -73,7 +73,7 @@ namespace ATM90EXXGUI
                 ushort UrmsC_H, UrmsC_L;
                 double UrmsC;
                 UrmsC_H = DL645ReadReg((ushort)ATM_REG.UrmsC);
-                UrmsC_L = DL645ReadReg((ushort)ATM_REG.UmsC_L);
+                UrmsC_L = DL645ReadReg((ushort)ATM_REG.UrmsC_L);
                 UrmsC = (double)UrmsC_H * uKx * 0.01 + (double)UrmsC_L * uKx * 0.01 / 65536.0;
                 textBoxPM_UrmsC.Text = UrmsC.ToString("f3");
                 Application.DoEvents();
@@ -81,7 +81,7 @@ namespace ATM90EXXGUI
                 ushort IrmsA_H, IrmsA_L;
                 double IrmsA;
                 IrmsA_H = DL645ReadReg((ushort)ATM_REG.IrmsA);
-                IrmsA_L = DL645ReadReg((ushort)ATM_REG.ImsA_L);
+                IrmsA_L = DL645ReadReg((ushort)ATM_REG.IrmsA_L);
                 // Current uses 0.001 per high LSB, compared with 0.01 for voltage, and is shown to
                 // four decimals.
                 IrmsA = (double)IrmsA_H * uKIx * 0.001 + (double)IrmsA_L * uKIx * 0.001 / 65536.0;
@@ -91,7 +91,7 @@ namespace ATM90EXXGUI
                 ushort IrmsB_H, IrmsB_L;
                 double IrmsB;
                 IrmsB_H = DL645ReadReg((ushort)ATM_REG.IrmsB);
-                IrmsB_L = DL645ReadReg((ushort)ATM_REG.ImsB_L);
+                IrmsB_L = DL645ReadReg((ushort)ATM_REG.IrmsB_L);
                 IrmsB = (double)IrmsB_H * uKIx * 0.001 + (double)IrmsB_L * uKIx * 0.001 / 65536.0;
                 textBoxPM_IrmsB.Text = IrmsB.ToString("f4");
                 Application.DoEvents();
@@ -99,7 +99,7 @@ namespace ATM90EXXGUI
                 ushort IrmsC_H, IrmsC_L;
                 double IrmsC;
                 IrmsC_H = DL645ReadReg((ushort)ATM_REG.IrmsC);
-                IrmsC_L = DL645ReadReg((ushort)ATM_REG.ImsC_L);
+                IrmsC_L = DL645ReadReg((ushort)ATM_REG.IrmsC_L);
                 IrmsC = (double)IrmsC_H * uKIx * 0.001 + (double)IrmsC_L * uKIx * 0.001 / 65536.0;
                 textBoxPM_IrmsC.Text = IrmsC.ToString("f4");
                 Application.DoEvents();
@@ -947,7 +947,7 @@ namespace ATM90EXXGUI
         private void SetMeterConfigurationTabDefault()
         {
             comboBoxMeterConstant.SelectedIndex = 6;
-            comboBoxPowerModeSwich.SelectedIndex = 0;
+            comboBoxPowerModeSwitch.SelectedIndex = 0;
             // This placeholder text stands in for the meter ID until the user types one.
             textBoxMeterID.Text = "6 Bytes of ID";
             comboBoxUScale.SelectedIndex = 4;

@@ -922,16 +922,16 @@ namespace ATM90EXXGUI
             this.buttonPowerModeSet.UseVisualStyleBackColor = true;
             this.buttonPowerModeSet.Click += new System.EventHandler(this.buttonPowerModeSet_Click);
 
-            this.comboBoxPowerModeSwich.FormattingEnabled = true;
-            this.comboBoxPowerModeSwich.Items.AddRange(new object[] {
+            this.comboBoxPowerModeSwitch.FormattingEnabled = true;
+            this.comboBoxPowerModeSwitch.Items.AddRange(new object[] {
             "Normal Mode",
             "Partial Measurement Mode",
             "Detection Mode",
             "Idle Mode"});
-            this.comboBoxPowerModeSwich.Location = new System.Drawing.Point(144, 17);
-            this.comboBoxPowerModeSwich.Name = "comboBoxPowerModeSwich";
-            this.comboBoxPowerModeSwich.Size = new System.Drawing.Size(157, 24);
-            this.comboBoxPowerModeSwich.TabIndex = 0;
+            this.comboBoxPowerModeSwitch.Location = new System.Drawing.Point(144, 17);
+            this.comboBoxPowerModeSwitch.Name = "comboBoxPowerModeSwitch";
+            this.comboBoxPowerModeSwitch.Size = new System.Drawing.Size(157, 24);
+            this.comboBoxPowerModeSwitch.TabIndex = 0;
 
             tabPageFunctionConfiguration.Controls.Add(this.groupBoxStartupPowerE25);
             tabPageFunctionConfiguration.Controls.Add(this.groupBoxNeutralCurrentDetection);

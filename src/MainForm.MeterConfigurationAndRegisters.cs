@@ -123,12 +123,12 @@ namespace ATM90EXXGUI
             // covers bytes from the first 0x68 onward. Every field byte after the control and
             // length bytes is sent with 0x33 added, as in the register read and write helpers.
             byte[] data_Tx = { 0xFE, 0xFE, 0xFE, 0x68, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x68, 0x04, 0x08, 0xA3, 0x13, 0x34, 0x44, 0x44, 0x44, 0x00, 0x00, 0x00, 0x16 };
-            data_Tx[4] = meterid_arrary[0];
-            data_Tx[5] = meterid_arrary[1];
-            data_Tx[6] = meterid_arrary[2];
-            data_Tx[7] = meterid_arrary[3];
-            data_Tx[8] = meterid_arrary[4];
-            data_Tx[9] = meterid_arrary[5];
+            data_Tx[4] = meterid_array[0];
+            data_Tx[5] = meterid_array[1];
+            data_Tx[6] = meterid_array[2];
+            data_Tx[7] = meterid_array[3];
+            data_Tx[8] = meterid_array[4];
+            data_Tx[9] = meterid_array[5];
             // Each combo index is a raw byte value and carries the same +0x33 offset as every
             // other data field.
             data_Tx[19] = (byte)((vScaling + 0x33) & 0xFF);
@@ -139,7 +139,7 @@ namespace ATM90EXXGUI
             for (int i = 3; i < 21; i++) SendTemp[21] += SendTemp[i];
             RS485Send(SendTemp);
 
-            int t = WaitReplayFromMeter(data_Rx);
+            int t = WaitReplyFromMeter(data_Rx);
             if (t != 0)
             {
                 if (ValidDL645Packet(data_Rx, t) == true)
@@ -179,8 +179,8 @@ namespace ATM90EXXGUI
             {
                 // As on connect: the six ID bytes sit eight bytes before the end, lowest first,
                 // and the box shows the highest byte first.
-                for (int i = 0; i < 6; i++) meterid_arrary[i] = (byte)(data_Rx[data_Rx.Length - 8 + i] - 0x33);
-                textBoxMeterID.Text = string.Format("{0:X2}{1:X2}{2:X2}{3:X2}{4:X2}{5:X2}", meterid_arrary[5], meterid_arrary[4], meterid_arrary[3], meterid_arrary[2], meterid_arrary[1], meterid_arrary[0]);
+                for (int i = 0; i < 6; i++) meterid_array[i] = (byte)(data_Rx[data_Rx.Length - 8 + i] - 0x33);
+                textBoxMeterID.Text = string.Format("{0:X2}{1:X2}{2:X2}{3:X2}{4:X2}{5:X2}", meterid_array[5], meterid_array[4], meterid_array[3], meterid_array[2], meterid_array[1], meterid_array[0]);
             }
             AppendStatusResult("Get meter ID", ok);
         }
@@ -193,14 +193,14 @@ namespace ATM90EXXGUI
                 MessageBox.Show("Please correctly input the meter ID which contains 6 bytes!", "ATM90EXX GUI", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 return;
             }
-            // The box shows the highest byte first; meterid_arrary and the frame keep the lowest
+            // The box shows the highest byte first; meterid_array and the frame keep the lowest
             // first.
             byte[] newID = new byte[6];
             for (int i = 0; i < 6; i++) newID[5 - i] = Convert.ToByte(idText.Substring(2 * i, 2), 16);
             // The board acknowledges from its old address and then takes the new ID, so later
             // frames must go to the new one.
             bool ok = DL645BoardItem(false, 0x04, 0xC032, newID, new byte[12]);
-            if (ok) Array.Copy(newID, meterid_arrary, 6);
+            if (ok) Array.Copy(newID, meterid_array, 6);
             AppendStatusResult("Set meter ID", ok);
         }
 
@@ -208,7 +208,7 @@ namespace ATM90EXXGUI
         {
             // The board drives the PM1:PM0 pins: 11 Normal, 10 Partial Measurement, 01 Detection,
             // 00 Idle, the reverse of the list order.
-            byte powerMode = (byte)(3 - comboBoxPowerModeSwich.SelectedIndex);
+            byte powerMode = (byte)(3 - comboBoxPowerModeSwitch.SelectedIndex);
             AppendStatusResult("Set power mode", DL645BoardItem(false, 0x04, 0xE040, new byte[] { powerMode }, new byte[12]));
         }
 
@@ -293,7 +293,7 @@ namespace ATM90EXXGUI
         private bool DL645BoardItem(bool broadcast, byte control, ushort identifier, byte[] data, byte[] data_Rx)
         {
             List<byte> data_Tx = new List<byte> { 0xFE, 0xFE, 0xFE, 0x68 };
-            data_Tx.AddRange(broadcast ? new byte[] { 0x99, 0x99, 0x99, 0x99, 0x99, 0x99 } : meterid_arrary);
+            data_Tx.AddRange(broadcast ? new byte[] { 0x99, 0x99, 0x99, 0x99, 0x99, 0x99 } : meterid_array);
             data_Tx.AddRange(new byte[] { 0x68, control, 0x00, (byte)((identifier & 0xFF) + 0x33), (byte)((identifier >> 8) + 0x33) });
             if (control == 0x04) data_Tx.AddRange(new byte[] { 0x34, 0x44, 0x44, 0x44 });
             foreach (byte b in data) data_Tx.Add((byte)(b + 0x33));
@@ -305,7 +305,7 @@ namespace ATM90EXXGUI
             data_Tx.Add(0x16);
             RS485Send(data_Tx.ToArray());
 
-            int t = WaitReplayFromMeter(data_Rx);
+            int t = WaitReplyFromMeter(data_Rx);
             if (t == 0) return false;
             // A broadcast reply comes from an address not known yet, so only its framing and
             // checksum are checked, as on connect.
@@ -334,7 +334,7 @@ namespace ATM90EXXGUI
             DL645WriteReg(0x0004, 0xA987);
         }
 
-        private void buttonSMP_Disable_Click(object sender, EventArgs e)
+        private void buttonSPM_Disable_Click(object sender, EventArgs e)
         {
             DL645WriteReg(0x0004, 0x0000);
         }
@@ -394,9 +394,9 @@ namespace ATM90EXXGUI
             // Detached here because Init_RegList attaches it again after refilling. Without this,
             // each reconnect would add one more subscription.
             listViewRegister.ItemChecked -= new System.Windows.Forms.ItemCheckedEventHandler(this.listViewRegister_ItemChecked);
-            // listLenth must track the item count, because the select-all logic compares the
+            // listLength must track the item count, because the select-all logic compares the
             // checked count against it.
-            listLenth = 0;
+            listLength = 0;
 
             if (Chip_PN == "90E32AS")
             {
@@ -428,12 +428,12 @@ namespace ATM90EXXGUI
             for (int i = 0; i < 16; i++) data_Rx[i] = 0;
 
             byte[] data_Tx = { 0xFE, 0xFE, 0xFE, 0x68, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x68, 0x01, 0x02, 0x00, 0x00, 0x00, 0x16 };
-            data_Tx[4] = meterid_arrary[0];
-            data_Tx[5] = meterid_arrary[1];
-            data_Tx[6] = meterid_arrary[2];
-            data_Tx[7] = meterid_arrary[3];
-            data_Tx[8] = meterid_arrary[4];
-            data_Tx[9] = meterid_arrary[5];
+            data_Tx[4] = meterid_array[0];
+            data_Tx[5] = meterid_array[1];
+            data_Tx[6] = meterid_array[2];
+            data_Tx[7] = meterid_array[3];
+            data_Tx[8] = meterid_array[4];
+            data_Tx[9] = meterid_array[5];
             byte[] SendTemp = data_Tx;
             SendTemp[13] = (byte)((addr & 0xFF) + 0x33);
             // Only the low address byte is sent as is. The high byte is ORed with 0xD0 before the
@@ -446,7 +446,7 @@ namespace ATM90EXXGUI
 
             string regAddStr = addr.ToString("X4");
 
-            int t = WaitReplayFromMeter(data_Rx);
+            int t = WaitReplyFromMeter(data_Rx);
             if (t != 0)
             {
                 if (ValidDL645Packet(data_Rx, t) == true)
@@ -489,7 +489,7 @@ namespace ATM90EXXGUI
 
         private void buttonReadReg_Click(object sender, EventArgs e)
         {
-            DisableSomeRegisterPagButtons();
+            DisableSomeRegisterPageButtons();
             string tData = "";
             int RichTextboxLocation = 0;
 
@@ -497,12 +497,12 @@ namespace ATM90EXXGUI
             for (int i = 0; i < 16; i++) data_Rx[i] = 0;
 
             byte[] data_Tx = { 0xFE, 0xFE, 0xFE, 0x68, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x68, 0x01, 0x02, 0x00, 0x00, 0x00, 0x16 };
-            data_Tx[4] = meterid_arrary[0];
-            data_Tx[5] = meterid_arrary[1];
-            data_Tx[6] = meterid_arrary[2];
-            data_Tx[7] = meterid_arrary[3];
-            data_Tx[8] = meterid_arrary[4];
-            data_Tx[9] = meterid_arrary[5];
+            data_Tx[4] = meterid_array[0];
+            data_Tx[5] = meterid_array[1];
+            data_Tx[6] = meterid_array[2];
+            data_Tx[7] = meterid_array[3];
+            data_Tx[8] = meterid_array[4];
+            data_Tx[9] = meterid_array[5];
             byte[] SendTemp = data_Tx;
 
             int count = 0;
@@ -520,7 +520,7 @@ namespace ATM90EXXGUI
             else if (textBoxReadAddr.Text.Length > 4)
             {
                 System.Windows.Forms.MessageBox.Show("Please correctly input the address which contains 2 bytes!", "ATM90EXX GUI", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Stop);
-                EnableSomeRegisterPagButtons();
+                EnableSomeRegisterPageButtons();
                 return;
             }
 
@@ -534,7 +534,7 @@ namespace ATM90EXXGUI
             catch
             {
                 System.Windows.Forms.MessageBox.Show("Please correctly input the address which contains 2 bytes!", "ATM90EXX GUI", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Stop);
-                EnableSomeRegisterPagButtons();
+                EnableSomeRegisterPageButtons();
                 return;
             }
             // The high byte must stay within 0x00 to 0x0F, because its upper nibble is overwritten
@@ -542,7 +542,7 @@ namespace ATM90EXXGUI
             if ((tempL & 0xF0) != 0)
             {
                 System.Windows.Forms.MessageBox.Show("Please correctly input the address which contains 2bytes(0x0000-0x0FFF)!", "ATM90EXX GUI", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Stop);
-                EnableSomeRegisterPagButtons();
+                EnableSomeRegisterPageButtons();
                 return;
             }
             try
@@ -552,7 +552,7 @@ namespace ATM90EXXGUI
             catch
             {
                 System.Windows.Forms.MessageBox.Show("Please correctly input the count!", "ATM90EXX GUI", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Stop);
-                EnableSomeRegisterPagButtons();
+                EnableSomeRegisterPageButtons();
                 return;
             }
 
@@ -572,7 +572,7 @@ namespace ATM90EXXGUI
 
                 string reg = "";
                 string Value = "";
-                int t = WaitReplayFromMeter(data_Rx);
+                int t = WaitReplyFromMeter(data_Rx);
                 if (t != 0)
                 {
                     if (ValidDL645Packet(data_Rx, t) == true)
@@ -624,11 +624,11 @@ namespace ATM90EXXGUI
                 richTextBoxStatus.SelectionLength = 0;
                 richTextBoxStatus.Focus();
                 Application.DoEvents();
-                EnableSomeRegisterPagButtons();
+                EnableSomeRegisterPageButtons();
                 return;
             }
 
-            EnableSomeRegisterPagButtons();
+            EnableSomeRegisterPageButtons();
         }
 
         private void buttonClearReadRegData_Click(object sender, EventArgs e)
@@ -699,12 +699,12 @@ namespace ATM90EXXGUI
             for (int i = 0; i < 12; i++) data_Rx[i] = 0;
 
             byte[] data_Tx = { 0xFE, 0xFE, 0xFE, 0x68, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x68, 0x04, 0x08, 0x00, 0x00, 0x34, 0x44, 0x44, 0x44, 0x00, 0x00, 0x00, 0x16 };
-            data_Tx[4] = meterid_arrary[0];
-            data_Tx[5] = meterid_arrary[1];
-            data_Tx[6] = meterid_arrary[2];
-            data_Tx[7] = meterid_arrary[3];
-            data_Tx[8] = meterid_arrary[4];
-            data_Tx[9] = meterid_arrary[5];
+            data_Tx[4] = meterid_array[0];
+            data_Tx[5] = meterid_array[1];
+            data_Tx[6] = meterid_array[2];
+            data_Tx[7] = meterid_array[3];
+            data_Tx[8] = meterid_array[4];
+            data_Tx[9] = meterid_array[5];
             byte[] SendTemp = data_Tx;
 
             string regAddStr = addr.ToString("X4");
@@ -723,7 +723,7 @@ namespace ATM90EXXGUI
             for (int i = 3; i < 21; i++) SendTemp[21] += SendTemp[i];
             RS485Send(SendTemp);
 
-            int t = WaitReplayFromMeter(data_Rx);
+            int t = WaitReplyFromMeter(data_Rx);
             if (t != 0)
             {
                 if (ValidDL645Packet(data_Rx, t) == true)
@@ -1178,7 +1178,7 @@ namespace ATM90EXXGUI
                     lvi.SubItems.Add(lvsi);
                     lvi.Checked = true;
                     listViewRegister.Items.Add(lvi);
-                    listLenth++;
+                    listLength++;
                 }
                 // Attached only after filling. Adding items that are already checked therefore
                 // does not run the select-all sync once per row.
@@ -1208,15 +1208,15 @@ namespace ATM90EXXGUI
 
             // If every row is checked, all are cleared. Any partial or empty selection checks all
             // rows.
-            if (checkLenth == listLenth)
+            if (checkLenth == listLength)
             {
-                for (int i = 0; i < listLenth; i++)
+                for (int i = 0; i < listLength; i++)
                     listViewRegister.Items[i].Checked = false;
                 checkBoxRegName.Checked = false;
             }
             else
             {
-                for (int i = 0; i < listLenth; i++)
+                for (int i = 0; i < listLength; i++)
                     listViewRegister.Items[i].Checked = true;
                 checkBoxRegName.Checked = true;
             }
@@ -1234,7 +1234,7 @@ namespace ATM90EXXGUI
             }
 
             // Keeps the header checkbox true only while every listed register is checked.
-            if (checkLenth == listLenth)
+            if (checkLenth == listLength)
             {
                 checkBoxRegName.Checked = true;
             }

@@ -623,7 +623,7 @@ namespace ATM90EXXGUI
         #endregion
 
         #region Phi Freq Temperature Compensation
-        private void buttonPhiFreqTempCompensation_Default_Click(object sender, EventArgs e)
+        private void buttonPhiFreqCompensation_Default_Click(object sender, EventArgs e)
         {
                 textBoxF0.Text = "50";
                 textBoxError_F0.Text = "0.0";

@@ -30,14 +30,14 @@ namespace ATM90EXXGUI
         0x34, 0x44, 0x44, 0x44, 
         0, 0, 0, 0, 0, 
         0x16};
-      // The meter address is copied from meterid_arrary into bytes 0x04 to 0x09, so the array must
+      // The meter address is copied from meterid_array into bytes 0x04 to 0x09, so the array must
       // hold at least six bytes before this handler runs.
-      txdate[0x04] = meterid_arrary[0];
-      txdate[0x05] = meterid_arrary[1];
-      txdate[0x06] = meterid_arrary[2];
-      txdate[0x07] = meterid_arrary[3];
-      txdate[0x08] = meterid_arrary[4];
-      txdate[0x09] = meterid_arrary[5];
+      txdate[0x04] = meterid_array[0];
+      txdate[0x05] = meterid_array[1];
+      txdate[0x06] = meterid_array[2];
+      txdate[0x07] = meterid_array[3];
+      txdate[0x08] = meterid_array[4];
+      txdate[0x09] = meterid_array[5];
       
       // The weekday byte is 0 for Sunday through 6 for Saturday, plus 0x33. Monday is 1 + 0x33 =
       // 0x34.
@@ -83,7 +83,7 @@ namespace ATM90EXXGUI
       int j = 0;
       // A zero return means no reply was received. Any nonzero value is used below as the reply
       // length.
-      if ((j = this.WaitReplayFromMeter(recdata)) != 0) {
+      if ((j = this.WaitReplyFromMeter(recdata)) != 0) {
         if ((this.ValidDL645Packet(recdata, j) == true) && (j == 0x0C) && (recdata[0x08] == 0x84)) {
           // Success needs a 12-byte reply whose control byte at 0x08 is 0x84. Any other reply,
           // such as the meter's error reply, is a date write error and no time is written.
@@ -145,7 +145,7 @@ namespace ATM90EXXGUI
       RS485Send(txdate);
       
       
-      if ((j = this.WaitReplayFromMeter(recdata)) != 0) {
+      if ((j = this.WaitReplyFromMeter(recdata)) != 0) {
         if (this.ValidDL645Packet(recdata, j) == true) {
           if ((j == 0x0C) && (recdata[0x08] == 0x84)) {
             displaystring = "      Write time(" + DateTime.Now.ToString("HH:mm:ss") + ") to meter successful!\r\n";
@@ -201,12 +201,12 @@ namespace ATM90EXXGUI
       byte[] txdate = {0xFE, 0xFE, 0xFE, 0x68, 0, 0, 0, 0, 0, 0, 0x68, 
         0x01, 0x02, 0x43, 0xF3, 
         0x00, 0x16};
-      txdate[0x04] = meterid_arrary[0];
-      txdate[0x05] = meterid_arrary[1];
-      txdate[0x06] = meterid_arrary[2];
-      txdate[0x07] = meterid_arrary[3];
-      txdate[0x08] = meterid_arrary[4];
-      txdate[0x09] = meterid_arrary[5];
+      txdate[0x04] = meterid_array[0];
+      txdate[0x05] = meterid_array[1];
+      txdate[0x06] = meterid_array[2];
+      txdate[0x07] = meterid_array[3];
+      txdate[0x08] = meterid_array[4];
+      txdate[0x09] = meterid_array[5];
       for (int i = 3; i < 0x0F; i ++)
         txdate[0x0F] += txdate[i];
       
@@ -214,7 +214,7 @@ namespace ATM90EXXGUI
       
       string recdataString = "";
       int j = 0;
-      if ((j = this.WaitReplayFromMeter(recdata)) != 0) {
+      if ((j = this.WaitReplyFromMeter(recdata)) != 0) {
         if ((this.ValidDL645Packet(recdata, j) == true) && (j == 0x12) && (recdata[0x08] == 0x81)) {
           // Data bytes are read from the end of the reply, counting back from the reply length j.
           // Each has 0x33 removed to recover its BCD value.
@@ -268,7 +268,7 @@ namespace ATM90EXXGUI
       RS485Send(txdate);
       
       recdataString = "";
-      if ((j = this.WaitReplayFromMeter(recdata)) != 0) {
+      if ((j = this.WaitReplyFromMeter(recdata)) != 0) {
         if (this.ValidDL645Packet(recdata, j) == true) {
           // The time reply has to be 0x11 bytes long, one byte shorter than the date reply.
           if ((j == 0x11) && (recdata[0x08] == 0x81)) {
@@ -325,12 +325,12 @@ namespace ATM90EXXGUI
         0x34, 0x44, 0x44, 0x44, 
         0, 0, 0, 0, 0, 
         0x16};
-      txdate[0x04] = meterid_arrary[0];
-      txdate[0x05] = meterid_arrary[1];
-      txdate[0x06] = meterid_arrary[2];
-      txdate[0x07] = meterid_arrary[3];
-      txdate[0x08] = meterid_arrary[4];
-      txdate[0x09] = meterid_arrary[5];
+      txdate[0x04] = meterid_array[0];
+      txdate[0x05] = meterid_array[1];
+      txdate[0x06] = meterid_array[2];
+      txdate[0x07] = meterid_array[3];
+      txdate[0x08] = meterid_array[4];
+      txdate[0x09] = meterid_array[5];
       
       DateTime dt;
       // The date is checked through DateTime first, so an impossible date such as February 30 is
@@ -388,7 +388,7 @@ namespace ATM90EXXGUI
       RS485Send(txdate);
       
       int j = 0;
-      if ((j = this.WaitReplayFromMeter(recdata)) != 0) {
+      if ((j = this.WaitReplyFromMeter(recdata)) != 0) {
         if ((this.ValidDL645Packet(recdata, j) == true) && (j == 0x0C) && (recdata[0x08] == 0x84)) {
           displaystring = "      Write date(" + this.maskedTextBoxMeterClock_date.Text + ") to meter successful!\r\n";
           this.richTextBoxStatus.AppendText(displaystring);
@@ -448,7 +448,7 @@ namespace ATM90EXXGUI
       
       RS485Send(txdate);
       
-      if ((j = this.WaitReplayFromMeter(recdata)) != 0) {
+      if ((j = this.WaitReplyFromMeter(recdata)) != 0) {
         if (this.ValidDL645Packet(recdata, j) == true) {
           if ((j == 0x0C) && (recdata[0x08] == 0x84)) {
             displaystring = "      Write time(" + this.maskedTextBoxMeterClock_time.Text.Substring(0, 8) + ") to meter successful!\r\n";

@@ -26,17 +26,17 @@ namespace ATM90EXXGUI
                     itemCount++;
                 }
 
-                // The count is compared with listLenth rather than Items.Count, so listLenth must
+                // The count is compared with listLength rather than Items.Count, so listLength must
                 // equal the number of rows or the indexing below can go out of range.
-                if (itemCount == listLenth)//Check if all Ticked, if yes,set "false"
+                if (itemCount == listLength)//Check if all Ticked, if yes,set "false"
                 {
-                    for (int iCount = 0; iCount < listLenth; iCount++)
+                    for (int iCount = 0; iCount < listLength; iCount++)
                         listViewRegister.Items[iCount].Checked = false;
                     checkBoxRegName.Checked = false;
                 }
                 else//Not all ticked,set "true"
                 {
-                    for (int iCount = 0; iCount < listLenth; iCount++)
+                    for (int iCount = 0; iCount < listLength; iCount++)
                         listViewRegister.Items[iCount].Checked = true;
                     checkBoxRegName.Checked = true;
                 }
@@ -61,12 +61,12 @@ namespace ATM90EXXGUI
             for (int i = 0; i < 16; i++)
                 recvBuf[i] = 0;
             byte[] sendBuf = { 0xFE, 0xFE, 0xFE, 0x68, (byte)0, (byte)0, (byte)0, (byte)0, (byte)0, (byte)0, 0x68, 0x01, 0x02, (byte)0, (byte)0, 0, 0x16 };
-            sendBuf[4] = meterid_arrary[0];
-            sendBuf[5] = meterid_arrary[1];
-            sendBuf[6] = meterid_arrary[2];
-            sendBuf[7] = meterid_arrary[3];
-            sendBuf[8] = meterid_arrary[4];
-            sendBuf[9] = meterid_arrary[5];
+            sendBuf[4] = meterid_array[0];
+            sendBuf[5] = meterid_array[1];
+            sendBuf[6] = meterid_array[2];
+            sendBuf[7] = meterid_array[3];
+            sendBuf[8] = meterid_array[4];
+            sendBuf[9] = meterid_array[5];
 
             // Every data byte is sent with 0x33 added, and the reply data has 0x33 taken off; with
             // byte arithmetic this wraps, so 0xD2 + 0x33 becomes 0x05.
@@ -84,7 +84,7 @@ namespace ATM90EXXGUI
             }
             RS485Send(sendBuf);
             int readBytes;
-            if ((readBytes = WaitReplayFromMeter(recvBuf)) != 0)
+            if ((readBytes = WaitReplyFromMeter(recvBuf)) != 0)
             {
                 // The replies are indexed as though the 0xFE lead bytes were stripped: the control
                 // code 0x81 is checked at index 8, and a valid reply is exactly 16 bytes.
@@ -142,7 +142,7 @@ namespace ATM90EXXGUI
         /// </summary>
         private void buttonRegListRefresh_Click(object sender, System.EventArgs e)
         {
-            DisableSomeRegisterPagButtons();
+            DisableSomeRegisterPageButtons();
 
             string strRichTextBox = "";
             int richTextBoxStatusStyleLength = 0;
@@ -155,12 +155,12 @@ namespace ATM90EXXGUI
             for (int i = 0; i < 16; i++)
                 recvBuf[i] = 0;
             byte[] sendBuf = { 0xFE, 0xFE, 0xFE, 0x68, (byte)0, (byte)0, (byte)0, (byte)0, (byte)0, (byte)0, 0x68, 0x01, 0x02, (byte)0, (byte)0, 0, 0x16 };
-            sendBuf[4] = meterid_arrary[0];
-            sendBuf[5] = meterid_arrary[1];
-            sendBuf[6] = meterid_arrary[2];
-            sendBuf[7] = meterid_arrary[3];
-            sendBuf[8] = meterid_arrary[4];
-            sendBuf[9] = meterid_arrary[5];
+            sendBuf[4] = meterid_array[0];
+            sendBuf[5] = meterid_array[1];
+            sendBuf[6] = meterid_array[2];
+            sendBuf[7] = meterid_array[3];
+            sendBuf[8] = meterid_array[4];
+            sendBuf[9] = meterid_array[5];
 
             foreach (ListViewItem eachlistItmes in listCheckedItems)
             {
@@ -178,7 +178,7 @@ namespace ATM90EXXGUI
                 }
                 RS485Send(sendBuf);
                 int readBytes;
-                if ((readBytes = WaitReplayFromMeter(recvBuf)) != 0)
+                if ((readBytes = WaitReplyFromMeter(recvBuf)) != 0)
                 {
                     if (ValidDL645Packet(recvBuf, readBytes) == true)
                     {
@@ -213,15 +213,15 @@ namespace ATM90EXXGUI
                 richTextBoxStatus.SelectionLength = 0;
                 richTextBoxStatus.Focus();
                 Application.DoEvents();
-                EnableSomeRegisterPagButtons();
+                EnableSomeRegisterPageButtons();
                 // The buttons are enabled again before this early return, so a failure does not
                 // leave the page locked.
                 return;
             }
 
-            EnableSomeRegisterPagButtons();
+            EnableSomeRegisterPageButtons();
         }
-        private void DisableSomeRegisterPagButtons()
+        private void DisableSomeRegisterPageButtons()
         {
             buttonSetCom.Enabled = false;
             buttonReadReg.Enabled = false;
@@ -232,7 +232,7 @@ namespace ATM90EXXGUI
             buttonWriteReg.Enabled = false;
             buttonWriteImport.Enabled = false;
         }
-        private void EnableSomeRegisterPagButtons()
+        private void EnableSomeRegisterPageButtons()
         {
             buttonSetCom.Enabled = true;
             buttonReadReg.Enabled = true;
@@ -258,19 +258,19 @@ namespace ATM90EXXGUI
             for (int i = 0; i < 16; i++)
                 recvBuf[i] = 0;
             byte[] sendBuf = { 0xFE, 0xFE, 0xFE, 0x68, (byte)0, (byte)0, (byte)0, (byte)0, (byte)0, (byte)0, 0x68, 0x01, 0x02, 0xA3, 0x13, (byte)0, 0x16 };
-            sendBuf[4] = meterid_arrary[0];
-            sendBuf[5] = meterid_arrary[1];
-            sendBuf[6] = meterid_arrary[2];
-            sendBuf[7] = meterid_arrary[3];
-            sendBuf[8] = meterid_arrary[4];
-            sendBuf[9] = meterid_arrary[5];
+            sendBuf[4] = meterid_array[0];
+            sendBuf[5] = meterid_array[1];
+            sendBuf[6] = meterid_array[2];
+            sendBuf[7] = meterid_array[3];
+            sendBuf[8] = meterid_array[4];
+            sendBuf[9] = meterid_array[5];
             for (int i = 3; i < 15; i++)
             {
                 sendBuf[15] += sendBuf[i];
             }
             RS485Send(sendBuf);
             int readBytes;
-            if ((readBytes = WaitReplayFromMeter(recvBuf)) != 0)
+            if ((readBytes = WaitReplyFromMeter(recvBuf)) != 0)
             {
                 if (ValidDL645Packet(recvBuf, readBytes) == true)
                 {
@@ -367,7 +367,7 @@ namespace ATM90EXXGUI
                     groupBoxUGainTempCompensation.Visible = true;
 
                     textBoxTSC_TC.Text = "5183";
-                    textBoxTSC_TO.Text = "01C1";
+                    textBoxTSC_T0.Text = "01C1";
                     textBoxTSC_Temp.Text = "0";
                 }
                 else
@@ -376,7 +376,7 @@ namespace ATM90EXXGUI
                     groupBoxUGainTempCompensation.Visible = false;
 
                     textBoxTSC_TC.Text = "5122";
-                    textBoxTSC_TO.Text = "012B";
+                    textBoxTSC_T0.Text = "012B";
                     textBoxTSC_Temp.Text = "0";
                 }
 
@@ -392,7 +392,7 @@ namespace ATM90EXXGUI
             try
             {
                 TempFactor = Convert.ToUInt16(textBoxTSC_TC.Text, 16);
-                Temp0 = Convert.ToUInt16(textBoxTSC_TO.Text, 16);
+                Temp0 = Convert.ToUInt16(textBoxTSC_T0.Text, 16);
             }
             catch
             {

@@ -1178,7 +1178,7 @@ namespace ATM90EXXGUI
             // tabPageInterruptStatus
             // 
             this.tabPageInterruptStatus.Controls.Add(this.groupBoxInterruptConfiguration);
-            this.tabPageInterruptStatus.Controls.Add(this.groupBoxIRQ0MergeConfiguation);
+            this.tabPageInterruptStatus.Controls.Add(this.groupBoxIRQ0MergeConfiguration);
             this.tabPageInterruptStatus.Controls.Add(this.groupBoxInterruptEMMStatus);
             this.tabPageInterruptStatus.Controls.Add(this.groupBoxPinStatus);
             this.tabPageInterruptStatus.Location = new System.Drawing.Point(4, 61);

@@ -12,7 +12,7 @@ namespace ATM90EXXGUI
         /// Six bytes in wire order. All 0x99 is the broadcast address used until a meter reports
         /// its own ID.
         /// </summary>
-        private byte[] meterid_arrary = { 0x99, 0x99, 0x99, 0x99, 0x99, 0x99 };		// use Meter ID order
+        private byte[] meterid_array = { 0x99, 0x99, 0x99, 0x99, 0x99, 0x99 };		// use Meter ID order
         private int BaudRate = 4800;
         private Int16[] PowerReadValue = new Int16[10];
         private System.ComponentModel.IContainer components = null;
@@ -61,7 +61,7 @@ namespace ATM90EXXGUI
         private UInt16 IoffsetN = 0;
         private int[] Pmean = new int[10];
         private int[] Qmean = new int[10];
-        private int listLenth = 0;
+        private int listLength = 0;
 
         public MainForm()
         {
@@ -122,7 +122,7 @@ namespace ATM90EXXGUI
 
             groupBoxPinStatus.Enabled = false;
             groupBoxInterruptConfiguration.Enabled = false;
-            groupBoxIRQ0MergeConfiguation.Enabled = false;
+            groupBoxIRQ0MergeConfiguration.Enabled = false;
             groupBoxInterruptEMMStatus.Enabled = false;
 
             groupBoxNormalModeCalibration.Enabled = false;
@@ -172,7 +172,7 @@ namespace ATM90EXXGUI
 
             groupBoxPinStatus.Enabled = true;
             groupBoxInterruptConfiguration.Enabled = true;
-            groupBoxIRQ0MergeConfiguation.Enabled = true;
+            groupBoxIRQ0MergeConfiguration.Enabled = true;
             groupBoxInterruptEMMStatus.Enabled = true;
 
             groupBoxNormalModeCalibration.Enabled = true;
@@ -309,25 +309,25 @@ namespace ATM90EXXGUI
                 RS485Send(ReadMeterIDCommand);
                 int DataBuf_length;
 
-                DataBuf_length = WaitReplayFromMeter(ReceiveData_buf);
+                DataBuf_length = WaitReplyFromMeter(ReceiveData_buf);
                 if (DataBuf_length != 0)
                 {
                     // check if there are any error between the system and the meter
                     if (ValidMeterIDPacket(ReceiveData_buf, DataBuf_length) == true)
                     {
                         // A valid reply that is not 20 bytes long, or lacks 0x81 at byte 8, leaves
-                        // meterid_arrary at its broadcast value. The connect sequence still
+                        // meterid_array at its broadcast value. The connect sequence still
                         // carries on in that case.
                         if (DataBuf_length == 20 && ReceiveData_buf[8] == 0x81)
                         {
                             // Reply layout assumed: the six ID bytes sit eight bytes before the
                             // end of the 20-byte frame. Each byte is sent with 0x33 added, so 0x33
                             // is subtracted here; e.g. a received 0x45 gives 0x12.
-                            for (int i = 0; i < 6; i++) meterid_arrary[i] = (byte)(ReceiveData_buf[DataBuf_length - 8 + i] - 0x33);
-                            // The ID is shown with the highest-index byte first. meterid_arrary
+                            for (int i = 0; i < 6; i++) meterid_array[i] = (byte)(ReceiveData_buf[DataBuf_length - 8 + i] - 0x33);
+                            // The ID is shown with the highest-index byte first. meterid_array
                             // keeps wire order, which is the order later commands copy into their
                             // address field.
-                            metedid_string = string.Format("{0:X2}{1:X2}{2:X2}{3:X2}{4:X2}{5:X2}", meterid_arrary[5], meterid_arrary[4], meterid_arrary[3], meterid_arrary[2], meterid_arrary[1], meterid_arrary[0]);
+                            metedid_string = string.Format("{0:X2}{1:X2}{2:X2}{3:X2}{4:X2}{5:X2}", meterid_array[5], meterid_array[4], meterid_array[3], meterid_array[2], meterid_array[1], meterid_array[0]);
                             textBoxMeterID.Text = metedid_string;
 
                             length = richTextBoxStatus.Text.Length;
@@ -505,7 +505,7 @@ namespace ATM90EXXGUI
         /// Blocks the UI thread while it waits for one reply frame. It returns the frame length
         /// starting at the first 0x68, or 0 when the port is closed or the wait times out.
         /// </summary>
-        private int WaitReplayFromMeter(byte[] ReceiveData_buf)
+        private int WaitReplyFromMeter(byte[] ReceiveData_buf)
         {
             int timeout_timer = 0;
             string str_buf;
@@ -597,7 +597,7 @@ namespace ATM90EXXGUI
         }
 
         /// <summary>
-        /// Like ValidMeterIDPacket, but it also requires bytes 1..6 to equal meterid_arrary. It
+        /// Like ValidMeterIDPacket, but it also requires bytes 1..6 to equal meterid_array. It
         /// therefore only passes after a successful meter-ID read has filled that array.
         /// </summary>
         private bool ValidDL645Packet(byte[] ReceiveData_buf, int DataBuf_length)
@@ -618,7 +618,7 @@ namespace ATM90EXXGUI
             }
             for (int i = 0; i < 6; i++)	// MeterID
             {
-                if (ReceiveData_buf[i + 1] != meterid_arrary[i])
+                if (ReceiveData_buf[i + 1] != meterid_array[i])
                 {
                     str_buf = "      Error! Meter ID different!\r\n";
                     richTextBoxStatus.AppendText(str_buf);
@@ -726,12 +726,12 @@ namespace ATM90EXXGUI
             // zero address bytes are replaced below with the ID found when connecting.
             byte[] read_chipPN_command = { 0xFE, 0xFE, 0xFE, 0x68, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x68, 0x01, 0x02, 0x43, 0x13, 0x00, 0x16 };	// read address 0x4313
 
-            read_chipPN_command[4] = meterid_arrary[0];
-            read_chipPN_command[5] = meterid_arrary[1];
-            read_chipPN_command[6] = meterid_arrary[2];
-            read_chipPN_command[7] = meterid_arrary[3];
-            read_chipPN_command[8] = meterid_arrary[4];
-            read_chipPN_command[9] = meterid_arrary[5];
+            read_chipPN_command[4] = meterid_array[0];
+            read_chipPN_command[5] = meterid_array[1];
+            read_chipPN_command[6] = meterid_array[2];
+            read_chipPN_command[7] = meterid_array[3];
+            read_chipPN_command[8] = meterid_array[4];
+            read_chipPN_command[9] = meterid_array[5];
             // caculate the checksum
             for (int i = 3; i < 15; i++)
             {
@@ -739,7 +739,7 @@ namespace ATM90EXXGUI
             }
             RS485Send(read_chipPN_command);
 
-            int mylength = WaitReplayFromMeter(ReceiveData_buf);
+            int mylength = WaitReplyFromMeter(ReceiveData_buf);
             if (mylength != 0)
             {
                 // check if there are any error between the system and the meter

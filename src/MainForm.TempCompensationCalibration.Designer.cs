@@ -478,7 +478,7 @@ namespace ATM90EXXGUI
 			// 
 			// groupBox1
 			// 
-			this.groupBox1.Controls.Add(this.textBoxTSC_TO);
+			this.groupBox1.Controls.Add(this.textBoxTSC_T0);
 			this.groupBox1.Controls.Add(this.textBoxTSC_TC);
 			this.groupBox1.Controls.Add(this.label178);
 			this.groupBox1.Controls.Add(this.label177);
@@ -490,13 +490,13 @@ namespace ATM90EXXGUI
 			this.groupBox1.TabStop = false;
 			this.groupBox1.Text = "Temperature Calibration";
 			// 
-			// textBoxTSC_TO
+			// textBoxTSC_T0
 			// 
-			this.textBoxTSC_TO.ForeColor = System.Drawing.SystemColors.WindowText;
-			this.textBoxTSC_TO.Location = new System.Drawing.Point(127, 43);
-			this.textBoxTSC_TO.Name = "textBoxTSC_TO";
-			this.textBoxTSC_TO.Size = new System.Drawing.Size(46, 24);
-			this.textBoxTSC_TO.TabIndex = 68;
+			this.textBoxTSC_T0.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.textBoxTSC_T0.Location = new System.Drawing.Point(127, 43);
+			this.textBoxTSC_T0.Name = "textBoxTSC_T0";
+			this.textBoxTSC_T0.Size = new System.Drawing.Size(46, 24);
+			this.textBoxTSC_T0.TabIndex = 68;
 			// 
 			// textBoxTSC_TC
 			// 
@@ -1400,7 +1400,7 @@ namespace ATM90EXXGUI
 			this.groupBoxNMC_Configuration.Controls.Add(this.comboBoxNMC_CurrentSamplingType);
 			this.groupBoxNMC_Configuration.Controls.Add(this.label9);
 			this.groupBoxNMC_Configuration.Controls.Add(this.comboBoxNMC_GridFrequency);
-			this.groupBoxNMC_Configuration.Controls.Add(this.labelMeterConstantSelect);
+			this.groupBoxNMC_Configuration.Controls.Add(this.labelNMC_WireType);
 			this.groupBoxNMC_Configuration.Controls.Add(this.comboBoxNMC_WireType);
 			this.groupBoxNMC_Configuration.ForeColor = System.Drawing.SystemColors.WindowText;
 			this.groupBoxNMC_Configuration.Location = new System.Drawing.Point(3, 13);
@@ -1463,14 +1463,14 @@ namespace ATM90EXXGUI
 			this.comboBoxNMC_GridFrequency.Size = new System.Drawing.Size(72, 24);
 			this.comboBoxNMC_GridFrequency.TabIndex = 2;
 			// 
-			// labelMeterConstantSelect
+			// labelNMC_WireType
 			// 
-			this.labelMeterConstantSelect.AutoSize = true;
-			this.labelMeterConstantSelect.Location = new System.Drawing.Point(3, 18);
-			this.labelMeterConstantSelect.Name = "labelMeterConstantSelect";
-			this.labelMeterConstantSelect.Size = new System.Drawing.Size(74, 17);
-			this.labelMeterConstantSelect.TabIndex = 1;
-			this.labelMeterConstantSelect.Text = "Wire Type";
+			this.labelNMC_WireType.AutoSize = true;
+			this.labelNMC_WireType.Location = new System.Drawing.Point(3, 18);
+			this.labelNMC_WireType.Name = "labelNMC_WireType";
+			this.labelNMC_WireType.Size = new System.Drawing.Size(74, 17);
+			this.labelNMC_WireType.TabIndex = 1;
+			this.labelNMC_WireType.Text = "Wire Type";
 			// 
 			// comboBoxNMC_WireType
 			// 
@@ -1496,8 +1496,8 @@ namespace ATM90EXXGUI
 			// 
 			// groupBoxNormalModeCalibration25
 			// 
-			this.groupBoxNormalModeCalibration25.Controls.Add(this.groupBoxgroupBoxNMC25_Calibration);
-			this.groupBoxNormalModeCalibration25.Controls.Add(this.groupBoxgroupBoxNMC25_Configuration);
+			this.groupBoxNormalModeCalibration25.Controls.Add(this.groupBoxNMC25_Calibration);
+			this.groupBoxNormalModeCalibration25.Controls.Add(this.groupBoxNMC25_Configuration);
 			this.groupBoxNormalModeCalibration25.ForeColor = System.Drawing.Color.Blue;
 			this.groupBoxNormalModeCalibration25.Location = new System.Drawing.Point(3, 13);
 			this.groupBoxNormalModeCalibration25.Name = "groupBoxNormalModeCalibration25";
@@ -1507,20 +1507,20 @@ namespace ATM90EXXGUI
 			this.groupBoxNormalModeCalibration25.Text = "Calibration";
 			this.groupBoxNormalModeCalibration25.Visible = false;
 			// 
-			// groupBoxgroupBoxNMC25_Calibration
+			// groupBoxNMC25_Calibration
 			// 
-			this.groupBoxgroupBoxNMC25_Calibration.Controls.Add(this.buttonNMC25_StartCalibration);
-			this.groupBoxgroupBoxNMC25_Calibration.Controls.Add(this.label2);
-			this.groupBoxgroupBoxNMC25_Calibration.Controls.Add(this.label3);
-			this.groupBoxgroupBoxNMC25_Calibration.Controls.Add(this.checkBoxNMC25_Power);
-			this.groupBoxgroupBoxNMC25_Calibration.Controls.Add(this.checkBoxNMC25_Measurement);
-			this.groupBoxgroupBoxNMC25_Calibration.ForeColor = System.Drawing.SystemColors.WindowText;
-			this.groupBoxgroupBoxNMC25_Calibration.Location = new System.Drawing.Point(342, 17);
-			this.groupBoxgroupBoxNMC25_Calibration.Name = "groupBoxgroupBoxNMC25_Calibration";
-			this.groupBoxgroupBoxNMC25_Calibration.Size = new System.Drawing.Size(213, 266);
-			this.groupBoxgroupBoxNMC25_Calibration.TabIndex = 149;
-			this.groupBoxgroupBoxNMC25_Calibration.TabStop = false;
-			this.groupBoxgroupBoxNMC25_Calibration.Text = "Calibration";
+			this.groupBoxNMC25_Calibration.Controls.Add(this.buttonNMC25_StartCalibration);
+			this.groupBoxNMC25_Calibration.Controls.Add(this.label2);
+			this.groupBoxNMC25_Calibration.Controls.Add(this.label3);
+			this.groupBoxNMC25_Calibration.Controls.Add(this.checkBoxNMC25_Power);
+			this.groupBoxNMC25_Calibration.Controls.Add(this.checkBoxNMC25_Measurement);
+			this.groupBoxNMC25_Calibration.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.groupBoxNMC25_Calibration.Location = new System.Drawing.Point(342, 17);
+			this.groupBoxNMC25_Calibration.Name = "groupBoxNMC25_Calibration";
+			this.groupBoxNMC25_Calibration.Size = new System.Drawing.Size(213, 266);
+			this.groupBoxNMC25_Calibration.TabIndex = 149;
+			this.groupBoxNMC25_Calibration.TabStop = false;
+			this.groupBoxNMC25_Calibration.Text = "Calibration";
 			// 
 			// buttonNMC25_StartCalibration
 			// 
@@ -1572,35 +1572,35 @@ namespace ATM90EXXGUI
 			this.checkBoxNMC25_Measurement.TabIndex = 68;
 			this.checkBoxNMC25_Measurement.UseVisualStyleBackColor = true;
 			// 
-			// groupBoxgroupBoxNMC25_Configuration
+			// groupBoxNMC25_Configuration
 			// 
-			this.groupBoxgroupBoxNMC25_Configuration.Controls.Add(this.groupBoxgroupBoxNMC25_MCC);
-			this.groupBoxgroupBoxNMC25_Configuration.Controls.Add(this.label12);
-			this.groupBoxgroupBoxNMC25_Configuration.Controls.Add(this.comboBoxNMC25_CurrentScale);
-			this.groupBoxgroupBoxNMC25_Configuration.Controls.Add(this.label265);
-			this.groupBoxgroupBoxNMC25_Configuration.Controls.Add(this.comboBoxNMC25_VoltageScale);
-			this.groupBoxgroupBoxNMC25_Configuration.Controls.Add(this.label266);
-			this.groupBoxgroupBoxNMC25_Configuration.Controls.Add(this.comboBoxNMC25_CurrentPGAGain);
-			this.groupBoxgroupBoxNMC25_Configuration.Controls.Add(this.label267);
-			this.groupBoxgroupBoxNMC25_Configuration.Controls.Add(this.comboBoxNMC25_CurrentSamplingType);
-			this.groupBoxgroupBoxNMC25_Configuration.Controls.Add(this.label268);
-			this.groupBoxgroupBoxNMC25_Configuration.Controls.Add(this.comboBoxNMC25_GridFrequency);
-			this.groupBoxgroupBoxNMC25_Configuration.Controls.Add(this.label269);
-			this.groupBoxgroupBoxNMC25_Configuration.Controls.Add(this.comboBoxNMC25_WireType);
-			this.groupBoxgroupBoxNMC25_Configuration.ForeColor = System.Drawing.SystemColors.WindowText;
-			this.groupBoxgroupBoxNMC25_Configuration.Location = new System.Drawing.Point(3, 13);
-			this.groupBoxgroupBoxNMC25_Configuration.Name = "groupBoxgroupBoxNMC25_Configuration";
-			this.groupBoxgroupBoxNMC25_Configuration.Size = new System.Drawing.Size(335, 266);
-			this.groupBoxgroupBoxNMC25_Configuration.TabIndex = 148;
-			this.groupBoxgroupBoxNMC25_Configuration.TabStop = false;
-			this.groupBoxgroupBoxNMC25_Configuration.Text = "Configuration";
+			this.groupBoxNMC25_Configuration.Controls.Add(this.groupBoxNMC25_MCC);
+			this.groupBoxNMC25_Configuration.Controls.Add(this.label12);
+			this.groupBoxNMC25_Configuration.Controls.Add(this.comboBoxNMC25_CurrentScale);
+			this.groupBoxNMC25_Configuration.Controls.Add(this.label265);
+			this.groupBoxNMC25_Configuration.Controls.Add(this.comboBoxNMC25_VoltageScale);
+			this.groupBoxNMC25_Configuration.Controls.Add(this.label266);
+			this.groupBoxNMC25_Configuration.Controls.Add(this.comboBoxNMC25_CurrentPGAGain);
+			this.groupBoxNMC25_Configuration.Controls.Add(this.label267);
+			this.groupBoxNMC25_Configuration.Controls.Add(this.comboBoxNMC25_CurrentSamplingType);
+			this.groupBoxNMC25_Configuration.Controls.Add(this.label268);
+			this.groupBoxNMC25_Configuration.Controls.Add(this.comboBoxNMC25_GridFrequency);
+			this.groupBoxNMC25_Configuration.Controls.Add(this.label269);
+			this.groupBoxNMC25_Configuration.Controls.Add(this.comboBoxNMC25_WireType);
+			this.groupBoxNMC25_Configuration.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.groupBoxNMC25_Configuration.Location = new System.Drawing.Point(3, 13);
+			this.groupBoxNMC25_Configuration.Name = "groupBoxNMC25_Configuration";
+			this.groupBoxNMC25_Configuration.Size = new System.Drawing.Size(335, 266);
+			this.groupBoxNMC25_Configuration.TabIndex = 148;
+			this.groupBoxNMC25_Configuration.TabStop = false;
+			this.groupBoxNMC25_Configuration.Text = "Configuration";
 			// 
-			// groupBoxgroupBoxNMC25_MCC
+			// groupBoxNMC25_MCC
 			// 
-			this.groupBoxgroupBoxNMC25_MCC.Controls.Add(this.label5);
-			this.groupBoxgroupBoxNMC25_MCC.Controls.Add(this.panelTC);
-			this.groupBoxgroupBoxNMC25_MCC.Controls.Add(this.label6);
-			this.groupBoxgroupBoxNMC25_MCC.Controls.Add(this.panelShunt);
+			this.groupBoxNMC25_MCC.Controls.Add(this.label5);
+			this.groupBoxNMC25_MCC.Controls.Add(this.panelCT);
+			this.groupBoxNMC25_MCC.Controls.Add(this.label6);
+			this.groupBoxNMC25_MCC.Controls.Add(this.panelShunt);
 		}
 	}
 }

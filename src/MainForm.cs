@@ -111,7 +111,7 @@ namespace ATM90EXXGUI
         private ComboBox comboBoxNMC_CurrentSamplingType;
         private Label label9;
         private ComboBox comboBoxNMC_GridFrequency;
-        private Label labelMeterConstantSelect;
+        private Label labelNMC_WireType;
         private ComboBox comboBoxNMC_WireType;
         private TabPage tabPageCalibration;
         private Label label240;
@@ -126,7 +126,7 @@ namespace ATM90EXXGUI
         private Label label246;
         private Label label247;
         private Label label248;
-        private Button buttonPhiFreqTempCompensation_Set;
+        private Button buttonPhiFreqCompensation_Set;
         private TextBox textBoxError_F1;
         private TextBox textBoxF0;
         private TextBox textBoxF1;
@@ -325,7 +325,7 @@ namespace ATM90EXXGUI
         private Label label35;
         private Label label36;
         private Button buttonPowerModeSet;
-        private ComboBox comboBoxPowerModeSwich;
+        private ComboBox comboBoxPowerModeSwitch;
         private TabPage tabPageFunctionConfiguration;
         private GroupBox groupBoxNeutralCurrentDetection;
         private Label labelSampledNLine;
@@ -378,7 +378,7 @@ namespace ATM90EXXGUI
         private Label labelms;
         private Label label61;
         private Label label62;
-        private Label labelDetectingWindowLenth;
+        private Label labelDetectingWindowLength;
         private TextBox textBoxVSPL_Phase;
         private TextBox textBoxVSPL_Voltage;
         private TextBox textBoxVSPL_Detecting;
@@ -522,8 +522,8 @@ namespace ATM90EXXGUI
         private Label labelPmeanL;
         private Label labelQmeanL;
         private TabPage tabPageInterruptStatus;
-        private GroupBox groupBoxIRQ0MergeConfiguation;
-        private Button button3;
+        private GroupBox groupBoxIRQ0MergeConfiguration;
+        private Button buttonIRQ0Merge_set;
         private CheckBox checkBoxr3_0;
         private Label label164;
         private Label label197;
@@ -563,13 +563,13 @@ namespace ATM90EXXGUI
         private Panel panelMeasurementC;
         private Panel panelMeasurementT;
         private GroupBox groupBoxNormalModeCalibration25;
-        private GroupBox groupBoxgroupBoxNMC25_Calibration;
+        private GroupBox groupBoxNMC25_Calibration;
         private Button buttonNMC25_StartCalibration;
         private Label label2;
         private Label label3;
         private CheckBox checkBoxNMC25_Power;
         private CheckBox checkBoxNMC25_Measurement;
-        private GroupBox groupBoxgroupBoxNMC25_Configuration;
+        private GroupBox groupBoxNMC25_Configuration;
         private TextBox textBoxNMC25_VD;
         private Label label11;
         private TextBox textBoxNMC25_Shunt;
@@ -587,7 +587,7 @@ namespace ATM90EXXGUI
         private ComboBox comboBoxNMC25_GridFrequency;
         private Label label269;
         private ComboBox comboBoxNMC25_WireType;
-        private GroupBox groupBoxgroupBoxNMC25_MCC;
+        private GroupBox groupBoxNMC25_MCC;
         private GroupBox groupBoxMeterConstant;
         private Button buttonMeterConstantSet;
         private ComboBox comboBoxMeterConstant;
@@ -730,10 +730,10 @@ namespace ATM90EXXGUI
         private GroupBox groupBoxSmallPowerMode;
         private Button buttonSPM_Enable;
         private Label label4;
-        private Button buttonSMP_Disable;
+        private Button buttonSPM_Disable;
         private Panel panelAutoCS;
         private Panel panelAutoAccEn;
-        private Panel panelTC;
+        private Panel panelCT;
         private Label label30;
         private Label label29;
         private TextBox textBoxNMC25_Rl;
@@ -774,7 +774,7 @@ namespace ATM90EXXGUI
         private Label label173;
         private Label label171;
         private Label label170;
-        private TextBox textBoxTSC_TO;
+        private TextBox textBoxTSC_T0;
         private TextBox textBoxTSC_TC;
         private Label label178;
         private Label label177;
@@ -790,7 +790,7 @@ namespace ATM90EXXGUI
         private TextBox textBoxADCTC_TCG;
         private Button buttonADCTC_Set;
         private Label label190;
-        private Button buttonPhiFreqTempCompensation_Default;
+        private Button buttonPhiFreqCompensation_Default;
         private Button buttonGIC_Default;
         private Button buttonPIC_Default;
         private GroupBox groupBoxFC_Configuration;

@@ -14,7 +14,7 @@ namespace ATM90EXXGUI
 
 		protected override bool Calibrate()
 		{
-			long[] irms = Average32(ATM_REG.IrmsA, ATM_REG.ImsA_L, ATM_REG.IrmsB, ATM_REG.ImsB_L, ATM_REG.IrmsC, ATM_REG.ImsC_L);
+			long[] irms = Average32(ATM_REG.IrmsA, ATM_REG.IrmsA_L, ATM_REG.IrmsB, ATM_REG.IrmsB_L, ATM_REG.IrmsC, ATM_REG.IrmsC_L);
 			for(int i = 0; i < 3; i++)
 				Meter.DL645WriteReg((ushort)(0x64 + 4 * i), (ushort)-(irms[i] >> 7));
 			return true;

@@ -86,8 +86,8 @@ namespace ATM90EXXGUI
 
 			// Urms of A, B, C in 0.01 V, then Irms in 0.001 A, each with its low word. All six are
 			// read before anything is written, so a measured 0 leaves every gain as it was.
-			ATM_REG[] regs = { ATM_REG.UrmsA, ATM_REG.UmsA_L, ATM_REG.UrmsB, ATM_REG.UmsB_L, ATM_REG.UrmsC, ATM_REG.UmsC_L,
-			                   ATM_REG.IrmsA, ATM_REG.ImsA_L, ATM_REG.IrmsB, ATM_REG.ImsB_L, ATM_REG.IrmsC, ATM_REG.ImsC_L };
+			ATM_REG[] regs = { ATM_REG.UrmsA, ATM_REG.UrmsA_L, ATM_REG.UrmsB, ATM_REG.UrmsB_L, ATM_REG.UrmsC, ATM_REG.UrmsC_L,
+			                   ATM_REG.IrmsA, ATM_REG.IrmsA_L, ATM_REG.IrmsB, ATM_REG.IrmsB_L, ATM_REG.IrmsC, ATM_REG.IrmsC_L };
 			double[] measured = new double[6];
 			for(int i = 0; i < 6; i++)
 			{

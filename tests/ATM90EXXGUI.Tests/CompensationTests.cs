@@ -98,13 +98,13 @@ namespace ATM90EXXGUI.Tests
             {
                 Ui.Connect(form, board);
                 Ui.Type(form, "textBoxF0", "50", "textBoxError_F0", "0.1", "textBoxF1", "60", "textBoxError_F1", "-0.2");
-                Ui.Call(form, "buttonPhiFreqTempCompensation_Set_Click");
+                Ui.Call(form, "buttonPhiFreqCompensation_Set_Click");
                 Assert.Equal(5000, form.DL645ReadReg(0x22));
                 Assert.Equal(0x9A06, form.DL645ReadReg(0x1C));
                 Assert.Contains("Write register(Addr:0x007F  Data:0x55AA) successful!", Ui.Text(form, "richTextBoxStatus"));
-                Ui.Call(form, "buttonPhiFreqTempCompensation_Default_Click");
+                Ui.Call(form, "buttonPhiFreqCompensation_Default_Click");
                 Assert.Equal("50", Ui.Text(form, "textBoxF1"));
-                Ui.Call(form, "buttonPhiFreqTempCompensation_Set_Click");
+                Ui.Call(form, "buttonPhiFreqCompensation_Set_Click");
                 Assert.Equal(0x9A00, form.DL645ReadReg(0x1C));
                 Assert.Equal(0, form.DL645ReadReg(0x7F));
             }

@@ -73,7 +73,7 @@ namespace ATM90EXXGUI.Tests
             {
                 Ui.Call(form, "buttonSPM_Enable_Click");
                 Assert.Equal(0xA987, form.DL645ReadReg(0x04));
-                Ui.Call(form, "buttonSMP_Disable_Click");
+                Ui.Call(form, "buttonSPM_Disable_Click");
                 Assert.Equal(0, form.DL645ReadReg(0x04));
             });
         }
@@ -210,7 +210,7 @@ namespace ATM90EXXGUI.Tests
             {
                 Ui.Get<CheckBox>(form, "checkBoxr3_1").Checked = true;
                 Ui.Get<CheckBox>(form, "checkBoxr3_0").Checked = true;
-                Ui.Call(form, "button3_Click");
+                Ui.Call(form, "buttonIRQ0Merge_set_Click");
                 Assert.Equal(new ushort[] { 3, 0 }, Ui.Read(form, 0x0F, 0x7F));
             });
         }

@@ -25,7 +25,7 @@ namespace ATM90EXXGUI.Tests
                 Ui.Get<TextBox>(form, "textBoxMeterID").Text = "A1B2C3D4E5F6";
                 Ui.Call(form, "buttonSetID_Click");
                 // The form forgets the new ID; only the board has it now.
-                Ui.Set(form, "meterid_arrary", new byte[] { 1, 0, 0, 0, 0, 0 });
+                Ui.Set(form, "meterid_array", new byte[] { 1, 0, 0, 0, 0, 0 });
                 Ui.Get<TextBox>(form, "textBoxMeterID").Text = "";
                 Ui.Call(form, "buttonGetID_Click");
                 Assert.Equal("A1B2C3D4E5F6", Ui.Text(form, "textBoxMeterID"));
@@ -43,7 +43,7 @@ namespace ATM90EXXGUI.Tests
                 Ui.Connect(form, board);
                 Ui.Get<TextBox>(form, "textBoxMeterID").Text = "a1b2c3d4e5f6";
                 Ui.Call(form, "buttonSetID_Click");
-                Assert.Equal(new byte[] { 0xF6, 0xE5, 0xD4, 0xC3, 0xB2, 0xA1 }, Ui.Get<byte[]>(form, "meterid_arrary"));
+                Assert.Equal(new byte[] { 0xF6, 0xE5, 0xD4, 0xC3, 0xB2, 0xA1 }, Ui.Get<byte[]>(form, "meterid_array"));
                 Assert.Equal(22000, form.DL645ReadReg(0xD9));
                 Assert.Contains("Set meter ID successful!", Ui.Text(form, "richTextBoxStatus"));
             }
@@ -65,7 +65,7 @@ namespace ATM90EXXGUI.Tests
                 }
                 Assert.Equal(2, m.Seen.Count);
                 Assert.Equal(sent, Ui.Text(form, "textBoxSendData"));
-                Assert.Equal(new byte[] { 1, 0, 0, 0, 0, 0 }, Ui.Get<byte[]>(form, "meterid_arrary"));
+                Assert.Equal(new byte[] { 1, 0, 0, 0, 0, 0 }, Ui.Get<byte[]>(form, "meterid_array"));
             }
         }
 
@@ -77,7 +77,7 @@ namespace ATM90EXXGUI.Tests
             using (var m = new Modals())
             {
                 Ui.Connect(form, board);
-                Ui.Get<ComboBox>(form, "comboBoxPowerModeSwich").SelectedIndex = 2;  // Detection
+                Ui.Get<ComboBox>(form, "comboBoxPowerModeSwitch").SelectedIndex = 2;  // Detection
                 Ui.Call(form, "buttonPowerModeSet_Click");
                 Assert.Equal(new byte[] { 0x01 }, BoardItem(form, 0xE040, 1));
             }
