@@ -21,14 +21,14 @@ namespace ATM90EXXGUI
             richTextBoxStatus.SelectionLength = 0;
             richTextBoxStatus.Focus();
 
-            double PPGA_I0_num = 0;
-            double PPGA_I1_num = 0;
+            double I0 = 0;
+            double I1 = 0;
             try
             {
                 // The two shared base currents are parsed first. Every phase uses them, and the
                 // log-coded gains written to 0x20 and 0x21 come from them.
-                PPGA_I0_num = Convert.ToDouble(textBoxI0.Text);
-                PPGA_I1_num = Convert.ToDouble(textBoxI1.Text);
+                I0 = Convert.ToDouble(textBoxI0.Text);
+                I1 = Convert.ToDouble(textBoxI1.Text);
             }
             catch
             {
@@ -37,20 +37,20 @@ namespace ATM90EXXGUI
             }
 
             //-------------------Phase A---------------------
-            double IRmscal_I0_num = 0;
-            double GIC_nIMinA_num = 0;
-            double EI0_A_num = 0;
-            double EI1_A_num = 0;
-            double IRmscal_IMaxA_num = 0;
-            double IRmscal_IMinA_num = 0;
+            double IMaxA = 0;
+            double IMinA = 0;
+            double EI0A = 0;
+            double EI1A = 0;
+            double EIMaxA = 0;
+            double EIMinA = 0;
 
-            ushort PGA_GAIN_temp = 0;							
-            ushort IRmscal_I0_temp = 0;
-            ushort IRmscal_IMaxA_temp = 0;
-            ushort IRmscal_IMinA_temp = 0;
-            byte IRmscaloffset_I0_temp = 0;
-            byte IRmscaloffset_nImaxA_temp = 0;
-            byte IRmscaloffset_nIMinA_temp = 0;
+            ushort LOGIrms0 = 0;							
+            ushort LOGIrms1 = 0;
+            ushort GainAIrms01 = 0;
+            ushort GainAIrms2 = 0;
+            byte OffsetMaxI1A = 0;
+            byte OffsetI1I0A = 0;
+            byte OffsetI0MinA = 0;
 
             // A per-phase banner is added in the same way, so the status pane shows how far the
             // run got if a later phase stops on bad input.
@@ -67,8 +67,8 @@ namespace ATM90EXXGUI
                 // The phase A max and min test currents are parsed together. A bad value in either
                 // shows the error box and returns. Phase A registers are not touched at that
                 // point, but 0x20 and 0x21 have already been written.
-                IRmscal_I0_num = Convert.ToDouble(textBoxGIC_IMaxA.Text);
-                GIC_nIMinA_num = Convert.ToDouble(textBoxGIC_IMinA.Text);
+                IMaxA = Convert.ToDouble(textBoxGIC_IMaxA.Text);
+                IMinA = Convert.ToDouble(textBoxGIC_IMinA.Text);
             }
             catch
             {
@@ -80,8 +80,8 @@ namespace ATM90EXXGUI
             {
                 try
                 {
-                    EI0_A_num = Convert.ToDouble(textBoxGIC_EI0A.Text.Substring(1, textBoxGIC_EI0A.Text.Length - 1));
-                    EI0_A_num *= (-1);
+                    EI0A = Convert.ToDouble(textBoxGIC_EI0A.Text.Substring(1, textBoxGIC_EI0A.Text.Length - 1));
+                    EI0A *= (-1);
                 }
                 catch
                 {
@@ -93,7 +93,7 @@ namespace ATM90EXXGUI
             {
                 try
                 {
-                    EI0_A_num = Convert.ToDouble(textBoxGIC_EI0A.Text);
+                    EI0A = Convert.ToDouble(textBoxGIC_EI0A.Text);
                 }
                 catch
                 {
@@ -106,8 +106,8 @@ namespace ATM90EXXGUI
             {
                 try
                 {
-                    EI1_A_num = Convert.ToDouble(textBoxGIC_EI1A.Text.Substring(1, textBoxGIC_EI1A.Text.Length - 1));
-                    EI1_A_num *= (-1);
+                    EI1A = Convert.ToDouble(textBoxGIC_EI1A.Text.Substring(1, textBoxGIC_EI1A.Text.Length - 1));
+                    EI1A *= (-1);
                 }
                 catch
                 {
@@ -119,7 +119,7 @@ namespace ATM90EXXGUI
             {
                 try
                 {
-                    EI1_A_num = Convert.ToDouble(textBoxGIC_EI1A.Text);
+                    EI1A = Convert.ToDouble(textBoxGIC_EI1A.Text);
                 }
                 catch
                 {
@@ -132,8 +132,8 @@ namespace ATM90EXXGUI
             {
                 try
                 {
-                    IRmscal_IMaxA_num = Convert.ToDouble(textBoxGIC_EIMaxA.Text.Substring(1, textBoxGIC_EIMaxA.Text.Length - 1));
-                    IRmscal_IMaxA_num *= (-1);
+                    EIMaxA = Convert.ToDouble(textBoxGIC_EIMaxA.Text.Substring(1, textBoxGIC_EIMaxA.Text.Length - 1));
+                    EIMaxA *= (-1);
                 }
                 catch
                 {
@@ -145,7 +145,7 @@ namespace ATM90EXXGUI
             {
                 try
                 {
-                    IRmscal_IMaxA_num = Convert.ToDouble(textBoxGIC_EIMaxA.Text);
+                    EIMaxA = Convert.ToDouble(textBoxGIC_EIMaxA.Text);
                 }
                 catch
                 {
@@ -158,8 +158,8 @@ namespace ATM90EXXGUI
             {
                 try
                 {
-                    IRmscal_IMinA_num = Convert.ToDouble(textBoxGIC_EIMinA.Text.Substring(1, textBoxGIC_EIMinA.Text.Length - 1));
-                    IRmscal_IMinA_num *= (-1);
+                    EIMinA = Convert.ToDouble(textBoxGIC_EIMinA.Text.Substring(1, textBoxGIC_EIMinA.Text.Length - 1));
+                    EIMinA *= (-1);
                 }
                 catch
                 {
@@ -171,7 +171,7 @@ namespace ATM90EXXGUI
             {
                 try
                 {
-                    IRmscal_IMinA_num = Convert.ToDouble(textBoxGIC_EIMinA.Text);
+                    EIMinA = Convert.ToDouble(textBoxGIC_EIMinA.Text);
                 }
                 catch
                 {
@@ -183,21 +183,21 @@ namespace ATM90EXXGUI
             // The base current in textBoxI0 is scaled by 1000 and stored as 16 times its base-2
             // log, rounded. For example, 0.5 gives 500, and log2(500) = 8.966, times 16 is 143.46,
             // so 143 goes to register 0x20. A value of 0, which has no finite log, writes 0.
-            PGA_GAIN_temp = (ushort)(PPGA_I0_num == 0 ? 0 : Math.Round((Math.Log((PPGA_I0_num * 1000), 2) * 16)));
-            DL645WriteReg(0x20, PGA_GAIN_temp);
+            LOGIrms0 = (ushort)(I0 == 0 ? 0 : Math.Round((Math.Log((I0 * 1000), 2) * 16)));
+            DL645WriteReg(0x20, LOGIrms0);
 
             // The same log encoding is applied to the textBoxI1 current and written to register
             // 0x21. These two writes happen before any phase input is parsed, so a later parse
             // failure returns with 0x20 and 0x21 already changed on the meter.
-            IRmscal_I0_temp = (ushort)(PPGA_I1_num == 0 ? 0 : Math.Round(((Math.Log((PPGA_I1_num * 1000), 2) * 16))));
-            DL645WriteReg(0x21, IRmscal_I0_temp);
+            LOGIrms1 = (ushort)(I1 == 0 ? 0 : Math.Round(((Math.Log((I1 * 1000), 2) * 16))));
+            DL645WriteReg(0x21, LOGIrms1);
 
             // When I1 is 0, no low-byte offset can be computed. The register is read with its low
             // byte cleared, so 0x26 is written back with a zero low byte and its old high byte.
-            if (PPGA_I1_num == 0)
+            if (I1 == 0)
             {
-                IRmscal_IMaxA_temp = DL645ReadReg(0x26);
-                IRmscal_IMaxA_temp &= 0xFF00;
+                GainAIrms01 = DL645ReadReg(0x26);
+                GainAIrms01 &= 0xFF00;
             }
             else
             {
@@ -206,77 +206,74 @@ namespace ATM90EXXGUI
                 // For example, errors of 0.1 at max and 0.5 at I1, with a max current of 80 and I1
                 // of 5, give log2(16)·16 = 64. Then 0.4/100/64·524288 = 32.77, so 33. Equal
                 // currents give a zero divisor.
-                IRmscaloffset_I0_temp = (byte)(int)Math.Round((-1) * (IRmscal_IMaxA_num - EI1_A_num) / 100 / (Math.Log((IRmscal_I0_num / PPGA_I1_num), 2) * 16) * Math.Pow(2, 19));
-                IRmscaloffset_I0_temp = (byte)((IRmscaloffset_I0_temp <= 128) ? IRmscaloffset_I0_temp : IRmscaloffset_I0_temp - 256);
+                OffsetMaxI1A = (byte)(int)Math.Round((-1) * (EIMaxA - EI1A) / 100 / (Math.Log((IMaxA / I1), 2) * 16) * Math.Pow(2, 19));
                 // Register 0x26 holds two offsets. The low byte is the max-to-I1 segment and the
                 // high byte is the I1-to-I0 segment. Reading it first keeps the current high byte
                 // in case the next block leaves it alone.
-                IRmscal_IMaxA_temp = DL645ReadReg(0x26);
-                IRmscal_IMaxA_temp &= 0xFF00;
-                IRmscal_IMaxA_temp = (ushort)((IRmscal_IMaxA_temp) + (IRmscaloffset_I0_temp));
+                GainAIrms01 = DL645ReadReg(0x26);
+                GainAIrms01 &= 0xFF00;
+                GainAIrms01 = (ushort)((GainAIrms01) + (OffsetMaxI1A));
             }
 
             // When I0 is 0, the high byte is cleared instead of computed. The low byte set just
-            // above is kept. This block depends on IRmscal_IMaxA_temp having been filled by the
+            // above is kept. This block depends on GainAIrms01 having been filled by the
             // 0x26 branch above, so the two blocks must stay in this order.
-            if (PPGA_I0_num == 0)
+            if (I0 == 0)
             {
-                IRmscal_IMaxA_temp &= 0x00FF;
+                GainAIrms01 &= 0x00FF;
             }
             else
             {
                 // This is the I1-to-I0 segment. The error change from I0 to I1 is divided by 100,
                 // over 16·log2(I1/I0), and scaled by 2^19. The byte is then shifted into bits 8–15
                 // of register 0x26.
-                IRmscaloffset_nImaxA_temp = (byte)(int)Math.Round((-1) * (EI1_A_num - EI0_A_num) / 100 / (Math.Log((PPGA_I1_num / PPGA_I0_num), 2) * 16) * Math.Pow(2, 19));
-                IRmscaloffset_nImaxA_temp = (byte)((IRmscaloffset_nImaxA_temp <= 128) ? IRmscaloffset_nImaxA_temp : IRmscaloffset_nImaxA_temp - 256);
+                OffsetI1I0A = (byte)(int)Math.Round((-1) * (EI1A - EI0A) / 100 / (Math.Log((I1 / I0), 2) * 16) * Math.Pow(2, 19));
                 // The old high byte is masked off before the new one is added. Without this, the
                 // addition would carry into stale bits.
-                IRmscal_IMaxA_temp &= 0x00FF;
-                IRmscal_IMaxA_temp = (ushort)((IRmscal_IMaxA_temp) + (IRmscaloffset_nImaxA_temp << 8));
+                GainAIrms01 &= 0x00FF;
+                GainAIrms01 = (ushort)((GainAIrms01) + (OffsetI1I0A << 8));
             }
 
             // One write stores both segment offsets for phase A. This happens whether or not
             // either was recomputed.
-            DL645WriteReg(0x26, IRmscal_IMaxA_temp);
+            DL645WriteReg(0x26, GainAIrms01);
 
             // The min segment lives only in the low byte of register 0x27. When the min current is
             // 0, the low byte is cleared and the high byte read from the meter is written back
             // unchanged.
-            if (GIC_nIMinA_num == 0)
+            if (IMinA == 0)
             {
-                IRmscal_IMinA_temp = DL645ReadReg(0x27);
-                IRmscal_IMinA_temp &= 0xFF00;
+                GainAIrms2 = DL645ReadReg(0x27);
+                GainAIrms2 &= 0xFF00;
             }
             else
             {
                 // This is the I0-to-min segment. It uses the error change from the min point to
                 // I0, over 16·log2(I0/min current). I0 is the shared base current from the top of
                 // the method, not a per-phase value.
-                IRmscaloffset_nIMinA_temp = (byte)(int)Math.Round((-1) * (EI0_A_num - IRmscal_IMinA_num) / 100 / (Math.Log((PPGA_I0_num / GIC_nIMinA_num), 2) * 16) * Math.Pow(2, 19));
-                IRmscaloffset_nIMinA_temp = (byte)((IRmscaloffset_nIMinA_temp <= 128) ? IRmscaloffset_nIMinA_temp : IRmscaloffset_nIMinA_temp - 256);
+                OffsetI0MinA = (byte)(int)Math.Round((-1) * (EI0A - EIMinA) / 100 / (Math.Log((I0 / IMinA), 2) * 16) * Math.Pow(2, 19));
                 // The read happens after the offset is computed. The high byte of 0x27 is
                 // preserved, and only the low byte is replaced.
-                IRmscal_IMinA_temp = DL645ReadReg(0x27);
-                IRmscal_IMinA_temp &= 0xFF00;
-                IRmscal_IMinA_temp = (ushort)((IRmscal_IMinA_temp) + (IRmscaloffset_nIMinA_temp));
+                GainAIrms2 = DL645ReadReg(0x27);
+                GainAIrms2 &= 0xFF00;
+                GainAIrms2 = (ushort)((GainAIrms2) + (OffsetI0MinA));
             }
 
-            DL645WriteReg(0x27, IRmscal_IMinA_temp);
+            DL645WriteReg(0x27, GainAIrms2);
 
             //-------------------Phase B---------------------
-            double IRmscal_I0_B_num = 0;
-            double GIC_nIMinB_num = 0;
-            double EI0_B_num = 0;
-            double EI1_B_num = 0;
-            double IRmscal_IMaxB_num = 0;
-            double IRmscal_IMinB_num = 0;
+            double IMaxB = 0;
+            double IMinB = 0;
+            double EI0B = 0;
+            double EI1B = 0;
+            double EIMaxB = 0;
+            double EIMinB = 0;
 
-            ushort IRmscal_I0_B_temp = 0;
-            ushort IRmscal_IMinB_temp = 0;
-            byte IRmscaloffset_I0_B_temp = 0;
-            byte IRmscaloffset_nImaxB_temp = 0;
-            byte IRmscaloffset_nIMinB_temp = 0;
+            ushort GainBIrms01 = 0;
+            ushort GainBIrms2 = 0;
+            byte OffsetMaxI1B = 0;
+            byte OffsetI1I0B = 0;
+            byte OffsetI0MinB = 0;
 
             prevLen = richTextBoxStatus.Text.Length;
             str = "---------------------Phase B----------------------\r\n";
@@ -290,8 +287,8 @@ namespace ATM90EXXGUI
             // with phase A's registers already updated on the meter.
             try
             {
-                IRmscal_I0_B_num = Convert.ToDouble(textBoxGIC_IMaxB.Text);
-                GIC_nIMinB_num = Convert.ToDouble(textBoxGIC_IMinB.Text);
+                IMaxB = Convert.ToDouble(textBoxGIC_IMaxB.Text);
+                IMinB = Convert.ToDouble(textBoxGIC_IMinB.Text);
             }
             catch
             {
@@ -303,8 +300,8 @@ namespace ATM90EXXGUI
             {
                 try
                 {
-                    EI0_B_num = Convert.ToDouble(textBoxGIC_EI0B.Text.Substring(1, textBoxGIC_EI0B.Text.Length - 1));
-                    EI0_B_num *= (-1);
+                    EI0B = Convert.ToDouble(textBoxGIC_EI0B.Text.Substring(1, textBoxGIC_EI0B.Text.Length - 1));
+                    EI0B *= (-1);
                 }
                 catch
                 {
@@ -316,7 +313,7 @@ namespace ATM90EXXGUI
             {
                 try
                 {
-                    EI0_B_num = Convert.ToDouble(textBoxGIC_EI0B.Text);
+                    EI0B = Convert.ToDouble(textBoxGIC_EI0B.Text);
                 }
                 catch
                 {
@@ -329,8 +326,8 @@ namespace ATM90EXXGUI
             {
                 try
                 {
-                    EI1_B_num = Convert.ToDouble(textBoxGIC_EI1B.Text.Substring(1, textBoxGIC_EI1B.Text.Length - 1));
-                    EI1_B_num *= (-1);
+                    EI1B = Convert.ToDouble(textBoxGIC_EI1B.Text.Substring(1, textBoxGIC_EI1B.Text.Length - 1));
+                    EI1B *= (-1);
                 }
                 catch
                 {
@@ -342,7 +339,7 @@ namespace ATM90EXXGUI
             {
                 try
                 {
-                    EI1_B_num = Convert.ToDouble(textBoxGIC_EI1B.Text);
+                    EI1B = Convert.ToDouble(textBoxGIC_EI1B.Text);
                 }
                 catch
                 {
@@ -355,8 +352,8 @@ namespace ATM90EXXGUI
             {
                 try
                 {
-                    IRmscal_IMaxB_num = Convert.ToDouble(textBoxGIC_EIMaxB.Text.Substring(1, textBoxGIC_EIMaxB.Text.Length - 1));
-                    IRmscal_IMaxB_num *= (-1);
+                    EIMaxB = Convert.ToDouble(textBoxGIC_EIMaxB.Text.Substring(1, textBoxGIC_EIMaxB.Text.Length - 1));
+                    EIMaxB *= (-1);
                 }
                 catch
                 {
@@ -368,7 +365,7 @@ namespace ATM90EXXGUI
             {
                 try
                 {
-                    IRmscal_IMaxB_num = Convert.ToDouble(textBoxGIC_EIMaxB.Text);
+                    EIMaxB = Convert.ToDouble(textBoxGIC_EIMaxB.Text);
                 }
                 catch
                 {
@@ -381,8 +378,8 @@ namespace ATM90EXXGUI
             {
                 try
                 {
-                    IRmscal_IMinB_num = Convert.ToDouble(textBoxGIC_EIMinB.Text.Substring(1, textBoxGIC_EIMinB.Text.Length - 1));
-                    IRmscal_IMinB_num *= (-1);
+                    EIMinB = Convert.ToDouble(textBoxGIC_EIMinB.Text.Substring(1, textBoxGIC_EIMinB.Text.Length - 1));
+                    EIMinB *= (-1);
                 }
                 catch
                 {
@@ -394,7 +391,7 @@ namespace ATM90EXXGUI
             {
                 try
                 {
-                    IRmscal_IMinB_num = Convert.ToDouble(textBoxGIC_EIMinB.Text);
+                    EIMinB = Convert.ToDouble(textBoxGIC_EIMinB.Text);
                 }
                 catch
                 {
@@ -406,67 +403,64 @@ namespace ATM90EXXGUI
             // Phase B follows the same packing as phase A. Register 0x2A takes the max-to-I1
             // offset in its low byte and the I1-to-I0 offset in its high byte, and zero currents
             // clear the matching byte.
-            if (PPGA_I1_num == 0)
+            if (I1 == 0)
             {
-                IRmscal_I0_B_temp = DL645ReadReg(0x2A);
-                IRmscal_I0_B_temp &= 0xFF00;
+                GainBIrms01 = DL645ReadReg(0x2A);
+                GainBIrms01 &= 0xFF00;
             }
             else
             {
-                IRmscaloffset_I0_B_temp = (byte)(int)Math.Round((-1) * (IRmscal_IMaxB_num - EI1_B_num) / 100 / (Math.Log((IRmscal_I0_B_num / PPGA_I1_num), 2) * 16) * Math.Pow(2, 19));
-                IRmscaloffset_I0_B_temp = (byte)((IRmscaloffset_I0_B_temp <= 128) ? IRmscaloffset_I0_B_temp : IRmscaloffset_I0_B_temp - 256);
-                IRmscal_I0_B_temp = DL645ReadReg(0x2A);
-                IRmscal_I0_B_temp &= 0xFF00;
-                IRmscal_I0_B_temp = (ushort)((IRmscal_I0_B_temp) + (IRmscaloffset_I0_B_temp));
+                OffsetMaxI1B = (byte)(int)Math.Round((-1) * (EIMaxB - EI1B) / 100 / (Math.Log((IMaxB / I1), 2) * 16) * Math.Pow(2, 19));
+                GainBIrms01 = DL645ReadReg(0x2A);
+                GainBIrms01 &= 0xFF00;
+                GainBIrms01 = (ushort)((GainBIrms01) + (OffsetMaxI1B));
             }
 
-            // This block relies on IRmscal_I0_B_temp having been read from 0x2A just above.
-            if (PPGA_I0_num == 0)
+            // This block relies on GainBIrms01 having been read from 0x2A just above.
+            if (I0 == 0)
             {
-                IRmscal_I0_B_temp &= 0x00FF;
+                GainBIrms01 &= 0x00FF;
             }
             else
             {
-                IRmscaloffset_nImaxB_temp = (byte)(int)Math.Round((-1) * (EI1_B_num - EI0_B_num) / 100 / (Math.Log((PPGA_I1_num / PPGA_I0_num), 2) * 16) * Math.Pow(2, 19));
-                IRmscaloffset_nImaxB_temp = (byte)((IRmscaloffset_nImaxB_temp <= 128) ? IRmscaloffset_nImaxB_temp : IRmscaloffset_nImaxB_temp - 256);
-                IRmscal_I0_B_temp &= 0x00FF;
-                IRmscal_I0_B_temp = (ushort)((IRmscal_I0_B_temp) + (IRmscaloffset_nImaxB_temp << 8));
+                OffsetI1I0B = (byte)(int)Math.Round((-1) * (EI1B - EI0B) / 100 / (Math.Log((I1 / I0), 2) * 16) * Math.Pow(2, 19));
+                GainBIrms01 &= 0x00FF;
+                GainBIrms01 = (ushort)((GainBIrms01) + (OffsetI1I0B << 8));
             }
 
             // Both phase B segment offsets are stored in one write.
-            DL645WriteReg(0x2A, IRmscal_I0_B_temp);
+            DL645WriteReg(0x2A, GainBIrms01);
 
             // Register 0x2B takes the I0-to-min offset in its low byte, and its high byte is
             // preserved from the read.
-            if (GIC_nIMinB_num == 0)
+            if (IMinB == 0)
             {
-                IRmscal_IMinB_temp = DL645ReadReg(0x2B);
-                IRmscal_IMinB_temp &= 0xFF00;
+                GainBIrms2 = DL645ReadReg(0x2B);
+                GainBIrms2 &= 0xFF00;
             }
             else
             {
-                IRmscaloffset_nIMinB_temp = (byte)(int)Math.Round((-1) * (EI0_B_num - IRmscal_IMinB_num) / 100 / (Math.Log((PPGA_I0_num / GIC_nIMinB_num), 2) * 16) * Math.Pow(2, 19));
-                IRmscaloffset_nIMinB_temp = (byte)((IRmscaloffset_nIMinB_temp <= 128) ? IRmscaloffset_nIMinB_temp : IRmscaloffset_nIMinB_temp - 256);
-                IRmscal_IMinB_temp = DL645ReadReg(0x2B);
-                IRmscal_IMinB_temp &= 0xFF00;
-                IRmscal_IMinB_temp = (ushort)((IRmscal_IMinB_temp) + (IRmscaloffset_nIMinB_temp));
+                OffsetI0MinB = (byte)(int)Math.Round((-1) * (EI0B - EIMinB) / 100 / (Math.Log((I0 / IMinB), 2) * 16) * Math.Pow(2, 19));
+                GainBIrms2 = DL645ReadReg(0x2B);
+                GainBIrms2 &= 0xFF00;
+                GainBIrms2 = (ushort)((GainBIrms2) + (OffsetI0MinB));
             }
 
-            DL645WriteReg(0x2B, IRmscal_IMinB_temp);
+            DL645WriteReg(0x2B, GainBIrms2);
 
             //-------------------Phase C---------------------
-            double IRmscal_I0_C_num = 0;
-            double GIC_nIMinC_num = 0;
-            double EI0_C_num = 0;
-            double EI1_C_num = 0;
-            double IRmscal_IMaxC_num = 0;
-            double IRmscal_IMinC_num = 0;
+            double IMaxC = 0;
+            double IMinC = 0;
+            double EI0C = 0;
+            double EI1C = 0;
+            double EIMaxC = 0;
+            double EIMinC = 0;
 
-            ushort IRmscal_IMaxC_temp = 0;
-            ushort IRmscal_IMinC_temp = 0;
-            byte IRmscaloffset_I0_C_temp = 0;
-            byte IRmscaloffset_nImaxC_temp = 0;
-            byte IRmscaloffset_nIMinC_temp = 0;
+            ushort GainCIrms01 = 0;
+            ushort GainCIrms2 = 0;
+            byte OffsetI1I0C = 0;
+            byte OffsetMaxI1C = 0;
+            byte OffsetI0MinC = 0;
 
             prevLen = richTextBoxStatus.Text.Length;
             str = "---------------------Phase C----------------------\r\n";
@@ -479,8 +473,8 @@ namespace ATM90EXXGUI
             // Phase C inputs are parsed only after phases A and B have been written.
             try
             {
-                IRmscal_I0_C_num = Convert.ToDouble(textBoxGIC_IMaxC.Text);
-                GIC_nIMinC_num = Convert.ToDouble(textBoxGIC_IMinC.Text);
+                IMaxC = Convert.ToDouble(textBoxGIC_IMaxC.Text);
+                IMinC = Convert.ToDouble(textBoxGIC_IMinC.Text);
             }
             catch
             {
@@ -492,8 +486,8 @@ namespace ATM90EXXGUI
             {
                 try
                 {
-                    EI0_C_num = Convert.ToDouble(textBoxGIC_EI0C.Text.Substring(1, textBoxGIC_EI0C.Text.Length - 1));
-                    EI0_C_num *= (-1);
+                    EI0C = Convert.ToDouble(textBoxGIC_EI0C.Text.Substring(1, textBoxGIC_EI0C.Text.Length - 1));
+                    EI0C *= (-1);
                 }
                 catch
                 {
@@ -505,7 +499,7 @@ namespace ATM90EXXGUI
             {
                 try
                 {
-                    EI0_C_num = Convert.ToDouble(textBoxGIC_EI0C.Text);
+                    EI0C = Convert.ToDouble(textBoxGIC_EI0C.Text);
                 }
                 catch
                 {
@@ -518,8 +512,8 @@ namespace ATM90EXXGUI
             {
                 try
                 {
-                    EI1_C_num = Convert.ToDouble(textBoxGIC_EI1C.Text.Substring(1, textBoxGIC_EI1C.Text.Length - 1));
-                    EI1_C_num *= (-1);
+                    EI1C = Convert.ToDouble(textBoxGIC_EI1C.Text.Substring(1, textBoxGIC_EI1C.Text.Length - 1));
+                    EI1C *= (-1);
                 }
                 catch
                 {
@@ -531,7 +525,7 @@ namespace ATM90EXXGUI
             {
                 try
                 {
-                    EI1_C_num = Convert.ToDouble(textBoxGIC_EI1C.Text);
+                    EI1C = Convert.ToDouble(textBoxGIC_EI1C.Text);
                 }
                 catch
                 {
@@ -544,8 +538,8 @@ namespace ATM90EXXGUI
             {
                 try
                 {
-                    IRmscal_IMaxC_num = Convert.ToDouble(textBoxGIC_EIMaxC.Text.Substring(1, textBoxGIC_EIMaxC.Text.Length - 1));
-                    IRmscal_IMaxC_num *= (-1);
+                    EIMaxC = Convert.ToDouble(textBoxGIC_EIMaxC.Text.Substring(1, textBoxGIC_EIMaxC.Text.Length - 1));
+                    EIMaxC *= (-1);
                 }
                 catch
                 {
@@ -557,7 +551,7 @@ namespace ATM90EXXGUI
             {
                 try
                 {
-                    IRmscal_IMaxC_num = Convert.ToDouble(textBoxGIC_EIMaxC.Text);
+                    EIMaxC = Convert.ToDouble(textBoxGIC_EIMaxC.Text);
                 }
                 catch
                 {
@@ -570,8 +564,8 @@ namespace ATM90EXXGUI
             {
                 try
                 {
-                    IRmscal_IMinC_num = Convert.ToDouble(textBoxGIC_EIMinC.Text.Substring(1, textBoxGIC_EIMinC.Text.Length - 1));
-                    IRmscal_IMinC_num *= (-1);
+                    EIMinC = Convert.ToDouble(textBoxGIC_EIMinC.Text.Substring(1, textBoxGIC_EIMinC.Text.Length - 1));
+                    EIMinC *= (-1);
                 }
                 catch
                 {
@@ -583,7 +577,7 @@ namespace ATM90EXXGUI
             {
                 try
                 {
-                    IRmscal_IMinC_num = Convert.ToDouble(textBoxGIC_EIMinC.Text);
+                    EIMinC = Convert.ToDouble(textBoxGIC_EIMinC.Text);
                 }
                 catch
                 {
@@ -592,57 +586,53 @@ namespace ATM90EXXGUI
                 }
             }
 
-            // Register 0x2E uses the same layout as 0x26 and 0x2A. Despite the variable names, the
-            // max-to-I1 value goes to the low byte here and the I1-to-I0 value goes to the high
-            // byte below.
-            if (PPGA_I1_num == 0)
+            // Register 0x2E uses the same layout as 0x26 and 0x2A. The max-to-I1 value goes to the
+            // low byte here and the I1-to-I0 value goes to the high byte below.
+            if (I1 == 0)
             {
-                IRmscal_IMaxC_temp = DL645ReadReg(0x2E);
-                IRmscal_IMaxC_temp &= 0xFF00;
+                GainCIrms01 = DL645ReadReg(0x2E);
+                GainCIrms01 &= 0xFF00;
             }
             else
             {
-                IRmscaloffset_nImaxC_temp = (byte)(int)Math.Round((-1) * (IRmscal_IMaxC_num - EI1_C_num) / 100 / (Math.Log((IRmscal_I0_C_num / PPGA_I1_num), 2) * 16) * Math.Pow(2, 19));
-                IRmscaloffset_nImaxC_temp = (byte)((IRmscaloffset_nImaxC_temp <= 128) ? IRmscaloffset_nImaxC_temp : IRmscaloffset_nImaxC_temp - 256);
-                IRmscal_IMaxC_temp = DL645ReadReg(0x2E);
-                IRmscal_IMaxC_temp &= 0xFF00;
-                IRmscal_IMaxC_temp = (ushort)((IRmscal_IMaxC_temp) + (IRmscaloffset_nImaxC_temp));
+                OffsetMaxI1C = (byte)(int)Math.Round((-1) * (EIMaxC - EI1C) / 100 / (Math.Log((IMaxC / I1), 2) * 16) * Math.Pow(2, 19));
+                GainCIrms01 = DL645ReadReg(0x2E);
+                GainCIrms01 &= 0xFF00;
+                GainCIrms01 = (ushort)((GainCIrms01) + (OffsetMaxI1C));
             }
 
-            if (PPGA_I0_num == 0)
+            if (I0 == 0)
             {
-                IRmscal_IMaxC_temp &= 0x00FF;
+                GainCIrms01 &= 0x00FF;
             }
             else
             {
                 // This value is computed from the I1 and I0 errors and shifted into the high byte,
                 // matching the other phases.
-                IRmscaloffset_I0_C_temp = (byte)(int)Math.Round((-1) * (EI1_C_num - EI0_C_num) / 100 / (Math.Log((PPGA_I1_num / PPGA_I0_num), 2) * 16) * Math.Pow(2, 19));
-                IRmscaloffset_I0_C_temp = (byte)((IRmscaloffset_I0_C_temp <= 128) ? IRmscaloffset_I0_C_temp : IRmscaloffset_I0_C_temp - 256);
-                IRmscal_IMaxC_temp &= 0x00FF;
-                IRmscal_IMaxC_temp = (ushort)((IRmscal_IMaxC_temp) + (IRmscaloffset_I0_C_temp << 8));
+                OffsetI1I0C = (byte)(int)Math.Round((-1) * (EI1C - EI0C) / 100 / (Math.Log((I1 / I0), 2) * 16) * Math.Pow(2, 19));
+                GainCIrms01 &= 0x00FF;
+                GainCIrms01 = (ushort)((GainCIrms01) + (OffsetI1I0C << 8));
             }
 
             // Both phase C segment offsets are stored in one write.
-            DL645WriteReg(0x2E, IRmscal_IMaxC_temp);
+            DL645WriteReg(0x2E, GainCIrms01);
 
             // Register 0x2F takes the I0-to-min offset in its low byte, and its high byte is kept
             // from the value read off the meter.
-            if (GIC_nIMinC_num == 0)
+            if (IMinC == 0)
             {
-                IRmscal_IMinC_temp = DL645ReadReg(0x2F);
-                IRmscal_IMinC_temp &= 0xFF00;
+                GainCIrms2 = DL645ReadReg(0x2F);
+                GainCIrms2 &= 0xFF00;
             }
             else
             {
-                IRmscaloffset_nIMinC_temp = (byte)(int)Math.Round((-1) * (EI0_C_num - IRmscal_IMinC_num) / 100 / (Math.Log((PPGA_I0_num / GIC_nIMinC_num), 2) * 16) * Math.Pow(2, 19));
-                IRmscaloffset_nIMinC_temp = (byte)((IRmscaloffset_nIMinC_temp <= 128) ? IRmscaloffset_nIMinC_temp : IRmscaloffset_nIMinC_temp - 256);
-                IRmscal_IMinC_temp = DL645ReadReg(0x2F);
-                IRmscal_IMinC_temp &= 0xFF00;
-                IRmscal_IMinC_temp = (ushort)((IRmscal_IMinC_temp) + (IRmscaloffset_nIMinC_temp));
+                OffsetI0MinC = (byte)(int)Math.Round((-1) * (EI0C - EIMinC) / 100 / (Math.Log((I0 / IMinC), 2) * 16) * Math.Pow(2, 19));
+                GainCIrms2 = DL645ReadReg(0x2F);
+                GainCIrms2 &= 0xFF00;
+                GainCIrms2 = (ushort)((GainCIrms2) + (OffsetI0MinC));
             }
 
-            DL645WriteReg(0x2F, IRmscal_IMinC_temp);
+            DL645WriteReg(0x2F, GainCIrms2);
         }
     }
 }

@@ -19,19 +19,19 @@ namespace ATM90EXXGUI
 
             double I0 = 0.0;
             double I1 = 0.0;
-            double d1_I = 0.0;
-            double d2_I = 0.0;
-            double d1_E = 0.0;
-            double d2_E = 0.0;
-            double d3_E = 0.0;
-            double d4_E = 0.0;
-            ushort u_PGAGain = 0x0000;
-            ushort u_PGAGainOption = 0x0000;
-            ushort u_CT_PGACompOption = 0x0000;
-            ushort u_CT_PGACompRMS = 0x0000;
-            byte u_PGA_Comp = 0x00;
-            byte u_CT_PGA_Comp = 0x00;
-            byte u_CT_PGARMS_Comp = 0x00;
+            double IMaxA = 0.0;
+            double IMinA = 0.0;
+            double EI0A = 0.0;
+            double EI1A = 0.0;
+            double EIMaxA = 0.0;
+            double EIMinA = 0.0;
+            ushort LOGIrms0 = 0x0000;
+            ushort LOGIrms1 = 0x0000;
+            ushort PhiAIrms01 = 0x0000;
+            ushort PhiAIrms2 = 0x0000;
+            byte OffsetMaxI1A = 0x00;
+            byte OffsetI1I0A = 0x00;
+            byte OffsetI0MinA = 0x00;
             try
             {
                 I0 = Convert.ToDouble(textBoxI0.Text);
@@ -53,8 +53,8 @@ namespace ATM90EXXGUI
 
             try
             {
-                d1_I = Convert.ToDouble(textBoxPIC_IMaxA.Text);
-                d2_I = Convert.ToDouble(textBoxPIC_IMinA.Text);
+                IMaxA = Convert.ToDouble(textBoxPIC_IMaxA.Text);
+                IMinA = Convert.ToDouble(textBoxPIC_IMinA.Text);
             }
             catch
             {
@@ -66,8 +66,8 @@ namespace ATM90EXXGUI
             {
                 try
                 {
-                    d1_E = Convert.ToDouble(textBoxPIC_EI0A.Text.Substring(1, textBoxPIC_EI0A.Text.Length - 1));
-                    d1_E *= -1;
+                    EI0A = Convert.ToDouble(textBoxPIC_EI0A.Text.Substring(1, textBoxPIC_EI0A.Text.Length - 1));
+                    EI0A *= -1;
                 }
                 catch
                 {
@@ -79,7 +79,7 @@ namespace ATM90EXXGUI
             {
                 try
                 {
-                    d1_E = Convert.ToDouble(textBoxPIC_EI0A.Text);
+                    EI0A = Convert.ToDouble(textBoxPIC_EI0A.Text);
                 }
                 catch
                 {
@@ -91,8 +91,8 @@ namespace ATM90EXXGUI
             {
                 try
                 {
-                    d2_E = Convert.ToDouble(textBoxPIC_EI1A.Text.Substring(1, textBoxPIC_EI1A.Text.Length - 1));
-                    d2_E *= -1;
+                    EI1A = Convert.ToDouble(textBoxPIC_EI1A.Text.Substring(1, textBoxPIC_EI1A.Text.Length - 1));
+                    EI1A *= -1;
                 }
                 catch
                 {
@@ -104,7 +104,7 @@ namespace ATM90EXXGUI
             {
                 try
                 {
-                    d2_E = Convert.ToDouble(textBoxPIC_EI1A.Text);
+                    EI1A = Convert.ToDouble(textBoxPIC_EI1A.Text);
                 }
                 catch
                 {
@@ -116,8 +116,8 @@ namespace ATM90EXXGUI
             {
                 try
                 {
-                    d3_E = Convert.ToDouble(textBoxPIC_EIMaxA.Text.Substring(1, textBoxPIC_EIMaxA.Text.Length - 1));
-                    d3_E *= -1;
+                    EIMaxA = Convert.ToDouble(textBoxPIC_EIMaxA.Text.Substring(1, textBoxPIC_EIMaxA.Text.Length - 1));
+                    EIMaxA *= -1;
                 }
                 catch
                 {
@@ -129,7 +129,7 @@ namespace ATM90EXXGUI
             {
                 try
                 {
-                    d3_E = Convert.ToDouble(textBoxPIC_EIMaxA.Text);
+                    EIMaxA = Convert.ToDouble(textBoxPIC_EIMaxA.Text);
                 }
                 catch
                 {
@@ -141,8 +141,8 @@ namespace ATM90EXXGUI
             {
                 try
                 {
-                    d4_E = Convert.ToDouble(textBoxPIC_EIMinA.Text.Substring(1, textBoxPIC_EIMinA.Text.Length - 1));
-                    d4_E *= -1;
+                    EIMinA = Convert.ToDouble(textBoxPIC_EIMinA.Text.Substring(1, textBoxPIC_EIMinA.Text.Length - 1));
+                    EIMinA *= -1;
                 }
                 catch
                 {
@@ -154,7 +154,7 @@ namespace ATM90EXXGUI
             {
                 try
                 {
-                    d4_E = Convert.ToDouble(textBoxPIC_EIMinA.Text);
+                    EIMinA = Convert.ToDouble(textBoxPIC_EIMinA.Text);
                 }
                 catch
                 {
@@ -163,66 +163,63 @@ namespace ATM90EXXGUI
                 }
             }
 
-            u_PGAGain = (ushort)(I0 == 0 ? 0 : Math.Round(Math.Log(I0 * 1000.0, 2) * 16));
-            DL645WriteReg(0x20, u_PGAGain);
+            LOGIrms0 = (ushort)(I0 == 0 ? 0 : Math.Round(Math.Log(I0 * 1000.0, 2) * 16));
+            DL645WriteReg(0x20, LOGIrms0);
 
-            u_PGAGainOption = (ushort)(I1 == 0 ? 0 : Math.Round(Math.Log(I1 * 1000.0, 2) * 16));
-            DL645WriteReg(0x21, u_PGAGainOption);
+            LOGIrms1 = (ushort)(I1 == 0 ? 0 : Math.Round(Math.Log(I1 * 1000.0, 2) * 16));
+            DL645WriteReg(0x21, LOGIrms1);
 
             if (I1 == 0)
             {
-                u_CT_PGACompOption = DL645ReadReg(0x24);
-                u_CT_PGACompOption &= 0xFF00;
+                PhiAIrms01 = DL645ReadReg(0x24);
+                PhiAIrms01 &= 0xFF00;
             }
             else
             {
-                u_PGA_Comp = (byte)(int)Math.Round((d3_E - d2_E) / 100.0 / (Math.Log(d1_I / I1, 2) * 16) * Math.Pow(2, 8) * 3764);
-                u_PGA_Comp = (byte)(u_PGA_Comp <= 128 ? u_PGA_Comp : u_PGA_Comp - 256);
-                u_CT_PGACompOption = DL645ReadReg(0x24);
-                u_CT_PGACompOption &= 0xFF00;
-                u_CT_PGACompOption += u_PGA_Comp;
+                OffsetMaxI1A = (byte)(int)Math.Round((EIMaxA - EI1A) / 100.0 / (Math.Log(IMaxA / I1, 2) * 16) * Math.Pow(2, 8) * 3764);
+                PhiAIrms01 = DL645ReadReg(0x24);
+                PhiAIrms01 &= 0xFF00;
+                PhiAIrms01 += OffsetMaxI1A;
             }
 
             if (I0 == 0)
             {
-                u_CT_PGACompOption &= 0x00FF;
+                PhiAIrms01 &= 0x00FF;
             }
             else
             {
-                u_CT_PGA_Comp = (byte)(int)Math.Round((d2_E - d1_E) / 100.0 / (Math.Log(I1 / I0, 2) * 16) * Math.Pow(2, 8) * 3764);
-                u_CT_PGA_Comp = (byte)(u_CT_PGA_Comp <= 128 ? u_CT_PGA_Comp : u_CT_PGA_Comp - 256);
-                u_CT_PGACompOption &= 0x00FF;
-                u_CT_PGACompOption += (ushort)(u_CT_PGA_Comp << 8);
+                OffsetI1I0A = (byte)(int)Math.Round((EI1A - EI0A) / 100.0 / (Math.Log(I1 / I0, 2) * 16) * Math.Pow(2, 8) * 3764);
+                PhiAIrms01 &= 0x00FF;
+                PhiAIrms01 += (ushort)(OffsetI1I0A << 8);
             }
-            DL645WriteReg(0x24, u_CT_PGACompOption);
+            DL645WriteReg(0x24, PhiAIrms01);
 
-            if (d2_I == 0)
+            if (IMinA == 0)
             {
-                u_CT_PGACompRMS = DL645ReadReg(0x25);
-                u_CT_PGACompRMS &= 0xFF00;
+                PhiAIrms2 = DL645ReadReg(0x25);
+                PhiAIrms2 &= 0xFF00;
             }
             else
             {
-                u_CT_PGARMS_Comp = (byte)(int)Math.Round((d1_E - d4_E) / 100.0 / (Math.Log(I0 / d2_I, 2) * 16) * Math.Pow(2, 8) * 3764);
-                u_CT_PGARMS_Comp = (byte)(u_CT_PGARMS_Comp <= 128 ? u_CT_PGARMS_Comp : u_CT_PGARMS_Comp - 256);
-                u_CT_PGACompRMS = DL645ReadReg(0x25);
-                u_CT_PGACompRMS &= 0xFF00;
-                u_CT_PGACompRMS += u_CT_PGARMS_Comp;
+                OffsetI0MinA = (byte)(int)Math.Round((EI0A - EIMinA) / 100.0 / (Math.Log(I0 / IMinA, 2) * 16) * Math.Pow(2, 8) * 3764);
+                PhiAIrms2 = DL645ReadReg(0x25);
+                PhiAIrms2 &= 0xFF00;
+                PhiAIrms2 += OffsetI0MinA;
             }
-            DL645WriteReg(0x25, u_CT_PGACompRMS);
+            DL645WriteReg(0x25, PhiAIrms2);
 
             //Phase B
-            double d1_I1 = 0.0;
-            double d2_I1 = 0.0;
-            double d1_E1 = 0.0;
-            double d2_E1 = 0.0;
-            double d3_E1 = 0.0;
-            double d4_E1 = 0.0;
-            ushort u_CT_PGACompOption1 = 0x0000;
-            ushort u_CT_PGACompRMS1 = 0x0000;
-            byte u_PGA_Comp1 = 0x00;
-            byte u_CT_PGA_Comp1 = 0x00;
-            byte u_CT_PGARMS_Comp1 = 0x00;
+            double IMaxB = 0.0;
+            double IMinB = 0.0;
+            double EI0B = 0.0;
+            double EI1B = 0.0;
+            double EIMaxB = 0.0;
+            double EIMinB = 0.0;
+            ushort PhiBIrms01 = 0x0000;
+            ushort PhiBIrms2 = 0x0000;
+            byte OffsetMaxI1B = 0x00;
+            byte OffsetI1I0B = 0x00;
+            byte OffsetI0MinB = 0x00;
 
             n = richTextBoxStatus.Text.Length;
             strTitle = "---------------------Phase B----------------------\r\n";
@@ -234,8 +231,8 @@ namespace ATM90EXXGUI
 
             try
             {
-                d1_I1 = Convert.ToDouble(textBoxPIC_IMaxB.Text);
-                d2_I1 = Convert.ToDouble(textBoxPIC_IMinB.Text);
+                IMaxB = Convert.ToDouble(textBoxPIC_IMaxB.Text);
+                IMinB = Convert.ToDouble(textBoxPIC_IMinB.Text);
             }
             catch
             {
@@ -247,8 +244,8 @@ namespace ATM90EXXGUI
             {
                 try
                 {
-                    d1_E1 = Convert.ToDouble(textBoxPIC_EI0B.Text.Substring(1, textBoxPIC_EI0B.Text.Length - 1));
-                    d1_E1 *= -1;
+                    EI0B = Convert.ToDouble(textBoxPIC_EI0B.Text.Substring(1, textBoxPIC_EI0B.Text.Length - 1));
+                    EI0B *= -1;
                 }
                 catch
                 {
@@ -260,7 +257,7 @@ namespace ATM90EXXGUI
             {
                 try
                 {
-                    d1_E1 = Convert.ToDouble(textBoxPIC_EI0B.Text);
+                    EI0B = Convert.ToDouble(textBoxPIC_EI0B.Text);
                 }
                 catch
                 {
@@ -272,8 +269,8 @@ namespace ATM90EXXGUI
             {
                 try
                 {
-                    d2_E1 = Convert.ToDouble(textBoxPIC_EI1B.Text.Substring(1, textBoxPIC_EI1B.Text.Length - 1));
-                    d2_E1 *= -1;
+                    EI1B = Convert.ToDouble(textBoxPIC_EI1B.Text.Substring(1, textBoxPIC_EI1B.Text.Length - 1));
+                    EI1B *= -1;
                 }
                 catch
                 {
@@ -285,7 +282,7 @@ namespace ATM90EXXGUI
             {
                 try
                 {
-                    d2_E1 = Convert.ToDouble(textBoxPIC_EI1B.Text);
+                    EI1B = Convert.ToDouble(textBoxPIC_EI1B.Text);
                 }
                 catch
                 {
@@ -297,8 +294,8 @@ namespace ATM90EXXGUI
             {
                 try
                 {
-                    d3_E1 = Convert.ToDouble(textBoxPIC_EIMaxB.Text.Substring(1, textBoxPIC_EIMaxB.Text.Length - 1));
-                    d3_E1 *= -1;
+                    EIMaxB = Convert.ToDouble(textBoxPIC_EIMaxB.Text.Substring(1, textBoxPIC_EIMaxB.Text.Length - 1));
+                    EIMaxB *= -1;
                 }
                 catch
                 {
@@ -310,7 +307,7 @@ namespace ATM90EXXGUI
             {
                 try
                 {
-                    d3_E1 = Convert.ToDouble(textBoxPIC_EIMaxB.Text);
+                    EIMaxB = Convert.ToDouble(textBoxPIC_EIMaxB.Text);
                 }
                 catch
                 {
@@ -322,8 +319,8 @@ namespace ATM90EXXGUI
             {
                 try
                 {
-                    d4_E1 = Convert.ToDouble(textBoxPIC_EIMinB.Text.Substring(1, textBoxPIC_EIMinB.Text.Length - 1));
-                    d4_E1 *= -1;
+                    EIMinB = Convert.ToDouble(textBoxPIC_EIMinB.Text.Substring(1, textBoxPIC_EIMinB.Text.Length - 1));
+                    EIMinB *= -1;
                 }
                 catch
                 {
@@ -335,7 +332,7 @@ namespace ATM90EXXGUI
             {
                 try
                 {
-                    d4_E1 = Convert.ToDouble(textBoxPIC_EIMinB.Text);
+                    EIMinB = Convert.ToDouble(textBoxPIC_EIMinB.Text);
                 }
                 catch
                 {
@@ -346,58 +343,55 @@ namespace ATM90EXXGUI
             
             if (I1 == 0)
             {
-                u_CT_PGACompOption1 = DL645ReadReg(0x28);
-                u_CT_PGACompOption1 &= 0xFF00;
+                PhiBIrms01 = DL645ReadReg(0x28);
+                PhiBIrms01 &= 0xFF00;
             }
             else
             {
-                u_PGA_Comp1 = (byte)(int)Math.Round((d3_E1 - d2_E1) / 100.0 / (Math.Log(d1_I1 / I1, 2) * 16) * Math.Pow(2, 8) * 3764);
-                u_PGA_Comp1 = (byte)(u_PGA_Comp1 <= 128 ? u_PGA_Comp1 : u_PGA_Comp1 - 256);
-                u_CT_PGACompOption1 = DL645ReadReg(0x28);
-                u_CT_PGACompOption1 &= 0xFF00;
-                u_CT_PGACompOption1 += u_PGA_Comp1;
+                OffsetMaxI1B = (byte)(int)Math.Round((EIMaxB - EI1B) / 100.0 / (Math.Log(IMaxB / I1, 2) * 16) * Math.Pow(2, 8) * 3764);
+                PhiBIrms01 = DL645ReadReg(0x28);
+                PhiBIrms01 &= 0xFF00;
+                PhiBIrms01 += OffsetMaxI1B;
             }
 
             if (I0 == 0)
             {
-                u_CT_PGACompOption1 &= 0x00FF;
+                PhiBIrms01 &= 0x00FF;
             }
             else
             {
-                u_CT_PGA_Comp1 = (byte)(int)Math.Round((d2_E1 - d1_E1) / 100.0 / (Math.Log(I1 / I0, 2) * 16) * Math.Pow(2, 8) * 3764);
-                u_CT_PGA_Comp1 = (byte)(u_CT_PGA_Comp1 <= 128 ? u_CT_PGA_Comp1 : u_CT_PGA_Comp1 - 256);
-                u_CT_PGACompOption1 &= 0x00FF;
-                u_CT_PGACompOption1 += (ushort)(u_CT_PGA_Comp1 << 8);
+                OffsetI1I0B = (byte)(int)Math.Round((EI1B - EI0B) / 100.0 / (Math.Log(I1 / I0, 2) * 16) * Math.Pow(2, 8) * 3764);
+                PhiBIrms01 &= 0x00FF;
+                PhiBIrms01 += (ushort)(OffsetI1I0B << 8);
             }
-            DL645WriteReg(0x28, u_CT_PGACompOption1);
+            DL645WriteReg(0x28, PhiBIrms01);
 
-            if (d2_I1 == 0)
+            if (IMinB == 0)
             {
-                u_CT_PGACompRMS1 = DL645ReadReg(0x29);
-                u_CT_PGACompRMS1 &= 0xFF00;
+                PhiBIrms2 = DL645ReadReg(0x29);
+                PhiBIrms2 &= 0xFF00;
             }
             else
             {
-                u_CT_PGARMS_Comp1 = (byte)(int)Math.Round((d1_E1 - d4_E1) / 100.0 / (Math.Log(I0 / d2_I1, 2) * 16) * Math.Pow(2, 8) * 3764);
-                u_CT_PGARMS_Comp1 = (byte)(u_CT_PGARMS_Comp1 <= 128 ? u_CT_PGARMS_Comp1 : u_CT_PGARMS_Comp1 - 256);
-                u_CT_PGACompRMS1 = DL645ReadReg(0x29);
-                u_CT_PGACompRMS1 &= 0xFF00;
-                u_CT_PGACompRMS1 += u_CT_PGARMS_Comp1;
+                OffsetI0MinB = (byte)(int)Math.Round((EI0B - EIMinB) / 100.0 / (Math.Log(I0 / IMinB, 2) * 16) * Math.Pow(2, 8) * 3764);
+                PhiBIrms2 = DL645ReadReg(0x29);
+                PhiBIrms2 &= 0xFF00;
+                PhiBIrms2 += OffsetI0MinB;
             }
-            DL645WriteReg(0x29, u_CT_PGACompRMS1);
+            DL645WriteReg(0x29, PhiBIrms2);
 
             //Phase C
-            double d1_I2 = 0.0;
-            double d2_I2 = 0.0;
-            double d1_E2 = 0.0;
-            double d2_E2 = 0.0;
-            double d3_E2 = 0.0;
-            double d4_E2 = 0.0;
-            ushort u_CT_PGACompOption2 = 0x0000;
-            ushort u_CT_PGACompRMS2 = 0x0000;
-            byte u_PGA_Comp2 = 0x00;
-            byte u_CT_PGA_Comp2 = 0x00;
-            byte u_CT_PGARMS_Comp2 = 0x00;
+            double IMaxC = 0.0;
+            double IMinC = 0.0;
+            double EI0C = 0.0;
+            double EI1C = 0.0;
+            double EIMaxC = 0.0;
+            double EIMinC = 0.0;
+            ushort PhiCIrms01 = 0x0000;
+            ushort PhiCIrms2 = 0x0000;
+            byte OffsetMaxI1C = 0x00;
+            byte OffsetI1I0C = 0x00;
+            byte OffsetI0MinC = 0x00;
 
             n = richTextBoxStatus.Text.Length;
             strTitle = "---------------------Phase C----------------------\r\n";
@@ -409,8 +403,8 @@ namespace ATM90EXXGUI
 
             try
             {
-                d1_I2 = Convert.ToDouble(textBoxPIC_IMaxC.Text);
-                d2_I2 = Convert.ToDouble(textBoxPIC_IMinC.Text);
+                IMaxC = Convert.ToDouble(textBoxPIC_IMaxC.Text);
+                IMinC = Convert.ToDouble(textBoxPIC_IMinC.Text);
             }
             catch
             {
@@ -422,8 +416,8 @@ namespace ATM90EXXGUI
             {
                 try
                 {
-                    d1_E2 = Convert.ToDouble(textBoxPIC_EI0C.Text.Substring(1, textBoxPIC_EI0C.Text.Length - 1));
-                    d1_E2 *= -1;
+                    EI0C = Convert.ToDouble(textBoxPIC_EI0C.Text.Substring(1, textBoxPIC_EI0C.Text.Length - 1));
+                    EI0C *= -1;
                 }
                 catch
                 {
@@ -435,7 +429,7 @@ namespace ATM90EXXGUI
             {
                 try
                 {
-                    d1_E2 = Convert.ToDouble(textBoxPIC_EI0C.Text);
+                    EI0C = Convert.ToDouble(textBoxPIC_EI0C.Text);
                 }
                 catch
                 {
@@ -447,8 +441,8 @@ namespace ATM90EXXGUI
             {
                 try
                 {
-                    d2_E2 = Convert.ToDouble(textBoxPIC_EI1C.Text.Substring(1, textBoxPIC_EI1C.Text.Length - 1));
-                    d2_E2 *= -1;
+                    EI1C = Convert.ToDouble(textBoxPIC_EI1C.Text.Substring(1, textBoxPIC_EI1C.Text.Length - 1));
+                    EI1C *= -1;
                 }
                 catch
                 {
@@ -460,7 +454,7 @@ namespace ATM90EXXGUI
             {
                 try
                 {
-                    d2_E2 = Convert.ToDouble(textBoxPIC_EI1C.Text);
+                    EI1C = Convert.ToDouble(textBoxPIC_EI1C.Text);
                 }
                 catch
                 {
@@ -472,8 +466,8 @@ namespace ATM90EXXGUI
             {
                 try
                 {
-                    d3_E2 = Convert.ToDouble(textBoxPIC_EIMaxC.Text.Substring(1, textBoxPIC_EIMaxC.Text.Length - 1));
-                    d3_E2 *= -1;
+                    EIMaxC = Convert.ToDouble(textBoxPIC_EIMaxC.Text.Substring(1, textBoxPIC_EIMaxC.Text.Length - 1));
+                    EIMaxC *= -1;
                 }
                 catch
                 {
@@ -485,7 +479,7 @@ namespace ATM90EXXGUI
             {
                 try
                 {
-                    d3_E2 = Convert.ToDouble(textBoxPIC_EIMaxC.Text);
+                    EIMaxC = Convert.ToDouble(textBoxPIC_EIMaxC.Text);
                 }
                 catch
                 {
@@ -497,8 +491,8 @@ namespace ATM90EXXGUI
             {
                 try
                 {
-                    d4_E2 = Convert.ToDouble(textBoxPIC_EIMinC.Text.Substring(1, textBoxPIC_EIMinC.Text.Length - 1));
-                    d4_E2 *= -1;
+                    EIMinC = Convert.ToDouble(textBoxPIC_EIMinC.Text.Substring(1, textBoxPIC_EIMinC.Text.Length - 1));
+                    EIMinC *= -1;
                 }
                 catch
                 {
@@ -510,7 +504,7 @@ namespace ATM90EXXGUI
             {
                 try
                 {
-                    d4_E2 = Convert.ToDouble(textBoxPIC_EIMinC.Text);
+                    EIMinC = Convert.ToDouble(textBoxPIC_EIMinC.Text);
                 }
                 catch
                 {
@@ -521,45 +515,42 @@ namespace ATM90EXXGUI
 
             if (I1 == 0)
             {
-                u_CT_PGACompOption2 = DL645ReadReg(0x2C);
-                u_CT_PGACompOption2 &= 0xFF00;
+                PhiCIrms01 = DL645ReadReg(0x2C);
+                PhiCIrms01 &= 0xFF00;
             }
             else
             {
-                u_PGA_Comp2 = (byte)(int)Math.Round((d3_E2 - d2_E2) / 100.0 / (Math.Log(d1_I2 / I1, 2) * 16) * Math.Pow(2, 8) * 3764);
-                u_PGA_Comp2 = (byte)(u_PGA_Comp2 <= 128 ? u_PGA_Comp2 : u_PGA_Comp2 - 256);
-                u_CT_PGACompOption2 = DL645ReadReg(0x2C);
-                u_CT_PGACompOption2 &= 0xFF00;
-                u_CT_PGACompOption2 += u_PGA_Comp2;
+                OffsetMaxI1C = (byte)(int)Math.Round((EIMaxC - EI1C) / 100.0 / (Math.Log(IMaxC / I1, 2) * 16) * Math.Pow(2, 8) * 3764);
+                PhiCIrms01 = DL645ReadReg(0x2C);
+                PhiCIrms01 &= 0xFF00;
+                PhiCIrms01 += OffsetMaxI1C;
             }
 
             if (I0 == 0)
             {
-                u_CT_PGACompOption2 &= 0x00FF;
+                PhiCIrms01 &= 0x00FF;
             }
             else
             {
-                u_CT_PGA_Comp2 = (byte)(int)Math.Round((d2_E2 - d1_E2) / 100.0 / (Math.Log(I1 / I0, 2) * 16) * Math.Pow(2, 8) * 3764);
-                u_CT_PGA_Comp2 = (byte)(u_CT_PGA_Comp2 <= 128 ? u_CT_PGA_Comp2 : u_CT_PGA_Comp2 - 256);
-                u_CT_PGACompOption2 &= 0x00FF;
-                u_CT_PGACompOption2 += (ushort)(u_CT_PGA_Comp2 << 8);
+                OffsetI1I0C = (byte)(int)Math.Round((EI1C - EI0C) / 100.0 / (Math.Log(I1 / I0, 2) * 16) * Math.Pow(2, 8) * 3764);
+                PhiCIrms01 &= 0x00FF;
+                PhiCIrms01 += (ushort)(OffsetI1I0C << 8);
             }
-            DL645WriteReg(0x2C, u_CT_PGACompOption2);
+            DL645WriteReg(0x2C, PhiCIrms01);
 
-            if (d2_I2 == 0)
+            if (IMinC == 0)
             {
-                u_CT_PGACompRMS2 = DL645ReadReg(0x2D);
-                u_CT_PGACompRMS2 &= 0xFF00;
+                PhiCIrms2 = DL645ReadReg(0x2D);
+                PhiCIrms2 &= 0xFF00;
             }
             else
             {
-                u_CT_PGARMS_Comp2 = (byte)(int)Math.Round((d1_E2 - d4_E2) / 100.0 / (Math.Log(I0 / d2_I2, 2) * 16) * Math.Pow(2, 8) * 3764);
-                u_CT_PGARMS_Comp2 = (byte)(u_CT_PGARMS_Comp2 <= 128 ? u_CT_PGARMS_Comp2 : u_CT_PGARMS_Comp2 - 256);
-                u_CT_PGACompRMS2 = DL645ReadReg(0x2D);
-                u_CT_PGACompRMS2 &= 0xFF00;
-                u_CT_PGACompRMS2 += u_CT_PGARMS_Comp2;
+                OffsetI0MinC = (byte)(int)Math.Round((EI0C - EIMinC) / 100.0 / (Math.Log(I0 / IMinC, 2) * 16) * Math.Pow(2, 8) * 3764);
+                PhiCIrms2 = DL645ReadReg(0x2D);
+                PhiCIrms2 &= 0xFF00;
+                PhiCIrms2 += OffsetI0MinC;
             }
-            DL645WriteReg(0x2D, u_CT_PGACompRMS2);
+            DL645WriteReg(0x2D, PhiCIrms2);
 
         }
         #endregion
