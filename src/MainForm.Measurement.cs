@@ -130,7 +130,7 @@ namespace ATM90EXXGUI
                     // On the other three-phase chips, the total uses 4/65536 per LSB, while the
                     // per-phase values below use 1/65536. The factor of 4 therefore appears only
                     // on the T (total) registers.
-                    PmeanSum = (double)PmeanT * uKx * uKIx * 4 / 65536.0 / 1000; ;
+                    PmeanSum = (double)PmeanT * uKx * uKIx * 4 / 65536.0 / 1000;
                 }
                 textBoxPM_PmeanT.Text = PmeanSum.ToString("f4");
                 Application.DoEvents();
@@ -140,18 +140,18 @@ namespace ATM90EXXGUI
                 PmeanTA_L = DL645ReadReg((ushort)ATM_REG.PmeanA_L);
 
                 uint PmeanTA_int;
-                int PmeanT_Val;
+                int PmeanA_Val;
                 PmeanTA_int = (UInt32)(PmeanTA_H * 65536.0) + PmeanTA_L;
-                PmeanT_Val = (PmeanTA_int <= 2147483647) ? (int)PmeanTA_int : (int)((long)PmeanTA_int - 4294967296);
+                PmeanA_Val = (PmeanTA_int <= 2147483647) ? (int)PmeanTA_int : (int)((long)PmeanTA_int - 4294967296);
 
                 double PmeanTA_Val;
                 if (Chip_PN == "90E32AS")
                 {
-                    PmeanTA_Val = (double)PmeanT_Val * uKx * uKIx * 0.00032 / 1000;
+                    PmeanTA_Val = (double)PmeanA_Val * uKx * uKIx * 0.00032 / 1000;
                 }
                 else
                 {
-                    PmeanTA_Val = (double)PmeanT_Val * uKx * uKIx / 65536.0 / 1000;
+                    PmeanTA_Val = (double)PmeanA_Val * uKx * uKIx / 65536.0 / 1000;
                 }
                 textBoxPM_PmeanA.Text = PmeanTA_Val.ToString("f4");
                 Application.DoEvents();
@@ -621,179 +621,177 @@ namespace ATM90EXXGUI
                 // On 90E26, each quantity is read four times together with register 0x08, and the
                 // sums are shifted right by 2 to average them. The uint sums cannot overflow,
                 // since four 16-bit values fit well within 32 bits.
-                uint UrmsLn_Temp, UrmsN_Temp;
-                double UrmsLn, UrmsN;
-                UrmsLn_Temp = 0;
-                UrmsN_Temp = 0;
+                uint Reg_Sum, LSB_Sum;
+                double Value;
+                Reg_Sum = 0;
+                LSB_Sum = 0;
 
-                ushort UrmsLn_Data, UrmsN_Data;
+                ushort Reg_Data, LSB_Data;
 
                 ushort Temp;
                 for (Temp = 0; Temp < 4; Temp++)
                 {
-                    UrmsLn_Data = DL645ReadReg(0x49);
-                    UrmsLn_Temp += (uint)UrmsLn_Data;
+                    Reg_Data = DL645ReadReg(0x49);
+                    Reg_Sum += Reg_Data;
 
-                    UrmsN_Data = DL645ReadReg(0x08);
-                    UrmsN_Temp += (uint)UrmsN_Data;
+                    LSB_Data = DL645ReadReg(0x08);
+                    LSB_Sum += LSB_Data;
                 }
 
-                uint tempL, tempN;
+                uint Reg_Avg, LSB_Avg;
 
                 // A right shift by 2 divides the sum of four samples by 4, discarding the
                 // remainder. Example: a sum of 10 gives 2.
-                tempL = UrmsLn_Temp >> 2;
-                tempN = UrmsN_Temp >> 2;
+                Reg_Avg = Reg_Sum >> 2;
+                LSB_Avg = LSB_Sum >> 2;
 
                 // The averaged 0x08 value is applied as a low-order fraction below the main
                 // register, in the same H + L/65536 form used for the three-phase chips.
-                UrmsLn = (double)tempL * uKx * 0.01 + (double)tempN * uKx * 0.01 / 65536.0;
-                textBoxPM_UrmsA.Text = UrmsLn.ToString("f3");
+                Value = (double)Reg_Avg * uKx * 0.01 + (double)LSB_Avg * uKx * 0.01 / 65536.0;
+                textBoxPM_UrmsA.Text = Value.ToString("f3");
                 Application.DoEvents();
 
-                UrmsLn_Temp = 0;
-                UrmsN_Temp = 0;
+                Reg_Sum = 0;
+                LSB_Sum = 0;
                 for (Temp = 0; Temp < 4; Temp++)
                 {
-                    UrmsLn_Data = DL645ReadReg(0x48);
-                    UrmsLn_Temp = (uint)UrmsLn_Data + UrmsLn_Temp;
-                    UrmsN_Data = DL645ReadReg(0x08);
-                    UrmsN_Temp = (uint)UrmsN_Data + UrmsN_Temp;
+                    Reg_Data = DL645ReadReg(0x48);
+                    Reg_Sum = Reg_Data + Reg_Sum;
+                    LSB_Data = DL645ReadReg(0x08);
+                    LSB_Sum = LSB_Data + LSB_Sum;
                 }
 
-                tempL = UrmsLn_Temp >> 2;
-                tempN = UrmsN_Temp >> 2;
+                Reg_Avg = Reg_Sum >> 2;
+                LSB_Avg = LSB_Sum >> 2;
 
-                UrmsLn = (double)tempL * uKIx * 0.001 + (double)tempN * uKIx * 0.001 / 65536.0;
-                textBoxPM_IrmsA.Text = UrmsLn.ToString("f4");
+                Value = (double)Reg_Avg * uKIx * 0.001 + (double)LSB_Avg * uKIx * 0.001 / 65536.0;
+                textBoxPM_IrmsA.Text = Value.ToString("f4");
                 Application.DoEvents();
 
-                UrmsLn_Temp = 0;
-                UrmsN_Temp = 0;
+                Reg_Sum = 0;
+                LSB_Sum = 0;
                 for (Temp = 0; Temp < 4; Temp++)
                 {
-                    UrmsLn_Data = DL645ReadReg(0x68);
-                    UrmsLn_Temp = (uint)UrmsLn_Data + UrmsLn_Temp;
-                    UrmsN_Data = DL645ReadReg(0x08);
-                    UrmsN_Temp = (uint)UrmsN_Data + UrmsN_Temp;
+                    Reg_Data = DL645ReadReg(0x68);
+                    Reg_Sum = Reg_Data + Reg_Sum;
+                    LSB_Data = DL645ReadReg(0x08);
+                    LSB_Sum = LSB_Data + LSB_Sum;
                 }
 
-                tempL = UrmsLn_Temp >> 2;
-                tempN = UrmsN_Temp >> 2;
+                Reg_Avg = Reg_Sum >> 2;
 
-                // This current has no 0x08 fraction term, unlike the other current above. tempN is
-                // still computed but is not used here.
-                UrmsLn = (double)tempL * uKIx * 0.001;
+                // This current has no 0x08 fraction term, unlike the other current above. The 0x08
+                // register is still read in the loop, but its average is not used here.
+                Value = (double)Reg_Avg * uKIx * 0.001;
 
-                textBoxPM_IrmsB.Text = UrmsLn.ToString("f4");
+                textBoxPM_IrmsB.Text = Value.ToString("f4");
                 Application.DoEvents();
 
-                UrmsLn_Temp = 0;
-                UrmsN_Temp = 0;
+                Reg_Sum = 0;
+                LSB_Sum = 0;
                 for (Temp = 0; Temp < 4; Temp++)
                 {
-                    UrmsLn_Data = DL645ReadReg(0x4A);
-                    UrmsLn_Temp = (uint)UrmsLn_Data + UrmsLn_Temp;
-                    UrmsN_Data = DL645ReadReg(0x08);
-                    UrmsN_Temp = (uint)UrmsN_Data + UrmsN_Temp;
+                    Reg_Data = DL645ReadReg(0x4A);
+                    Reg_Sum = Reg_Data + Reg_Sum;
+                    LSB_Data = DL645ReadReg(0x08);
+                    LSB_Sum = LSB_Data + LSB_Sum;
                 }
 
-                tempL = UrmsLn_Temp >> 2;
-                tempN = UrmsN_Temp >> 2;
+                Reg_Avg = Reg_Sum >> 2;
+                LSB_Avg = LSB_Sum >> 2;
 
                 double Pm, Pmt;
                 // The averaged reading is sign-converted as 16 bits, so values above 32767 become
                 // negative power. Example: 65535 gives -1.
-                Pm = (double)((tempL <= 32767) ? tempL : ((double)tempL - 65536));
-                Pmt = Pm * uKx * uKIx / 1000 + ((double)tempN * uKx * uKIx / 1000 / 65536.0);
+                Pm = (Reg_Avg <= 32767) ? Reg_Avg : ((double)Reg_Avg - 65536);
+                Pmt = Pm * uKx * uKIx / 1000 + ((double)LSB_Avg * uKx * uKIx / 1000 / 65536.0);
                 textBoxPM_PmeanA.Text = Pmt.ToString("f3");
                 Application.DoEvents();
 
-                UrmsLn_Temp = 0;
-                UrmsN_Temp = 0;
+                Reg_Sum = 0;
+                LSB_Sum = 0;
                 for (Temp = 0; Temp < 4; Temp++)
                 {
-                    UrmsLn_Data = DL645ReadReg(0x6A);
-                    UrmsLn_Temp = (uint)UrmsLn_Data + UrmsLn_Temp;
-                    UrmsN_Data = DL645ReadReg(0x08);
-                    UrmsN_Temp = (uint)UrmsN_Data + UrmsN_Temp;
+                    Reg_Data = DL645ReadReg(0x6A);
+                    Reg_Sum = Reg_Data + Reg_Sum;
+                    LSB_Data = DL645ReadReg(0x08);
+                    LSB_Sum = LSB_Data + LSB_Sum;
                 }
 
-                tempL = UrmsLn_Temp >> 2;
-                tempN = UrmsN_Temp >> 2;
+                Reg_Avg = Reg_Sum >> 2;
+                LSB_Avg = LSB_Sum >> 2;
 
-                Pm = (double)((tempL <= 32767) ? tempL : ((double)tempL - 65536));
-                Pmt = Pm * uKx * uKIx / 1000 + ((double)tempN * uKx * uKIx / 1000 / 65536.0);
+                Pm = (Reg_Avg <= 32767) ? Reg_Avg : ((double)Reg_Avg - 65536);
+                Pmt = Pm * uKx * uKIx / 1000 + ((double)LSB_Avg * uKx * uKIx / 1000 / 65536.0);
                 textBoxPM_PmeanB.Text = Pmt.ToString("f3");
                 Application.DoEvents();
 
-                UrmsLn_Temp = 0;
-                UrmsN_Temp = 0;
+                Reg_Sum = 0;
+                LSB_Sum = 0;
                 for (Temp = 0; Temp < 4; Temp++)
                 {
-                    UrmsLn_Data = DL645ReadReg(0x4B);
-                    UrmsLn_Temp = (uint)UrmsLn_Data + UrmsLn_Temp;
-                    UrmsN_Data = DL645ReadReg(0x08);
-                    UrmsN_Temp = (uint)UrmsN_Data + UrmsN_Temp;
+                    Reg_Data = DL645ReadReg(0x4B);
+                    Reg_Sum = Reg_Data + Reg_Sum;
+                    LSB_Data = DL645ReadReg(0x08);
+                    LSB_Sum = LSB_Data + LSB_Sum;
                 }
 
-                tempL = UrmsLn_Temp >> 2;
-                tempN = UrmsN_Temp >> 2;
+                Reg_Avg = Reg_Sum >> 2;
+                LSB_Avg = LSB_Sum >> 2;
 
                 double Qm, Qmt;
-                Qm = (double)((tempL <= 32767) ? tempL : ((double)tempL - 65536));
-                Qmt = Qm * uKx * uKIx / 1000 + ((double)tempN * uKx * uKIx / 1000 / 65536.0);
+                Qm = (Reg_Avg <= 32767) ? Reg_Avg : ((double)Reg_Avg - 65536);
+                Qmt = Qm * uKx * uKIx / 1000 + ((double)LSB_Avg * uKx * uKIx / 1000 / 65536.0);
                 textBoxPM_QmeanA.Text = Qmt.ToString("f3");
                 Application.DoEvents();
 
-                UrmsLn_Temp = 0;
-                UrmsN_Temp = 0;
+                Reg_Sum = 0;
+                LSB_Sum = 0;
                 for (Temp = 0; Temp < 4; Temp++)
                 {
-                    UrmsLn_Data = DL645ReadReg(0x6B);
-                    UrmsLn_Temp = (uint)UrmsLn_Data + UrmsLn_Temp;
-                    UrmsN_Data = DL645ReadReg(0x08);
-                    UrmsN_Temp = (uint)UrmsN_Data + UrmsN_Temp;
+                    Reg_Data = DL645ReadReg(0x6B);
+                    Reg_Sum = Reg_Data + Reg_Sum;
+                    LSB_Data = DL645ReadReg(0x08);
+                    LSB_Sum = LSB_Data + LSB_Sum;
                 }
 
-                tempL = UrmsLn_Temp >> 2;
-                tempN = UrmsN_Temp >> 2;
+                Reg_Avg = Reg_Sum >> 2;
+                LSB_Avg = LSB_Sum >> 2;
 
-                Qm = (double)((tempL <= 32767) ? tempL : ((double)tempL - 65536));
-                Qmt = Qm * uKx * uKIx / 1000 + ((double)tempN * uKx * uKIx / 1000 / 65536.0);
+                Qm = (Reg_Avg <= 32767) ? Reg_Avg : ((double)Reg_Avg - 65536);
+                Qmt = Qm * uKx * uKIx / 1000 + ((double)LSB_Avg * uKx * uKIx / 1000 / 65536.0);
                 textBoxPM_QmeanB.Text = Qmt.ToString("f3");
                 Application.DoEvents();
 
-                UrmsLn_Temp = 0;
-                UrmsN_Temp = 0;
+                Reg_Sum = 0;
+                LSB_Sum = 0;
                 for (Temp = 0; Temp < 4; Temp++)
                 {
-                    UrmsLn_Data = DL645ReadReg(0x4F);
-                    UrmsLn_Temp = (uint)UrmsLn_Data + UrmsLn_Temp;
-                    UrmsN_Data = DL645ReadReg(0x08);
-                    UrmsN_Temp = (uint)UrmsN_Data + UrmsN_Temp;
+                    Reg_Data = DL645ReadReg(0x4F);
+                    Reg_Sum = Reg_Data + Reg_Sum;
+                    LSB_Data = DL645ReadReg(0x08);
+                    LSB_Sum = LSB_Data + LSB_Sum;
                 }
-                tempL = UrmsLn_Temp >> 2;
-                tempN = UrmsN_Temp >> 2;
+                Reg_Avg = Reg_Sum >> 2;
+                LSB_Avg = LSB_Sum >> 2;
 
                 double Sm, Smt;
-                Sm = (double)((tempL <= 32767) ? tempL : ((double)tempL - 65536));
-                Smt = Sm * uKx * uKIx / 1000 + ((double)tempN * uKx * uKIx / 1000 / 65536.0);
+                Sm = (Reg_Avg <= 32767) ? Reg_Avg : ((double)Reg_Avg - 65536);
+                Smt = Sm * uKx * uKIx / 1000 + ((double)LSB_Avg * uKx * uKIx / 1000 / 65536.0);
                 textBoxPM_SmeanA.Text = Smt.ToString("f3");
                 Application.DoEvents();
 
-                UrmsLn_Temp = 0;
-                UrmsN_Temp = 0;
+                Reg_Sum = 0;
+                LSB_Sum = 0;
                 for (Temp = 0; Temp < 4; Temp++)
                 {
-                    UrmsLn_Data = DL645ReadReg(0x6F);
-                    UrmsLn_Temp = (uint)UrmsLn_Data + UrmsLn_Temp;
-                    UrmsN_Data = DL645ReadReg(0x08);
-                    UrmsN_Temp = (uint)UrmsN_Data + UrmsN_Temp;
+                    Reg_Data = DL645ReadReg(0x6F);
+                    Reg_Sum = Reg_Data + Reg_Sum;
+                    LSB_Data = DL645ReadReg(0x08);
+                    LSB_Sum = LSB_Data + LSB_Sum;
                 }
-                tempL = UrmsLn_Temp >> 2;
-                tempN = UrmsN_Temp >> 2;
-                Sm = (double)((tempL <= 32767) ? tempL : ((double)tempL - 65536));
+                Reg_Avg = Reg_Sum >> 2;
+                Sm = (Reg_Avg <= 32767) ? Reg_Avg : ((double)Reg_Avg - 65536);
                 // This apparent power uses no 0x08 fraction term.
                 Smt = Sm * uKx * uKIx / 1000;
                 textBoxPM_SmeanB.Text = Smt.ToString("f3");
@@ -841,8 +839,8 @@ namespace ATM90EXXGUI
                 double FreqTsum;
                 FreqT = DL645ReadReg(0x4C);
                 FreqTsum = (double)FreqT * 0.01;
-                // On 90E26, frequency is shown in the PmeanHA box, which
-                // InitialMeterConfigurationTabComponents does not relabel.
+                // On 90E26, frequency is shown in the PmeanHA box, whose row
+                // InitialMeasurementTabComponents relabels Freq(Hz).
                 textBoxPM_PmeanHA.Text = FreqTsum.ToString("f2");
                 Application.DoEvents();
             }
@@ -886,47 +884,47 @@ namespace ATM90EXXGUI
             uKx = Math.Pow(2, UCL - 4);
             uKIx = Math.Pow(2, IL - 4);
 
-            ushort UrmsLn;
-            double UrmsLnv;
-            UrmsLn = DL645ReadReg(0xF1);
+            ushort UPeakA;
+            double UPeakAv;
+            UPeakA = DL645ReadReg(0xF1);
             // Example: a raw value of 22000 with uKx=1 displays as 220.00.
-            UrmsLnv = (double)UrmsLn * uKx / 100;
-            textBoxVCPM_UA.Text = UrmsLnv.ToString("f2");
+            UPeakAv = (double)UPeakA * uKx / 100;
+            textBoxVCPM_UA.Text = UPeakAv.ToString("f2");
             Application.DoEvents();
 
-            ushort UrmsN;
-            double UrmsNv;
-            UrmsN = DL645ReadReg(0xF2);
-            UrmsNv = (double)UrmsN * uKx / 100;
-            textBoxVCPM_UB.Text = UrmsNv.ToString("f2");
+            ushort UPeakB;
+            double UPeakBv;
+            UPeakB = DL645ReadReg(0xF2);
+            UPeakBv = (double)UPeakB * uKx / 100;
+            textBoxVCPM_UB.Text = UPeakBv.ToString("f2");
             Application.DoEvents();
 
-            ushort Freq;
-            double Freqv;
-            Freq = DL645ReadReg(0xF3);
-            Freqv = (double)Freq * uKx / 100;
-            textBoxVCPM_UC.Text = Freqv.ToString("f2");
+            ushort UPeakC;
+            double UPeakCv;
+            UPeakC = DL645ReadReg(0xF3);
+            UPeakCv = (double)UPeakC * uKx / 100;
+            textBoxVCPM_UC.Text = UPeakCv.ToString("f2");
             Application.DoEvents();
 
-            ushort IrmsA;
-            double IrmsAv;
-            IrmsA = DL645ReadReg(0xF5);
-            IrmsAv = (double)IrmsA * uKIx / 1000;
-            textBoxVCPM_IA.Text = IrmsAv.ToString("f3");
+            ushort IPeakA;
+            double IPeakAv;
+            IPeakA = DL645ReadReg(0xF5);
+            IPeakAv = (double)IPeakA * uKIx / 1000;
+            textBoxVCPM_IA.Text = IPeakAv.ToString("f3");
             Application.DoEvents();
 
-            ushort IrmsN;
-            double IrmsNv;
-            IrmsN = DL645ReadReg(0xF6);
-            IrmsNv = (double)IrmsN * uKIx / 1000;
-            textBoxVCPM_IB.Text = IrmsNv.ToString("f3");
+            ushort IPeakB;
+            double IPeakBv;
+            IPeakB = DL645ReadReg(0xF6);
+            IPeakBv = (double)IPeakB * uKIx / 1000;
+            textBoxVCPM_IB.Text = IPeakBv.ToString("f3");
             Application.DoEvents();
 
-            ushort ImsN;
-            double IrmsSumv;
-            ImsN = DL645ReadReg(0xF7);
-            IrmsSumv = (double)ImsN * uKIx / 1000;
-            textBoxVCPM_IC.Text = IrmsSumv.ToString("f3");
+            ushort IPeakC;
+            double IPeakCv;
+            IPeakC = DL645ReadReg(0xF7);
+            IPeakCv = (double)IPeakC * uKIx / 1000;
+            textBoxVCPM_IC.Text = IPeakCv.ToString("f3");
             Application.DoEvents();
 
             i = richTextBoxStatus.Text.Length;
