@@ -98,16 +98,16 @@ namespace ATM90EXXGUI
             for (; i < 96; i++)
             {
                 temp_value = dump[i];
-                temp_s = (double)temp_value / (double)163.84;
+                temp_s = (double)temp_value / 163.84;
                 temp_value_ratio = dump[i + 96];
-                temp_v = (double)temp_value_ratio / (double)163.84;
+                temp_v = (double)temp_value_ratio / 163.84;
                 if (i < 32)
                 {
                     if (i == 31)
                     {
                         current_harmonic = harmonic_h;
-                        double thd_value = (double)dump[i] / (double)163.84;
-                        double thd_value_ratio = (double)dump[i + 96] / (double)163.84;
+                        double thd_value = (double)dump[i] / 163.84;
+                        double thd_value_ratio = (double)dump[i + 96] / 163.84;
                         strStatus = "\r\nAI_THD = " + thd_value.ToString("f6") +
                             "%      AV_THD = " + thd_value_ratio.ToString("f6") + "%\r\n";
                         this.richTextBoxStatus.AppendText(strStatus);
@@ -135,8 +135,8 @@ namespace ATM90EXXGUI
                     if (i == 63)
                     {
                         current_harmonic = harmonic_h;
-                        double thd_value = (double)dump[i] / (double)163.84;
-                        double thd_value_ratio = (double)dump[i + 96] / (double)163.84;
+                        double thd_value = (double)dump[i] / 163.84;
+                        double thd_value_ratio = (double)dump[i + 96] / 163.84;
                         strStatus = "\r\nBI_THD = " + thd_value.ToString("f6") +
                             "%      BV_THD = " + thd_value_ratio.ToString("f6") + "%\r\n";
                         this.richTextBoxStatus.AppendText(strStatus);
@@ -164,8 +164,8 @@ namespace ATM90EXXGUI
                     if (i == 95)
                     {
                         current_harmonic = harmonic_h;
-                        double thd_value = (double)dump[i] / (double)163.84;
-                        double thd_value_ratio = (double)dump[i + 96] / (double)163.84;
+                        double thd_value = (double)dump[i] / 163.84;
+                        double thd_value_ratio = (double)dump[i + 96] / 163.84;
                         strStatus = "\r\nCI_THD = " + thd_value.ToString("f6") +
                             "%      CV_THD = " + thd_value_ratio.ToString("f6") + "%\r\n";
                         this.richTextBoxStatus.AppendText(strStatus);
@@ -222,25 +222,25 @@ namespace ATM90EXXGUI
             double uA_THDN_D = uA_THDN / 100.0;
             this.textBoxTHDNUA.Text = uA_THDN_D.ToString("f2");
             System.Windows.Forms.Application.DoEvents();
-            ushort uB_TNDN = DL645ReadReg(0xF2);
-            double uB_TNDN_D = uB_TNDN / 100.0;
-            this.textBoxTHDNUB.Text = uB_TNDN_D.ToString("f2");
+            ushort uB_THDN = DL645ReadReg(0xF2);
+            double uB_THDN_D = uB_THDN / 100.0;
+            this.textBoxTHDNUB.Text = uB_THDN_D.ToString("f2");
             System.Windows.Forms.Application.DoEvents();
-            ushort uC_TNDN = DL645ReadReg(0xF3);
-            double uC_TNDN_D = uC_TNDN / 100.0;
-            this.textBoxTHDNUC.Text = uC_TNDN_D.ToString("f2");
+            ushort uC_THDN = DL645ReadReg(0xF3);
+            double uC_THDN_D = uC_THDN / 100.0;
+            this.textBoxTHDNUC.Text = uC_THDN_D.ToString("f2");
             System.Windows.Forms.Application.DoEvents();
-            ushort iA_TNDN = DL645ReadReg(0xF5);
-            double iA_TNDN_D = iA_TNDN / 100.0;
-            this.textBoxTHDNIA.Text = iA_TNDN_D.ToString("f2");
+            ushort iA_THDN = DL645ReadReg(0xF5);
+            double iA_THDN_D = iA_THDN / 100.0;
+            this.textBoxTHDNIA.Text = iA_THDN_D.ToString("f2");
             System.Windows.Forms.Application.DoEvents();
-            ushort iB_TNDN = DL645ReadReg(0xF6);
-            double iB_TNDN_D = iB_TNDN / 100.0;
-            this.textBoxTHDNIB.Text = iB_TNDN_D.ToString("f2");
+            ushort iB_THDN = DL645ReadReg(0xF6);
+            double iB_THDN_D = iB_THDN / 100.0;
+            this.textBoxTHDNIB.Text = iB_THDN_D.ToString("f2");
             System.Windows.Forms.Application.DoEvents();
-            ushort iC_TNDN = DL645ReadReg(0xF7);
-            double iC_TNDN_D = iC_TNDN / 100.0;
-            this.textBoxTHDNIC.Text = iC_TNDN_D.ToString("f2");
+            ushort iC_THDN = DL645ReadReg(0xF7);
+            double iC_THDN_D = iC_THDN / 100.0;
+            this.textBoxTHDNIC.Text = iC_THDN_D.ToString("f2");
             System.Windows.Forms.Application.DoEvents();
 
             iStrLen = this.richTextBoxStatus.Text.Length;
@@ -400,13 +400,13 @@ namespace ATM90EXXGUI
                 return;
             }
             ushort dScale = ReadUIScale();
-            ushort dIscale = (ushort)(dScale & 0xFF);
-            ushort dUscale = (ushort)(dScale >> 8);
-            double dUscale_fact = Math.Pow(2, dUscale - 4);
+            ushort dUscale = (ushort)(dScale & 0xFF);
+            ushort dIscale = (ushort)(dScale >> 8);
             double dIscale_fact = Math.Pow(2, dIscale - 4);
-            uiTemp_Active = (ushort)Math.Round(dUn * dActive / dIscale_fact / dUscale_fact / 0.00032, 0);
-            uiTemp_Reactive = (ushort)Math.Round(dUn * dReactive / dIscale_fact / dUscale_fact / 0.00032, 0);
-            uiTemp_Apparent = (ushort)Math.Round(dUn * dApparent / dIscale_fact / dUscale_fact / 0.00032, 0);
+            double dUscale_fact = Math.Pow(2, dUscale - 4);
+            uiTemp_Active = (ushort)Math.Round(dUn * dActive / dUscale_fact / dIscale_fact / 0.00032, 0);
+            uiTemp_Reactive = (ushort)Math.Round(dUn * dReactive / dUscale_fact / dIscale_fact / 0.00032, 0);
+            uiTemp_Apparent = (ushort)Math.Round(dUn * dApparent / dUscale_fact / dIscale_fact / 0.00032, 0);
             if (this.Chip_PN == "90E32AS")
                 DL645WriteReg(0x7F, 0x55AA);
             DL645WriteReg(0x35, uiTemp_Active);
@@ -457,13 +457,13 @@ namespace ATM90EXXGUI
                 return;
             }
             ushort dScale = ReadUIScale();
-            ushort dIscale = (ushort)(dScale & 0xFF);
-            ushort dUscale = (ushort)(dScale >> 8);
-            double dUscale_fact = Math.Pow(2, dUscale - 4);
+            ushort dUscale = (ushort)(dScale & 0xFF);
+            ushort dIscale = (ushort)(dScale >> 8);
             double dIscale_fact = Math.Pow(2, dIscale - 4);
-            uiTemp_Active = (ushort)Math.Round(dUn * dActive / dIscale_fact / dUscale_fact / 0.00032, 0);
-            uiTemp_Reactive = (ushort)Math.Round(dUn * dReactive / dIscale_fact / dUscale_fact / 0.00032, 0);
-            uiTemp_Apparent = (ushort)Math.Round(dUn * dApparent / dIscale_fact / dUscale_fact / 0.00032, 0);
+            double dUscale_fact = Math.Pow(2, dUscale - 4);
+            uiTemp_Active = (ushort)Math.Round(dUn * dActive / dUscale_fact / dIscale_fact / 0.00032, 0);
+            uiTemp_Reactive = (ushort)Math.Round(dUn * dReactive / dUscale_fact / dIscale_fact / 0.00032, 0);
+            uiTemp_Apparent = (ushort)Math.Round(dUn * dApparent / dUscale_fact / dIscale_fact / 0.00032, 0);
             if (this.Chip_PN == "90E32AS")
                 DL645WriteReg(0x7F, 0x55AA);
             DL645WriteReg(0x38, uiTemp_Active);
@@ -723,14 +723,14 @@ namespace ATM90EXXGUI
                 DL645WriteReg(0x05, uiTemp_LT_P);
                 DL645WriteReg(0x7F, 0x0000);
             }
-            ushort urms_value = DL645ReadReg(0x61);
-            uiTemp_LT_V = (ushort)Math.Round(dTemp_LT_V * 100.0 * 65536.0 / Math.Sqrt(2.0) / urms_value / dUscale_fact, 0);
+            ushort ugain_value = DL645ReadReg(0x61);
+            uiTemp_LT_V = (ushort)Math.Round(dTemp_LT_V * 100.0 * 65536.0 / Math.Sqrt(2.0) / ugain_value / dUscale_fact, 0);
             if (this.Chip_PN == "90E32AS")
                 DL645WriteReg(0x7F, 0x55AA);
             DL645WriteReg(0x08, uiTemp_LT_V);
             if (this.Chip_PN == "90E32AS")
                 DL645WriteReg(0x7F, 0x0000);
-            uiTemp_LT_P = (ushort)Math.Round(dTemp_LT_P * 100.0 * 65536.0 / Math.Sqrt(2.0) / urms_value / dUscale_fact, 0);
+            uiTemp_LT_P = (ushort)Math.Round(dTemp_LT_P * 100.0 * 65536.0 / Math.Sqrt(2.0) / ugain_value / dUscale_fact, 0);
             if (this.Chip_PN == "90E32AS")
                 DL645WriteReg(0x7F, 0x55AA);
             DL645WriteReg(0x09, uiTemp_LT_P);
@@ -844,10 +844,10 @@ namespace ATM90EXXGUI
             ushort dIscale = (ushort)(dScale >> 8);
             double dUscale_fact = Math.Pow(2, dUscale - 4);
             double dIscale_fact = Math.Pow(2, dIscale - 4);
-            ushort urms_value = DL645ReadReg(0x61);
-            ushort irms_value = DL645ReadReg(0x62);
-            ushort uiTemp_OV = (ushort)Math.Round(dTemp_OV * 100.0 * 65536.0 / Math.Sqrt(2.0) / urms_value / dUscale_fact, 0);
-            ushort uiTemp_OC = (ushort)Math.Round(dTemp_OC * 1000.0 * 65536.0 / Math.Sqrt(2.0) / irms_value / dIscale_fact, 0);
+            ushort ugain_value = DL645ReadReg(0x61);
+            ushort igain_value = DL645ReadReg(0x62);
+            ushort uiTemp_OV = (ushort)Math.Round(dTemp_OV * 100.0 * 65536.0 / Math.Sqrt(2.0) / ugain_value / dUscale_fact, 0);
+            ushort uiTemp_OC = (ushort)Math.Round(dTemp_OC * 1000.0 * 65536.0 / Math.Sqrt(2.0) / igain_value / dIscale_fact, 0);
             DL645WriteReg(0x7F, 0x55AA);
             DL645WriteReg(0x06, uiTemp_OV);
             DL645WriteReg(0x0B, uiTemp_OC);
@@ -900,8 +900,8 @@ namespace ATM90EXXGUI
                 buttonSTSE25_Set.Enabled = true;
                 return;
             }
-            ushort urms_value = DL645ReadReg(0x31);
-            ushort uiTemp_SagTh = (ushort)Math.Round(100.0 * dUn * Math.Sqrt(2.0) * dThreshold / 100.0 / (4.0 * urms_value / 32768.0), 0);
+            ushort ugain_value = DL645ReadReg(0x31);
+            ushort uiTemp_SagTh = (ushort)Math.Round(100.0 * dUn * Math.Sqrt(2.0) * dThreshold / 100.0 / (4.0 * ugain_value / 32768.0), 0);
             DL645WriteReg(0x03, uiTemp_SagTh);
             AppendStatusResult("Set sag threshold", true);
             buttonSTSE25_Set.Enabled = true;

@@ -526,10 +526,8 @@ namespace ATM90EXXGUI
 
             try
             {
-                // The text reads high byte first. Characters 2 and 3 are the low address byte
-                // (tempH) and characters 0 and 1 the high byte (tempL), despite the names.
-                tempH = Convert.ToByte(textBoxReadAddr.Text.Substring(2, 2), 16);
-                tempL = Convert.ToByte(textBoxReadAddr.Text.Substring(0, 2), 16);
+                tempL = Convert.ToByte(textBoxReadAddr.Text.Substring(2, 2), 16);
+                tempH = Convert.ToByte(textBoxReadAddr.Text.Substring(0, 2), 16);
             }
             catch
             {
@@ -539,7 +537,7 @@ namespace ATM90EXXGUI
             }
             // The high byte must stay within 0x00 to 0x0F, because its upper nibble is overwritten
             // by the 0xD0 OR above.
-            if ((tempL & 0xF0) != 0)
+            if ((tempH & 0xF0) != 0)
             {
                 System.Windows.Forms.MessageBox.Show("Please correctly input the address which contains 2bytes(0x0000-0x0FFF)!", "ATM90EXX GUI", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Stop);
                 EnableSomeRegisterPageButtons();
@@ -561,7 +559,7 @@ namespace ATM90EXXGUI
             for (int i = 0; i < count; i++)
             {
                 // Each request carries the full address, the typed one plus i, in both bytes.
-                int addr = (tempL << 8) + tempH + i;
+                int addr = (tempH << 8) + tempL + i;
                 SendTemp[13] = (byte)(addr + 0x33);
                 SendTemp[14] = (byte)(((addr >> 8) | 0xD0) + 0x33);
                 // SendTemp is reused across iterations, so the checksum byte must be cleared
@@ -785,11 +783,9 @@ namespace ATM90EXXGUI
 
             try
             {
-                // The full four-digit text is the address. The two substrings only split it: addrL
-                // is the high byte and addrH the low byte, despite the names.
                 addr = Convert.ToUInt16(textBoxWriteAddr.Text, 16);
-                addrL = Convert.ToByte(textBoxWriteAddr.Text.Substring(0, 2), 16);
-                addrH = Convert.ToByte(textBoxWriteAddr.Text.Substring(2, 2), 16);
+                addrH = Convert.ToByte(textBoxWriteAddr.Text.Substring(0, 2), 16);
+                addrL = Convert.ToByte(textBoxWriteAddr.Text.Substring(2, 2), 16);
             }
             catch
             {
@@ -807,21 +803,21 @@ namespace ATM90EXXGUI
             }
 
             // Same 0x0000 to 0x0FFF limit as for reads, because of the 0xD0 OR on the high byte.
-            if ((addrL & 0xF0) != 0)
+            if ((addrH & 0xF0) != 0)
             {
                 System.Windows.Forms.MessageBox.Show("Please correctly input the address which contains 2bytes(0x0000-0x0FFF)!", "ATM90EXX GUI", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Stop);
                 return;
             }
 
-            ushort atuoAccEnAddr;
+            ushort autoAccEnAddr;
             if ((Chip_PN == "90E32AS") && (checkBoxAutoAccEn.Checked == true))
             {
                 // Only low address bytes 0x00 to 0x6F on 90E32AS are bracketed by 0x55AA before
                 // and 0x0000 after, written to offset 0x7F in the same high-byte page.
-                if ((addrH >= 0x00) && (addrH <= 0x6F))
+                if ((addrL >= 0x00) && (addrL <= 0x6F))
                 {
-                    atuoAccEnAddr = (ushort)((addr & 0xFF00) + 0x7F);
-                    DL645WriteReg(atuoAccEnAddr, 0x55AA);
+                    autoAccEnAddr = (ushort)((addr & 0xFF00) + 0x7F);
+                    DL645WriteReg(autoAccEnAddr, 0x55AA);
                 }
             }
             // The target write happens between the two 0x7F writes. Reordering would leave the
@@ -829,10 +825,10 @@ namespace ATM90EXXGUI
             DL645WriteReg(addr, regData);
             if ((Chip_PN == "90E32AS") && (checkBoxAutoAccEn.Checked == true))
             {
-                if ((addrH >= 0x00) && (addrH <= 0x6F))
+                if ((addrL >= 0x00) && (addrL <= 0x6F))
                 {
-                    atuoAccEnAddr = (ushort)((addr & 0xFF00) + 0x7F);
-                    DL645WriteReg(atuoAccEnAddr, 0x0000);
+                    autoAccEnAddr = (ushort)((addr & 0xFF00) + 0x7F);
+                    DL645WriteReg(autoAccEnAddr, 0x0000);
                 }
             }
             else if ((Chip_PN != "90E32AS") && (checkBoxAutoCS.Checked == true))
@@ -882,22 +878,22 @@ namespace ATM90EXXGUI
 
                 ushort addrDest = 0;
                 ushort regData = 0;
-                byte addrH = 0;
+                byte addrL = 0;
                 string addr = "";
                 string dat = "";
                 //获取功能文件路径
                 string filePath = openFile.FileName;
                 //读取功能文件内容
                 string[] reg_Msr = File.ReadAllLines(filePath, Encoding.Default);
-                ushort atuoAccEnAddr = 0;
+                ushort autoAccEnAddr = 0;
                 foreach (string _reg in reg_Msr)
                 {
                     if (_reg == "")
                     {
                         continue;
                     }
-                    int sLength = _reg.IndexOf("=");
-                    if (sLength < 0)
+                    int eqIndex = _reg.IndexOf("=");
+                    if (eqIndex < 0)
                     {
                         continue;
                     }
@@ -906,14 +902,12 @@ namespace ATM90EXXGUI
                     // fields that are not hex, is skipped as the lines without '=' are.
                     try
                     {
-                        addr = _reg.Substring(sLength - 6, 4);
-                        dat = _reg.Substring(sLength + 5, 4);
+                        addr = _reg.Substring(eqIndex - 6, 4);
+                        dat = _reg.Substring(eqIndex + 5, 4);
 
                         addrDest = Convert.ToUInt16(addr, 16);
                         regData = Convert.ToUInt16(dat, 16);
-                        // addrH here is the low address byte, characters 2 and 3, and is used for
-                        // the range checks below.
-                        addrH = Convert.ToByte(addr.Substring(2, 2), 16);
+                        addrL = Convert.ToByte(addr.Substring(2, 2), 16);
                     }
                     catch
                     {
@@ -924,10 +918,10 @@ namespace ATM90EXXGUI
                     // range. It is not repeated for later lines.
                     if ((Chip_PN == "90E32AS") && (SRClearFlag == false) && (checkBoxAutoAccEn.Checked == true))
                     {
-                        if ((addrH >= 0x00) && (addrH <= 0x6F))
+                        if ((addrL >= 0x00) && (addrL <= 0x6F))
                         {
-                            atuoAccEnAddr = (ushort)((addrDest & 0xFF00) + 0x7F);
-                            DL645WriteReg(atuoAccEnAddr, 0x55AA);
+                            autoAccEnAddr = (ushort)((addrDest & 0xFF00) + 0x7F);
+                            DL645WriteReg(autoAccEnAddr, 0x55AA);
                             SRClearFlag = true;
                         }
                     }
@@ -938,30 +932,30 @@ namespace ATM90EXXGUI
                         {
                             // These ranges mirror the ones in AutoCS, so each flag later triggers
                             // the matching checksum refresh.
-                            if ((addrH >= 0x31) && (addrH <= 0x3A))
+                            if ((addrL >= 0x31) && (addrL <= 0x3A))
                             {
                                 MCalCRCFlag = true;
                             }
-                            else if ((addrH >= 0x41) && (addrH <= 0x4C))
+                            else if ((addrL >= 0x41) && (addrL <= 0x4C))
                             {
                                 HFConstFlag = true;
                             }
-                            else if ((addrH >= 0x51) && (addrH <= 0x56))
+                            else if ((addrL >= 0x51) && (addrL <= 0x56))
                             {
                                 EMMStateCRCFlag = true;
                             }
-                            else if ((addrH >= 0x61) && (addrH <= 0x6E))
+                            else if ((addrL >= 0x61) && (addrL <= 0x6E))
                             {
                                 EMMIntenCRCFlag = true;
                             }
                         }
                         else
                         {
-                            if ((addrH >= 0x20) && (addrH <= 0x2B))
+                            if ((addrL >= 0x20) && (addrL <= 0x2B))
                             {
                                 FundEnergyCRCFlag = true;
                             }
-                            else if ((addrH >= 0x30) && (addrH <= 0x3A))
+                            else if ((addrL >= 0x30) && (addrL <= 0x3A))
                             {
                                 MCalCRCFlag = true;
                             }
@@ -996,7 +990,7 @@ namespace ATM90EXXGUI
                 // address that it opened.
                 if ((SRClearFlag == true) && (checkBoxAutoAccEn.Checked == true))
                 {
-                    DL645WriteReg(atuoAccEnAddr, 0x0000);
+                    DL645WriteReg(autoAccEnAddr, 0x0000);
                 }
 
                 richTextboxLocation = richTextBoxStatus.Text.Length;
@@ -1148,13 +1142,13 @@ namespace ATM90EXXGUI
                         continue;
                     }
 
-                    int sLength = _reg.IndexOf("=");
-                    if (sLength < 0)
+                    int eqIndex = _reg.IndexOf("=");
+                    if (eqIndex < 0)
                     {
                         continue;
                     }
-                    regName = _reg.Substring(0, sLength);
-                    regAddr = _reg.Substring(sLength + 2, 6);
+                    regName = _reg.Substring(0, eqIndex);
+                    regAddr = _reg.Substring(eqIndex + 2, 6);
                     if ((Chip_PN == "90E32") || (Chip_PN == "90E32A"))
                     {
                         // For 90E32 and 90E32A, the last two address characters are compared in
@@ -1199,16 +1193,16 @@ namespace ATM90EXXGUI
             // handler and flip checkBoxRegName mid-loop.
             listViewRegister.ItemChecked -= new System.Windows.Forms.ItemCheckedEventHandler(this.listViewRegister_ItemChecked);
 
-            int checkLenth = 0;
+            int checkLength = 0;
             ListView.CheckedListViewItemCollection checkedItems = listViewRegister.CheckedItems;
             foreach (ListViewItem itemRow in checkedItems)
             {
-                checkLenth++;
+                checkLength++;
             }
 
             // If every row is checked, all are cleared. Any partial or empty selection checks all
             // rows.
-            if (checkLenth == listLength)
+            if (checkLength == listLength)
             {
                 for (int i = 0; i < listLength; i++)
                     listViewRegister.Items[i].Checked = false;
@@ -1226,15 +1220,15 @@ namespace ATM90EXXGUI
 
         private void listViewRegister_ItemChecked(object sender, ItemCheckedEventArgs e)
         {
-            int checkLenth = 0;
+            int checkLength = 0;
             ListView.CheckedListViewItemCollection checkedItems = listViewRegister.CheckedItems;
             foreach (ListViewItem itemRow in checkedItems)
             {
-                checkLenth++;
+                checkLength++;
             }
 
             // Keeps the header checkbox true only while every listed register is checked.
-            if (checkLenth == listLength)
+            if (checkLength == listLength)
             {
                 checkBoxRegName.Checked = true;
             }

@@ -21,7 +21,7 @@ namespace ATM90EXXGUI
                 listViewRegister.ItemChecked -= new ItemCheckedEventHandler(listViewRegister_ItemChecked);
                 int itemCount = 0;
                 System.Windows.Forms.ListView.CheckedListViewItemCollection listCheckedItems = listViewRegister.CheckedItems;
-                foreach (ListViewItem eachlistItmes in listCheckedItems) //Get the number of Ticked items
+                foreach (ListViewItem eachlistItems in listCheckedItems) //Get the number of Ticked items
                 {
                     itemCount++;
                 }
@@ -60,7 +60,7 @@ namespace ATM90EXXGUI
             byte[] recvBuf = new Byte[16];
             for (int i = 0; i < 16; i++)
                 recvBuf[i] = 0;
-            byte[] sendBuf = { 0xFE, 0xFE, 0xFE, 0x68, (byte)0, (byte)0, (byte)0, (byte)0, (byte)0, (byte)0, 0x68, 0x01, 0x02, (byte)0, (byte)0, 0, 0x16 };
+            byte[] sendBuf = { 0xFE, 0xFE, 0xFE, 0x68, 0, 0, 0, 0, 0, 0, 0x68, 0x01, 0x02, 0, 0, 0, 0x16 };
             sendBuf[4] = meterid_array[0];
             sendBuf[5] = meterid_array[1];
             sendBuf[6] = meterid_array[2];
@@ -154,7 +154,7 @@ namespace ATM90EXXGUI
             byte[] recvBuf = new Byte[16];
             for (int i = 0; i < 16; i++)
                 recvBuf[i] = 0;
-            byte[] sendBuf = { 0xFE, 0xFE, 0xFE, 0x68, (byte)0, (byte)0, (byte)0, (byte)0, (byte)0, (byte)0, 0x68, 0x01, 0x02, (byte)0, (byte)0, 0, 0x16 };
+            byte[] sendBuf = { 0xFE, 0xFE, 0xFE, 0x68, 0, 0, 0, 0, 0, 0, 0x68, 0x01, 0x02, 0, 0, 0, 0x16 };
             sendBuf[4] = meterid_array[0];
             sendBuf[5] = meterid_array[1];
             sendBuf[6] = meterid_array[2];
@@ -162,9 +162,9 @@ namespace ATM90EXXGUI
             sendBuf[8] = meterid_array[4];
             sendBuf[9] = meterid_array[5];
 
-            foreach (ListViewItem eachlistItmes in listCheckedItems)
+            foreach (ListViewItem eachlistItems in listCheckedItems)
             {
-                szReadRegAdd = eachlistItmes.SubItems[1].Text;
+                szReadRegAdd = eachlistItems.SubItems[1].Text;
                 szReadRegData = "";
 
                 sendBuf[13] = (byte)(Convert.ToByte(szReadRegAdd.Substring(4, 2), 16) + 0x33);
@@ -192,7 +192,7 @@ namespace ATM90EXXGUI
                             szDatabuf[0] = (byte)(recvBuf[readBytes - 3] - 0x33);
 
                             szReadRegData += szDatabuf[0].ToString("X2") + szDatabuf[1].ToString("X2");
-                            eachlistItmes.SubItems[2].Text = "0x" + szReadRegData;
+                            eachlistItems.SubItems[2].Text = "0x" + szReadRegData;
                             strRichTextBox = "      Read register(Addr:" + szReadRegAdd + "  Data:0x" + szReadRegData + ") successful!\r\n";
                             richTextBoxStatus.AppendText(strRichTextBox);
                             richTextBoxStatus.Focus();
@@ -257,7 +257,7 @@ namespace ATM90EXXGUI
             byte[] recvBuf = new Byte[16];
             for (int i = 0; i < 16; i++)
                 recvBuf[i] = 0;
-            byte[] sendBuf = { 0xFE, 0xFE, 0xFE, 0x68, (byte)0, (byte)0, (byte)0, (byte)0, (byte)0, (byte)0, 0x68, 0x01, 0x02, 0xA3, 0x13, (byte)0, 0x16 };
+            byte[] sendBuf = { 0xFE, 0xFE, 0xFE, 0x68, 0, 0, 0, 0, 0, 0, 0x68, 0x01, 0x02, 0xA3, 0x13, 0, 0x16 };
             sendBuf[4] = meterid_array[0];
             sendBuf[5] = meterid_array[1];
             sendBuf[6] = meterid_array[2];
@@ -277,13 +277,13 @@ namespace ATM90EXXGUI
                     //0xFE,0xFE,0xFE,0x68,add1B add2B add3B add4B add5B add6B 0x68 0x81 0x02 addrL addrH data0L data0H 0x16
                     if (readBytes == 16 && recvBuf[8] == 0x81)
                     {
-                        byte Byte = 0;
+                        byte dataByte = 0;
                         for (byte byteCount = 0; byteCount < 2; byteCount++)
                         {
                             // The low byte comes first: byte 0 is shifted by 0 and byte 1 by 8,
                             // each with 0x33 taken off.
-                            Byte = (byte)(recvBuf[readBytes - 4 + byteCount] - 0x33);
-                            meterUIScale += (UInt16)(Byte << (byteCount * 8));
+                            dataByte = (byte)(recvBuf[readBytes - 4 + byteCount] - 0x33);
+                            meterUIScale += (UInt16)(dataByte << (byteCount * 8));
                         }
 
                         strRichTextBox = "      Read UIScale successful!\r\n";
@@ -557,7 +557,7 @@ namespace ATM90EXXGUI
             // read back first and kept.
             UgainA &= 0xFF00;
             UgainA += UgainA_temp;
-            DL645WriteReg(0x1A, (UInt16)UgainA);
+            DL645WriteReg(0x1A, UgainA);
             DL645WriteReg(0x07F, 0x0000);
         }
         private void buttonUGainTB_set_Click(object sender, System.EventArgs e)
@@ -595,7 +595,7 @@ namespace ATM90EXXGUI
             // kept.
             UgainB &= 0x00FF;
             UgainB = (UInt16)(UgainB + (UInt16)UgainB_temp * 256);
-            DL645WriteReg(0x1A, (UInt16)UgainB);
+            DL645WriteReg(0x1A, UgainB);
             DL645WriteReg(0x07F, 0x0000);
         }
         private void buttonUGainTC_set_Click(object sender, System.EventArgs e)
