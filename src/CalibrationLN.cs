@@ -1,7 +1,8 @@
 // Base of the 90E26 L and N line calibration dialogs that buttonNMC25_StartCalibration_Click
-// shows one after another: a label saying what the bench must apply, an input box (a step may
-// hide it or show a second one), on CalibrationStep's label, OK and Cancel. OK does the step's reads and writes through
-// the Owner (the MainForm) and closes the dialog only when they are done; Cancel writes nothing.
+// shows one after another: on CalibrationStep's label (what the bench must apply), OK and Cancel it
+// adds an input box, which a step may hide or pair with a second one. OK does the step's reads and
+// writes through the Owner (the MainForm) and closes the dialog only when they are done; Cancel
+// writes nothing.
 using System;
 using System.Windows.Forms;
 

@@ -90,7 +90,7 @@ namespace ATM90EXXGUI
 			value = 0;
 			try
 			{
-				value = Convert.ToDouble(box.Text.ToString());
+				value = Convert.ToDouble(box.Text);
 			}
 			catch
 			{

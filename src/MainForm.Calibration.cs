@@ -508,7 +508,7 @@ namespace ATM90EXXGUI
 				// Get Shunt Resister
 				try
 				{
-					dShunt = Convert.ToDouble(textBoxNMC25_Shunt.Text.ToString());
+					dShunt = Convert.ToDouble(textBoxNMC25_Shunt.Text);
 				}
 				catch
 				{
@@ -531,7 +531,7 @@ namespace ATM90EXXGUI
 				//   Get Tc1 current Ratio
 				try
 				{
-					dTC1 = Convert.ToDouble(textBoxNMC25_TC1.Text.ToString());
+					dTC1 = Convert.ToDouble(textBoxNMC25_TC1.Text);
 				}
 				catch
 				{
@@ -543,7 +543,7 @@ namespace ATM90EXXGUI
 				//   Get Rl
 				try
 				{
-					dRl = Convert.ToDouble(textBoxNMC25_Rl.Text.ToString());
+					dRl = Convert.ToDouble(textBoxNMC25_Rl.Text);
 				}
 				catch
 				{
@@ -560,7 +560,7 @@ namespace ATM90EXXGUI
 			double dVD = 0;
 			try
 			{
-				dVD = Convert.ToDouble(textBoxNMC25_VD.Text.ToString());
+				dVD = Convert.ToDouble(textBoxNMC25_VD.Text);
 			}
 			catch
 			{

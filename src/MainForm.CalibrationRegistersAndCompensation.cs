@@ -56,7 +56,6 @@ namespace ATM90EXXGUI
 			//设置电流通道增益
 			if(comboBoxNMC_CurrentPGAGain.SelectedIndex == 0) // 1倍增益
 			{
-				PGA_Gain = PGA_Gain;        
 			}
 			else if(comboBoxNMC_CurrentPGAGain.SelectedIndex == 1)// 2倍增益
 			{
@@ -75,9 +74,9 @@ namespace ATM90EXXGUI
 			
             //发送数据
 			//步骤1：发送UIscale
-            byte[] datauiscalereplay = new byte[12];
+            byte[] datauiscalereply = new byte[12];
 			for(int i = 0; i < 12; ++i)
-				datauiscalereplay[i] = 0;
+				datauiscalereply[i] = 0;
 			
 			// Frame layout: three 0xFE preamble bytes, 0x68, a six-byte address, 0x68, control
 			// 0x04 and length 0x08. After that come eight data bytes, the checksum at index 21 and
@@ -103,15 +102,15 @@ namespace ATM90EXXGUI
 
             RS485Send(outbuffer);
 
-            int n = WaitReplyFromMeter(datauiscalereplay);
+            int n = WaitReplyFromMeter(datauiscalereply);
             if (n != 0)
             {
-                if (ValidDL645Packet(datauiscalereplay, n))
+                if (ValidDL645Packet(datauiscalereply, n))
                 {
                     // Success is logged only for a valid 12-byte reply whose control byte is 0x84.
                     // If there is no reply or it is malformed, nothing is logged and the register
                     // writes still continue.
-                    if (n == 12 && datauiscalereplay[8] == 0x84)
+                    if (n == 12 && datauiscalereply[8] == 0x84)
                     {
                         string status = "      Set UIScale successful!\r\n";
                         richTextBoxStatus.AppendText(status);
@@ -271,9 +270,9 @@ namespace ATM90EXXGUI
 
             //发送数据
 			//步骤1：发送UIscale
-            byte[] datauiscalereplay = new byte[12];
+            byte[] datauiscalereply = new byte[12];
 			for(int i = 0; i < 12; ++i)
-				datauiscalereplay[i] = 0;
+				datauiscalereply[i] = 0;
 			
 			byte[] outbuffer = new byte[]{0xFE,0xFE,0xFE,0x68,0x00,0x00,0x00,0x00,0x00,0x00,0x68,0x04,0x08,0xA3,0x13,0x34,0x44,0x44,0x44,0x00,0x00,0x00,0x16};
 
@@ -292,12 +291,12 @@ namespace ATM90EXXGUI
 
             RS485Send(outbuffer);
 
-            int n = WaitReplyFromMeter(datauiscalereplay);
+            int n = WaitReplyFromMeter(datauiscalereply);
             if (n != 0)
             {
-                if (ValidDL645Packet(datauiscalereplay, n))
+                if (ValidDL645Packet(datauiscalereply, n))
                 {
-                    if (n == 12 && datauiscalereplay[8] == 0x84)
+                    if (n == 12 && datauiscalereply[8] == 0x84)
                     {
                         string status = "      Set UIScale successful!\r\n";
                         richTextBoxStatus.AppendText(status);
@@ -379,7 +378,6 @@ namespace ATM90EXXGUI
 			int num2 = 0;
 			long sum = 0;
 
-			double temp = 0;
 			int num;
 			for(num = 1;num < MEANL.Length;num++)
 			{
@@ -403,7 +401,7 @@ namespace ATM90EXXGUI
 				if(num != num1 && num != num2)
 					sum +=MEANL[num];
 			}
-			return temp = sum/(MEANL.Length -2);
+			return sum/(MEANL.Length -2);
 		}
         //数组清零
 		private void empty()
@@ -560,8 +558,8 @@ namespace ATM90EXXGUI
             {
                 // The frequencies must be whole numbers from 0 to 65535. Text such as "50.5" is
                 // rejected.
-                F0_HEX = Convert.ToUInt16(textBoxF0.Text.ToString());
-                F1_HEX = Convert.ToUInt16(textBoxF1.Text.ToString());
+                F0_HEX = Convert.ToUInt16(textBoxF0.Text);
+                F1_HEX = Convert.ToUInt16(textBoxF1.Text);
             }
             catch
             {
@@ -646,14 +644,6 @@ namespace ATM90EXXGUI
                 {
                     //如果0X1C寄存器单元的最高位被置为1，那么高八位的误差值就为负。
                     F_ERROR_Value = (byte)(int)(Math.Round(-1.0 * (F1_ERROR - F0_ERROR) / 100.0 * 3764.0 * Math.Pow(2.0, 9.0) / (F1_HEX - F0_HEX) / 100));//将结果转换为最接近的整型
-                    if (F_ERROR_Value <= 128)
-                    {
-                        F_ERROR_Value = F_ERROR_Value;
-                    }
-                    else
-                    {
-                        F_ERROR_Value = (byte)(F_ERROR_Value - 256);
-                    }
 
                     // Only the low byte of 0x1C receives the slope. The high byte is read back and
                     // preserved.

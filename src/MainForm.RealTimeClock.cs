@@ -189,7 +189,6 @@ namespace ATM90EXXGUI
       byte year_set   = 0x00;
       byte month_set  = 0x00;
       byte day_set    = 0x00;
-      byte week_set   = 0x00;
       // The reply buffer holds 19 bytes. The date reply is 0x12 bytes long and the time reply is
       // 0x11 bytes.
       byte[] recdata = new byte[0x13];
@@ -218,13 +217,12 @@ namespace ATM90EXXGUI
         if ((this.ValidDL645Packet(recdata, j) == true) && (j == 0x12) && (recdata[0x08] == 0x81)) {
           // Data bytes are read from the end of the reply, counting back from the reply length j.
           // Each has 0x33 removed to recover its BCD value.
-          year_set   = (byte)(recdata[j - 0x06] - 0x33);
-          month_set  = (byte)(recdata[j - 0x05] - 0x33);
-          day_set    = (byte)(recdata[j - 0x04] - 0x33);
-          week_set   = (byte)(recdata[j - 0x03] - 0x33);
+          day_set    = (byte)(recdata[j - 0x05] - 0x33);
+          month_set  = (byte)(recdata[j - 0x04] - 0x33);
+          year_set   = (byte)(recdata[j - 0x03] - 0x33);
           // The text is put together from the decoded bytes in this order and then passed to the
           // masked date box.
-          recdataString = "20" + week_set.ToString("X2") + day_set.ToString("X2") + month_set.ToString("X2");
+          recdataString = "20" + year_set.ToString("X2") + month_set.ToString("X2") + day_set.ToString("X2");
           this.maskedTextBoxMeterClock_date.Text = recdataString;
           displaystring = "      Read date from meter successful!\r\n";
           this.richTextBoxStatus.AppendText(displaystring);

@@ -14,7 +14,6 @@ namespace ATM90EXXGUI
         /// </summary>
         private byte[] meterid_array = { 0x99, 0x99, 0x99, 0x99, 0x99, 0x99 };		// use Meter ID order
         private int BaudRate = 4800;
-        private Int16[] PowerReadValue = new Int16[10];
         private System.ComponentModel.IContainer components = null;
         private UInt16 PLCONSTH = 1072;
         private UInt16 PLCONSTL = 57908;
@@ -286,7 +285,7 @@ namespace ATM90EXXGUI
                 // find the meter address, every meter has different address
                 str = "";
                 int length = richTextBoxStatus.Text.Length;
-                string metedid_string;
+                string meterid_string;
                 byte[] ReceiveData_buf = new byte[20];
                 for (int j = 0; j < 20; j++) ReceiveData_buf[j] = 0x00;
 
@@ -327,11 +326,11 @@ namespace ATM90EXXGUI
                             // The ID is shown with the highest-index byte first. meterid_array
                             // keeps wire order, which is the order later commands copy into their
                             // address field.
-                            metedid_string = string.Format("{0:X2}{1:X2}{2:X2}{3:X2}{4:X2}{5:X2}", meterid_array[5], meterid_array[4], meterid_array[3], meterid_array[2], meterid_array[1], meterid_array[0]);
-                            textBoxMeterID.Text = metedid_string;
+                            meterid_string = string.Format("{0:X2}{1:X2}{2:X2}{3:X2}{4:X2}{5:X2}", meterid_array[5], meterid_array[4], meterid_array[3], meterid_array[2], meterid_array[1], meterid_array[0]);
+                            textBoxMeterID.Text = meterid_string;
 
                             length = richTextBoxStatus.Text.Length;
-                            str = "Find meter (ID:" + metedid_string + ") successful!\r\n";
+                            str = "Find meter (ID:" + meterid_string + ") successful!\r\n";
                             richTextBoxStatus.AppendText(str);
                             richTextBoxStatus.Select(length, str.Length);
                             richTextBoxStatus.SelectionColor = Color.Green;
@@ -387,15 +386,15 @@ namespace ATM90EXXGUI
 
                 // read UI Scale
                 UInt16 temp;
-                UInt16 UINScale, INScale;
+                UInt16 UScale, IScale;
                 temp = ReadUIScale();
                 // The low byte of the UI-scale word selects the voltage scale and the high byte
                 // selects the current scale. Each value is used directly as a combo box index, so
                 // it must be within the list range.
-                UINScale = (UInt16)(temp & 0x00FF);
-                INScale = (UInt16)(temp >> 8);
-                this.comboBoxUScale.SelectedIndex = (int)UINScale;
-                this.comboBoxIScale.SelectedIndex = (int)INScale;
+                UScale = (UInt16)(temp & 0x00FF);
+                IScale = (UInt16)(temp >> 8);
+                this.comboBoxUScale.SelectedIndex = UScale;
+                this.comboBoxIScale.SelectedIndex = IScale;
 
                 // initiate each tab
                 InitialRegisterTabComponents();

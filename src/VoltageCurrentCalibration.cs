@@ -92,7 +92,7 @@ namespace ATM90EXXGUI
 			for(int i = 0; i < 6; i++)
 			{
 				double unit = (i < 3) ? uKx * 0.01 : uKIx * 0.001;
-				measured[i] = (double)Meter.DL645ReadReg((ushort)regs[2 * i]) * unit + (double)Meter.DL645ReadReg((ushort)regs[2 * i + 1]) * unit / 65536.0;
+				measured[i] = Meter.DL645ReadReg((ushort)regs[2 * i]) * unit + Meter.DL645ReadReg((ushort)regs[2 * i + 1]) * unit / 65536.0;
 				if(measured[i] == 0)
 				{
 					MessageBox.Show("The measured " + regs[2 * i] + " is 0!","ATM90EXX GUI",MessageBoxButtons.OK,MessageBoxIcon.Error);
