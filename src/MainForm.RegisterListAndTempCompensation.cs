@@ -340,7 +340,7 @@ namespace ATM90EXXGUI
         }
         /// <summary>
         /// Only 90E32AS shows the UGain group; the other non-90E26 parts show the ADC group. The
-        /// TSC_TC and TSC_TO defaults, which are hex text, differ between the two.
+        /// TSC_TC and TSC_T0 defaults, which are hex text, differ between the two.
         /// </summary>
         private void InitialTempCompensationTabComponents()
         {
